@@ -1,0 +1,10 @@
+namespace BelriNia.Devices
+{
+	/// <summary>
+	/// Implemented by anything that holds a settable Xport instance.
+	/// </summary>
+	interface IXportContainer
+	{
+		Xport Xport { get; set; }
+	}
+}

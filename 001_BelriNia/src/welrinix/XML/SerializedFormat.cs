@@ -1,0 +1,17 @@
+using BelriNia.Tools.Collections;
+using BelriNia.Tools.Types;
+using BelriNia.Types;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Xml.Serialization;
+
+namespace welrinix.XML
+{
+	/// <summary>
+	/// Selects whether an object is serialized in binary or as a document.
+	/// </summary>
+	public enum SerializedFormat
+	{
+		Binary,
+		Document
+	}
+}

@@ -1,0 +1,84 @@
+using System.Windows.Forms;
+using log4net;
+
+using BelriNia.Devices;
+using BelriNia.Devices.Command;
+using BelriNia.Devices.Functions;
+using BelriNia.Devices.Functions.Eeprom;
+using BelriNia.Exceptions;
+
+namespace LansaVex.Devices
+{
+	public partial class MusicControl3 : GarrevexDevice, IRtcDevice
+	{
+		/// <summary>
+		/// Error codes reported by the unit; the numeric values are fixed by position, so inserting
+		/// or reordering members shifts every later code.
+		/// </summary>
+		public enum DeviceErrors : int
+		{
+			/// <summary>
+			/// Zero means no fault; any nonzero value identifies one fault.
+			/// </summary>
+			ERROR_MUSICCONTROL3_NONE = 0,
+			ERROR_MUSICCONTROL3_FIRSTBOOT = 1,
+			ERROR_MUSICCONTROL3_EEPROMADR = 2,
+			ERROR_MUSICCONTROL3_EEPROMRW = 3,
+			ERROR_MUSICCONTROL3_EEPROMBASE = 4,
+			ERROR_MUSICCONTROL3_TIMER16HANDLER = 5,
+			ERROR_MUSICCONTROL3_CONFIG = 6,
+			ERROR_MUSICCONTROL3_CONFIGBASE = 7,
+			ERROR_MUSICCONTROL3_UART2RXFIFO = 8,
+			ERROR_MUSICCONTROL3_UART2TXFIFO = 9,
+			ERROR_MUSICCONTROL3_UART3RXFIFO = 10,
+			ERROR_MUSICCONTROL3_UART3TXFIFO = 11,
+			ERROR_MUSICCONTROL3_UART7RXFIFO = 12,
+			ERROR_MUSICCONTROL3_UART7TXFIFO = 13,
+			ERROR_MUSICCONTROL3_UART8RXFIFO = 14,
+			ERROR_MUSICCONTROL3_UART8TXFIFO = 15,
+			ERROR_MUSICCONTROL3_CANBUSHALT = 16,
+			ERROR_MUSICCONTROL3_RTCCOMM = 17,
+			ERROR_MUSICCONTROL3_DOUBLEDEVICENRCTRL = 18,
+			ERROR_MUSICCONTROL3_UNKNOWNDEVICE = 19,
+			ERROR_MUSICCONTROL3_SOFTWAREVERSION = 20,
+
+			/// <summary>
+			/// Codes 21 to 47 are placeholders that keep the numbering contiguous up to the list
+			/// size; give a new fault one of these slots rather than appending after LISTSIZE.
+			/// </summary>
+			ERROR_MUSICCONTROL3_RESERVED21 = 21,
+			ERROR_MUSICCONTROL3_RESERVED22 = 22,
+			ERROR_MUSICCONTROL3_RESERVED23 = 23,
+			ERROR_MUSICCONTROL3_RESERVED24 = 24,
+			ERROR_MUSICCONTROL3_RESERVED25 = 25,
+			ERROR_MUSICCONTROL3_RESERVED26 = 26,
+			ERROR_MUSICCONTROL3_RESERVED27 = 27,
+			ERROR_MUSICCONTROL3_RESERVED28 = 28,
+			ERROR_MUSICCONTROL3_RESERVED29 = 29,
+			ERROR_MUSICCONTROL3_RESERVED30 = 30,
+			ERROR_MUSICCONTROL3_RESERVED31 = 31,
+			ERROR_MUSICCONTROL3_RESERVED32 = 32,
+			ERROR_MUSICCONTROL3_RESERVED33 = 33,
+			ERROR_MUSICCONTROL3_RESERVED34 = 34,
+			ERROR_MUSICCONTROL3_RESERVED35 = 35,
+			ERROR_MUSICCONTROL3_RESERVED36 = 36,
+			ERROR_MUSICCONTROL3_RESERVED37 = 37,
+			ERROR_MUSICCONTROL3_RESERVED38 = 38,
+			ERROR_MUSICCONTROL3_RESERVED39 = 39,
+			ERROR_MUSICCONTROL3_RESERVED40 = 40,
+			ERROR_MUSICCONTROL3_RESERVED41 = 41,
+			ERROR_MUSICCONTROL3_RESERVED42 = 42,
+			ERROR_MUSICCONTROL3_RESERVED43 = 43,
+			ERROR_MUSICCONTROL3_RESERVED44 = 44,
+			ERROR_MUSICCONTROL3_RESERVED45 = 45,
+			ERROR_MUSICCONTROL3_RESERVED46 = 46,
+			ERROR_MUSICCONTROL3_RESERVED47 = 47,
+
+			/// <summary>
+			/// Count of codes, not an error: equals the highest real code plus one, so code arrays
+			/// sized by it cover 0 to 47.
+			/// </summary>
+			ERROR_MUSICCONTROL3_LISTSIZE = 48,
+		};
+	}
+}
