@@ -1,5 +1,3 @@
-using BelriNia.Mapping;
-using BelriNia.Peripheral.Base;
 using BelriNia.Tools.Types;
 using System;
 using System.Collections.Generic;

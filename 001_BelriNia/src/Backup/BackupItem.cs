@@ -10,7 +10,7 @@ namespace BelriNia.Backup
     /// One backed-up link: a hex link number, its name, the expected length and the raw bytes.
     /// </summary>
     [XmlInclude(typeof(BackupItem))]
-    public class BackupItem
+    public partial class BackupItem
     {
         /// <summary>
         /// Always stored as "0x"-prefixed hex text, so that the XML stays readable and Link can

@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
+using BelriNia.Communication;
 using BelriNia.Program.Attributes;
 using BelriNia.Tools;
 using BelriNia.Tools.Types;
@@ -150,7 +151,7 @@ namespace BelriNia.Program
         {
             List<GarrevexProgram> programs = new List<GarrevexProgram>();
 
-            IPEndPoint ip = new IPEndPoint(IPAddress.Broadcast, SEARCHPORT);
+            IPEndPoint ip = new IPEndPoint(BroadcastAddress.Address, SEARCHPORT);
             Byte[] byteReq = createRequest();
 
             UdpClient listener = new UdpClient();

@@ -78,7 +78,7 @@ namespace BelriNia.Tabpages
                 if (selectedDevice != null)
                 {
                     selectedDevice.EventAliveChanged += SelectedDevice_EventAliveChanged;
-                    selectedDevice.EventDeviceChanged -= selectedDevice_EventDeviceChanged;
+                    selectedDevice.EventDeviceChanged += selectedDevice_EventDeviceChanged;
                 }
             }
         }

@@ -1,16 +1,10 @@
 using System;
 using System.Collections.Generic;
 using BelriNia.Devices;
-using BelriNia.Tabpages.TMDS3Soft;
 using BelriNia.Tabpages;
 using BelriNia.Login;
 using System.Windows.Forms;
 using BelriNia.Tabpages.Standard;
-using BelriNia.Logging;
-using BelriNia.Tabpages.Configuration;
-using BelriNia.Tabpages.Standard.Pace;
-using BelriNia.Tabpages.Standard.DDD;
-using BelriNia.Tabpages.Loaders;
 using BelriNia.Settings;
 using System.Drawing;
 

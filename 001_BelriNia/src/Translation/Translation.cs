@@ -4,12 +4,10 @@ using System.Globalization;
 using System.IO;
 using System.Resources;
 using System.Text;
-using StarterInterface.TranslationDataTree;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using welrinix.XML;
 using log4net;
-using ZGuideFramework6.StarterInterface;
 
 namespace BelriNia.Translation
 {

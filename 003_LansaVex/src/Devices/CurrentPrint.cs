@@ -6,7 +6,7 @@ using BelriNia.Devices;
 using BelriNia.Errors;
 using BelriNia.Login;
 using BelriNia.Tabpages.Standard;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Tools.Types;
 using System;
 using System.Collections.Generic;
@@ -171,9 +171,9 @@ namespace LansaVex.Devices
             List<TabDef> tabs = new List<TabDef>();
 
             // All three tabs are visible from the SEE login level.
-            tabs.Add(new TabDef(tabs.Count, typeof(tabPageCurrentPrintDeviceInfo), enmLoginLevel.SEE));
-            tabs.Add(new TabDef(tabs.Count, typeof(tabPageCurrentPrintSystem), enmLoginLevel.SEE));
-            tabs.Add(new TabDef(tabs.Count, typeof(tabPageBackup), enmLoginLevel.SEE));
+            tabs.Add(new TabDef(tabs.Count, typeof(tabPageCurrentPrintDeviceInfo), enmLoginLevel.LEVEL1));
+            tabs.Add(new TabDef(tabs.Count, typeof(tabPageCurrentPrintSystem), enmLoginLevel.LEVEL1));
+            tabs.Add(new TabDef(tabs.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
             return tabs;
         }
 

@@ -7,7 +7,7 @@ using BelriNia.Login;
 using BelriNia.Tools.Types;
 using BelriNia.Tabpages;
 using BelriNia.Tabpages.Standard;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using LansaVex.Tabpages.CurrentPrint020;
 
 using System;
@@ -110,9 +110,9 @@ namespace LansaVex.Devices
 
             // The index is the position in the list, so the order of the Add calls sets the tab
             // order. All pages are shown from End_Customer level upward.
-            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.CurrentPrint020.tabPageCurrentPrint020DeviceInfo), enmLoginLevel.End_Customer));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.CurrentPrint020.tabPageCurrentPrint020System), enmLoginLevel.End_Customer));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageBackup), enmLoginLevel.End_Customer));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.CurrentPrint020.tabPageCurrentPrint020DeviceInfo), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.CurrentPrint020.tabPageCurrentPrint020System), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
 
             return tabPages;
         }

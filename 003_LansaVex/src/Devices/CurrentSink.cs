@@ -56,11 +56,11 @@ namespace LansaVex.Devices
 			List<BelriNia.Tabpages.TabDefinition.TabDef> list = new List<BelriNia.Tabpages.TabDefinition.TabDef>();
 
 			// Notera: väljer CurrentSink-specifik DeviceInfo-tab
-			list.Add(new BelriNia.Tabpages.TabDefinition.TabDef(list.Count, typeof(LansaVex.Tabpages.CurrentSink.tabPageCurrentSinkDeviceInfo), enmLoginLevel.User));
+			list.Add(new BelriNia.Tabpages.TabDefinition.TabDef(list.Count, typeof(LansaVex.Tabpages.CurrentSink.tabPageCurrentSinkDeviceInfo), enmLoginLevel.LEVEL1));
 			// Each tab's index is list.Count at the time it is added, so reordering these lines
 			// renumbers the tabs.
-			list.Add(new BelriNia.Tabpages.TabDefinition.TabDef(list.Count, typeof(LansaVex.Tabpages.CurrentSink.tabPageCurrentSinkSystem), enmLoginLevel.User));
-			list.Add(new BelriNia.Tabpages.TabDefinition.TabDef(list.Count, typeof(tabPageBackup), enmLoginLevel.User));
+			list.Add(new BelriNia.Tabpages.TabDefinition.TabDef(list.Count, typeof(LansaVex.Tabpages.CurrentSink.tabPageCurrentSinkSystem), enmLoginLevel.LEVEL1));
+			list.Add(new BelriNia.Tabpages.TabDefinition.TabDef(list.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
 			return list;
 		}
 

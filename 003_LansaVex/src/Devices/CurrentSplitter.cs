@@ -1,14 +1,11 @@
 using BelriNia;
-using BelriNia.BasicDataTypes;
 using BelriNia.Communication;
 using BelriNia.Data;
 using BelriNia.Data.DataTypes;
 using BelriNia.Devices;
 using BelriNia.Errors;
-using BelriNia.Lcd;
 using BelriNia.Login;
-using BelriNia.Sensors;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -39,9 +36,9 @@ namespace LansaVex.Devices
         {
             List<TabDef> tabPages = new List<TabDef>();
             // Pages appear in the order added; the running count becomes each page's index.
-            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.CurrentSplitter.tabPageCurrentSplitterDeviceInfo), enmLoginLevel.INSTALLER));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.CurrentSplitter.tabPageCurrentSplitterSystem), enmLoginLevel.INSTALLER));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), enmLoginLevel.INSTALLER));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.CurrentSplitter.tabPageCurrentSplitterDeviceInfo), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.CurrentSplitter.tabPageCurrentSplitterSystem), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), enmLoginLevel.LEVEL1));
             return tabPages;
         }
 

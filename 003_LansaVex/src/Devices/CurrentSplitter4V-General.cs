@@ -6,15 +6,10 @@ using BelriNia.Communication;
 using BelriNia.Devices;
 using BelriNia.Data;
 using BelriNia.Errors;
-using BelriNia.Data.Workspace;
 using BelriNia.Data.DataTypes;
-using BelriNia.WindowsFormFunctions;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Login;
-using BelriNia.WindowsForms;
 using System.Windows.Forms;
-using BelriNia.Devices.WorkspaceDevices;
-using BelriNia.Tabpages.Devices;
 using BelriNia.Tabpages.Standard;
 using BelriNia.Backup;
 
@@ -51,9 +46,9 @@ namespace LansaVex.Devices
             List<TabDef> tabDefs = new List<TabDef>();
             // TabDef index is the current count, so tabs are numbered 0, 1, 2 in the order they
             // are added. All of them need Admin login.
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.CurrentSplitter4V.tabPageCurrentSplitter4VDeviceInfo), enmLoginLevel.Admin));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.CurrentSplitter4V.tabPageCurrentSplitter4VSystem), enmLoginLevel.Admin));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageBackup), enmLoginLevel.Admin));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.CurrentSplitter4V.tabPageCurrentSplitter4VDeviceInfo), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.CurrentSplitter4V.tabPageCurrentSplitter4VSystem), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
             return tabDefs;
         }
         public override List<Error> GetErrors()

@@ -2,15 +2,10 @@ using BelriNia.Communication;
 using BelriNia.Devices;
 using BelriNia.Data;
 using BelriNia.Errors;
-using BelriNia.Data.Workspace;
 using BelriNia.Data.DataTypes;
-using BelriNia.WindowsFormFunctions;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Login;
-using BelriNia.WindowsForms;
 using System.Windows.Forms;
-using BelriNia.Devices.WorkspaceDevices;
-using BelriNia.Tabpages.Devices;
 using BelriNia.Tabpages.Standard;
 using BelriNia.Backup;
 

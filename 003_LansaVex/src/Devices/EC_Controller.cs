@@ -10,7 +10,6 @@ using BelriNia.Backup;
 using BelriNia.Tools.Types;
 using BelriNia.Communication;
 
-using BelriNia.Types;
 
 namespace LansaVex.Devices
 {
@@ -50,15 +49,15 @@ namespace LansaVex.Devices
             List<TabDefinition.TabDef> tabPages = new List<TabDefinition.TabDef>();
             // Each tab's id is its position in this list, so inserting a tab renumbers every tab
             // that follows it.
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(Tabpages.EC_Controller.tabPageECControllerDeviceInfo), BelriNia.Login.enmLoginLevel.USER));
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(Tabpages.EC_Controller.tabPageECControllerControl), BelriNia.Login.enmLoginLevel.USER));
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(Tabpages.EC_Controller.tabPageECControllerMeasurements), BelriNia.Login.enmLoginLevel.USER));
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(Tabpages.EC_Controller.tabPageECControllerDisplay), BelriNia.Login.enmLoginLevel.USER));
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(Tabpages.JGA2083.tabPageJGA2083IO), BelriNia.Login.enmLoginLevel.USER));
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.General.tabPageErrors), BelriNia.Login.enmLoginLevel.USER));
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.General.tabPageNetworkSettings), BelriNia.Login.enmLoginLevel.USER));
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(Tabpages.EC_Controller.tabPageECControllerSystem), BelriNia.Login.enmLoginLevel.USER));
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), BelriNia.Login.enmLoginLevel.USER));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(Tabpages.EC_Controller.tabPageECControllerDeviceInfo), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(Tabpages.EC_Controller.tabPageECControllerControl), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(Tabpages.EC_Controller.tabPageECControllerMeasurements), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(Tabpages.EC_Controller.tabPageECControllerDisplay), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(Tabpages.JGA2083.tabPageJGA2083IO), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.General.tabPageErrors), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.General.tabPageNetworkSettings), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(Tabpages.EC_Controller.tabPageECControllerSystem), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), BelriNia.Login.enmLoginLevel.LEVEL1));
 
             return tabPages;
         }

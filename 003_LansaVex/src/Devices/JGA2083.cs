@@ -201,22 +201,22 @@ namespace LansaVex.Devices
                 // own data types.
                 dst.SoftwareVersion = new SoftwareVersion("v1.0a");
                 dst.DataSettings = new List<DataSetting>();
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_OUT_4MA__00, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI));
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_OUT_20MA__00, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI));
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_OUT_4MA__01, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI));
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_OUT_20MA__01, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI));
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_4MA__00, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI));
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_4MA__01, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI));
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_4MA__02, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI));
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_4MA__03, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI));
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_20MA__00, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI));
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_20MA__01, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI));
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_20MA__02, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI));
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_20MA__03, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI));
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_PRINTID, DataType.DTYPE_JGANR, ValueTypes.VTYPE_UI));
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_SERIALNR, DataType.DTYPE_SERIALNR, ValueTypes.VTYPE_ULONG));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_OUT_4MA__00, "DTYPE_VALUE", ValueTypes.VTYPE_UI));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_OUT_20MA__00, "DTYPE_VALUE", ValueTypes.VTYPE_UI));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_OUT_4MA__01, "DTYPE_VALUE", ValueTypes.VTYPE_UI));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_OUT_20MA__01, "DTYPE_VALUE", ValueTypes.VTYPE_UI));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_4MA__00, "DTYPE_VALUE", ValueTypes.VTYPE_UI));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_4MA__01, "DTYPE_VALUE", ValueTypes.VTYPE_UI));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_4MA__02, "DTYPE_VALUE", ValueTypes.VTYPE_UI));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_4MA__03, "DTYPE_VALUE", ValueTypes.VTYPE_UI));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_20MA__00, "DTYPE_VALUE", ValueTypes.VTYPE_UI));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_20MA__01, "DTYPE_VALUE", ValueTypes.VTYPE_UI));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_20MA__02, "DTYPE_VALUE", ValueTypes.VTYPE_UI));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_CURRENT_IN_20MA__03, "DTYPE_VALUE", ValueTypes.VTYPE_UI));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_PRINTID, "DTYPE_JGANR", ValueTypes.VTYPE_UI));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_SERIALNR, "DTYPE_SERIALNR", ValueTypes.VTYPE_ULONG));
                 // The MAC address is handled as a six-byte array.
-                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_MACADDRESS, DataType.DTYPE_MAC, ValueTypes.VTYPE_ARRAY06));
+                dst.DataSettings.Add(new DataSetting(Links.LINK_JGA2083_MACADDRESS, "DTYPE_MAC", ValueTypes.VTYPE_ARRAY06));
                 this.DataSettingsTables.Add(dst);
             }
         }

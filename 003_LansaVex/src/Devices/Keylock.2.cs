@@ -3,7 +3,6 @@ using LansaVex.Devices.Functions;
 using BelriNia.Backup;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.Logic.Endianness;
 using System.Collections.Generic;
 using static LansaVex.Devices.Keylock.Links;
 

@@ -10,10 +10,6 @@ using BelriNia.Communication;
 using BelriNia.Data;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.Devices.Profiles;
-using BelriNia.Events;
-using BelriNia.Forms.Devices;
-using BelriNia.Logging;
 using BelriNia.Tools.Converters;
 using BelriNia.Translation;
 using log4net;
@@ -238,7 +234,7 @@ namespace LansaVex.Devices
 				int progress = 0;
 				// One step is counted as soon as restore is active, so progress goes above 0
 				// before any code has been written.
-				if (restoreState != enmRestoreState.INACTIVE)
+				if (restoreState != enmRestoreState.START)
 				{
 					progress++;
 					if (extraRestoreItem != null)

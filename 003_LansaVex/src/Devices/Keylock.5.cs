@@ -356,7 +356,7 @@ namespace LansaVex.Devices
 						// so a lost message is retried rather than stalling the loop.
 						if (lastRequest.AddMilliseconds(500) < DateTime.Now)
 						{
-							NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_KEYLOCKLOG));
+							NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_KEYLOCKCONTROLACT_GETLOG));
 							lastRequest = DateTime.Now;
 						}
 						if(lastProcessed.AddSeconds(5) < DateTime.Now) //we need to get processed data back within 5 seconds, otherwise abort
@@ -376,7 +376,7 @@ namespace LansaVex.Devices
 					case enmLogCollectState.REMOVE:
 						if (lastRequest.AddMilliseconds(500) < DateTime.Now)
 						{
-							NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_KEYLOCKREMOVE)); //remove log item
+							NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_KEYLOCKCONTROLACT_DELLOG)); //remove log item
 							lastRequest = DateTime.Now;
 						}
 						if (lastProcessed.AddSeconds(5) < DateTime.Now) //we need to get processed data back within 5 seconds, otherwise abort
@@ -402,7 +402,7 @@ namespace LansaVex.Devices
 		{
 			int link = logMessage.Link;
 
-			if (link == (int)Links.LINK_KEYLOCKLOG)
+			if (link == (int)Links.LINK_KEYLOCKCONTROLACT_GETLOG)
 			{
 				// Replies that arrive outside the expected state are ignored, so late repeats of
 				// the resent request do not create duplicate rows.
@@ -438,7 +438,7 @@ namespace LansaVex.Devices
 						logCollectState = enmLogCollectState.DONE;
 					}
 				}
-			} else if (link == (int)Links.LINK_KEYLOCKREMOVE) 
+			} else if (link == (int)Links.LINK_KEYLOCKCONTROLACT_DELLOG) 
 			{
 				if (logCollectState == enmLogCollectState.REMOVE)
 				{

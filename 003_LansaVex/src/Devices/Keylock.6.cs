@@ -1,8 +1,6 @@
 using LansaVex.Devices.DeviceParts;
 using LansaVex.Devices.Functions;
 using BelriNia.Devices;
-using BelriNia.Devices.GarrevexUserControls;
-using BelriNia.Devices.Enumerations;
 using BelriNia.Devices.Functions;
 using System.Windows.Forms;
 using System.Xml.Serialization;

@@ -2,8 +2,6 @@ using LansaVex.Devices.DeviceParts;
 using LansaVex.Devices.Functions;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.Services;
-using BelriNia.Utilities;
 using log4net;
 using System.Xml.Serialization;
 

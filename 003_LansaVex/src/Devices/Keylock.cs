@@ -9,18 +9,15 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using BelriNia;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Data;
 using BelriNia.Devices;
 using BelriNia.Tools;
 using BelriNia.Tools.Types;
-using BelriNia.Tools.UI;
 using BelriNia.Communication;
-using BelriNia.Log;
 using BelriNia.Database;
 using BelriNia.Devices.Functions;
 using BelriNia.Login;
-using BelriNia.Update;
 using BelriNia.Backup;
 using BelriNia.Translation;
 
@@ -28,7 +25,6 @@ using LansaVex.Tabpages.General;
 using LansaVex.Tabpages.Keylock;
 using LansaVex.Devices.DeviceParts;
 using LansaVex.Devices.Functions;
-using BelriNia.Enums;
 using System.Security.Policy;
 
 namespace LansaVex.Devices
@@ -409,30 +405,30 @@ namespace LansaVex.Devices
         {
             List<TabDef> tabpages = new List<TabDef>();
 
-            tabpages.Add(new TabDef(tabpages.Count, typeof(BelriNia.Tabpages.General.tabPageGeneral), enmLoginLevel.technican));
-            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageUnlock), enmLoginLevel.technican));
-            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageKeylockCode), enmLoginLevel.technican));
-            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageKeylockIO), enmLoginLevel.technican));
-            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageKeylockLog), enmLoginLevel.technican));
-            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageKeylockClock), enmLoginLevel.technican));
-            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageKeylockWeekclock), enmLoginLevel.technican));
-            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageKeylockFactory), enmLoginLevel.technican));
+            tabpages.Add(new TabDef(tabpages.Count, typeof(BelriNia.Tabpages.General.tabPageGeneral), enmLoginLevel.LEVEL1));
+            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageUnlock), enmLoginLevel.LEVEL1));
+            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageKeylockCode), enmLoginLevel.LEVEL1));
+            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageKeylockIO), enmLoginLevel.LEVEL1));
+            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageKeylockLog), enmLoginLevel.LEVEL1));
+            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageKeylockClock), enmLoginLevel.LEVEL1));
+            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageKeylockWeekclock), enmLoginLevel.LEVEL1));
+            tabpages.Add(new TabDef(tabpages.Count, typeof(tabPageKeylockFactory), enmLoginLevel.LEVEL1));
 
-            tabpages.Add(new TabDef(tabpages.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), enmLoginLevel.technican));
+            tabpages.Add(new TabDef(tabpages.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), enmLoginLevel.LEVEL1));
             return tabpages;
         }
 
         private static BackupInfo backupInfo = null;
 
         private KeylockExtraBackupItem extraBackupItem = null;
-        private enmBackupState backupState = enmBackupState.BACKUP_START;
+        private enmBackupState backupState = enmBackupState.START;
         private int backupRetryCount = 0;
         private bool backupAborted = false;
         private bool backupNoKeycodesReaded = false;
 
         System.Diagnostics.Stopwatch swBackupState = new System.Diagnostics.Stopwatch();
 
-        private enmRestoreState restoreState = enmRestoreState.RESTORE_NONE;
+        private enmRestoreState restoreState = enmRestoreState.START;
         private KeylockExtraBackupItem extraRestoreItem = null;
 
         private string backupMasterCodeToUse = "";
@@ -534,7 +530,7 @@ namespace LansaVex.Devices
 
         #region logging
 
-        private enmLogCollectState logCollectState = enmLogCollectState.LOGCOLLECT_START;
+        private enmLogCollectState logCollectState = enmLogCollectState.START;
         private DatabaseRow collectedItem = null;
 
         Thread collectLogThread = null;

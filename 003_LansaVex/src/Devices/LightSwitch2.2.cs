@@ -1,10 +1,7 @@
-using BelriNia.System_Class;
 using System.Collections.Generic;
 using BelriNia.Devices;
 using BelriNia.Data;
 using BelriNia.Devices.Functions;
-using BelriNia.WeekPlanning;
-using BelriNia.MainTabs;
 using BelriNia;
 
 namespace LansaVex.Devices

@@ -2,15 +2,9 @@ using BelriNia;
 using BelriNia.Backup;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.Devices.GenericUi;
-using BelriNia.Environment;
-using BelriNia.Extensions;
-using BelriNia.Logging;
 using BelriNia.Settings;
-using BelriNia.Utilities;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WeekPlanningControl.Model;
 
 namespace LansaVex.Devices
 {

@@ -13,7 +13,7 @@ using BelriNia.Login;
 using BelriNia.Tabpages;
 using BelriNia.Tabpages.General;
 using BelriNia.Tabpages.Standard;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Tools.Converters;
 using BelriNia.Tools.Types;
 using BelriNia.Translation;
@@ -73,17 +73,17 @@ namespace LansaVex.Devices
             List<TabDef> list = new List<TabDef>();
             // Each tab's index is the list count at the moment it is added, so this order sets the
             // tab order.
-            list.Add(new TabDef(list.Count, typeof(tabPageGeneral), enmLoginLevel.Operator));
-            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2Inputs), enmLoginLevel.Operator));
-            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2Outputs), enmLoginLevel.Operator));
-            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2Presets), enmLoginLevel.Operator));
-            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2Sensors), enmLoginLevel.Operator));
-            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2WeekClock), enmLoginLevel.Operator));
-            list.Add(new TabDef(list.Count, typeof(tabPageClock), enmLoginLevel.Operator));
-            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2ClimateControl), enmLoginLevel.Operator));
-            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2System), enmLoginLevel.Operator));
-            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2Overview), enmLoginLevel.Operator));
-            list.Add(new TabDef(list.Count, typeof(tabPageBackup), enmLoginLevel.Operator));
+            list.Add(new TabDef(list.Count, typeof(tabPageGeneral), enmLoginLevel.LEVEL1));
+            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2Inputs), enmLoginLevel.LEVEL1));
+            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2Outputs), enmLoginLevel.LEVEL1));
+            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2Presets), enmLoginLevel.LEVEL1));
+            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2Sensors), enmLoginLevel.LEVEL1));
+            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2WeekClock), enmLoginLevel.LEVEL1));
+            list.Add(new TabDef(list.Count, typeof(tabPageClock), enmLoginLevel.LEVEL1));
+            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2ClimateControl), enmLoginLevel.LEVEL1));
+            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2System), enmLoginLevel.LEVEL1));
+            list.Add(new TabDef(list.Count, typeof(tabPageLightswitch2Overview), enmLoginLevel.LEVEL1));
+            list.Add(new TabDef(list.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
 
             return list;
         }

@@ -92,7 +92,7 @@ namespace LansaVex.Devices
         public override List<TabDefinition.TabDef> GetTabPages()
         {
             var tabList = new List<TabDefinition.TabDef>();
-            var userLogged = enmLoginLevel.LOGIN_LEVEL_SPECIALIST;
+            var userLogged = enmLoginLevel.LEVEL1;
 
             tabList.Add(new TabDefinition.TabDef(tabList.Count, typeof(tabPageMotorControl3DeviceInfo), userLogged));
             tabList.Add(new TabDefinition.TabDef(tabList.Count, typeof(tabPageMotorControl3Motor), userLogged));

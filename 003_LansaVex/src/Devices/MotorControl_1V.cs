@@ -9,8 +9,8 @@ using BelriNia.Communication;
 using BelriNia.Data;
 using BelriNia.Devices;
 using BelriNia.Errors;
-using BelriNia.Menu.MenuItems;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
+using BelriNia.Tabpages;
 using BelriNia.Tools.Types;
 using BelriNia.Translation;
 using LansaVex.Tabpages.MotorControl_1V;
@@ -355,12 +355,12 @@ namespace LansaVex.Devices
 
             // Each tab's id is its position in the list, taken from Count before the Add, so
             // reordering these lines renumbers the tabs.
-            tabPageTypes.Add(new TabDefinition.TabDef(tabPageTypes.Count, typeof(tabPageMotorControl1VDeviceInfo), BelriNia.Login.enmLoginLevel.guest));
-            tabPageTypes.Add(new TabDefinition.TabDef(tabPageTypes.Count, typeof(tabPageMotorControl1VMotor), BelriNia.Login.enmLoginLevel.guest));
-            tabPageTypes.Add(new TabDefinition.TabDef(tabPageTypes.Count, typeof(tabPageMotorControl1VSystem), BelriNia.Login.enmLoginLevel.guest));
+            tabPageTypes.Add(new TabDefinition.TabDef(tabPageTypes.Count, typeof(tabPageMotorControl1VDeviceInfo), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabPageTypes.Add(new TabDefinition.TabDef(tabPageTypes.Count, typeof(tabPageMotorControl1VMotor), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabPageTypes.Add(new TabDefinition.TabDef(tabPageTypes.Count, typeof(tabPageMotorControl1VSystem), BelriNia.Login.enmLoginLevel.LEVEL1));
 
 
-            tabPageTypes.Add(new TabDefinition.TabDef(tabPageTypes.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), BelriNia.Login.enmLoginLevel.guest));
+            tabPageTypes.Add(new TabDefinition.TabDef(tabPageTypes.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), BelriNia.Login.enmLoginLevel.LEVEL1));
 
             return tabPageTypes;
         }

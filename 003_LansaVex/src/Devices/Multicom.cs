@@ -1,13 +1,12 @@
 using BelriNia.Communication;
 using BelriNia.Data;
 using BelriNia.Devices;
-using BelriNia.Xml;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Xml.Serialization;
 using LansaVex.Devices.DeviceParts;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Login;
 using LansaVex.Tabpages.Multicom;
 using LansaVex.Tabpages.Multicom3;
@@ -123,17 +122,17 @@ namespace LansaVex.Devices
             return
                 new List<TabDefinition.TabDef>
                     {
-                        new TabDefinition.TabDef(0, typeof(tabPageGeneral), enmLoginLevel.Level_1),
-                        new TabDefinition.TabDef(1, typeof(tabPageMulticomExtensions), enmLoginLevel.Level_1),
-                        new TabDefinition.TabDef(2, typeof(tabPageMulticomIO), enmLoginLevel.Level_1),
-                        new TabDefinition.TabDef(3, typeof(tabPageMulticomUnlock), enmLoginLevel.Level_1),
-                        new TabDefinition.TabDef(4, typeof(tabPageMulticomDriver), enmLoginLevel.Level_1),
-                        new TabDefinition.TabDef(5, typeof(tabPageMulticomPhone), enmLoginLevel.Level_1),
-                        new TabDefinition.TabDef(6, typeof(tabPageMulticomPhonebook), enmLoginLevel.Level_1),
-                        new TabDefinition.TabDef(7, typeof(tabPageMulticomSignals), enmLoginLevel.Level_1),
-                        new TabDefinition.TabDef(8, typeof(tabPageMulticomID), enmLoginLevel.Level_1),
-                        new TabDefinition.TabDef(9, typeof(tabPageMulticomFactory), enmLoginLevel.Level_1),
-                        new TabDefinition.TabDef(10, typeof(tabPageBackup), enmLoginLevel.Level_1)
+                        new TabDefinition.TabDef(0, typeof(tabPageGeneral), enmLoginLevel.LEVEL1),
+                        new TabDefinition.TabDef(1, typeof(tabPageMulticomExtensions), enmLoginLevel.LEVEL1),
+                        new TabDefinition.TabDef(2, typeof(tabPageMulticomIO), enmLoginLevel.LEVEL1),
+                        new TabDefinition.TabDef(3, typeof(tabPageMulticomUnlock), enmLoginLevel.LEVEL1),
+                        new TabDefinition.TabDef(4, typeof(tabPageMulticomDriver), enmLoginLevel.LEVEL1),
+                        new TabDefinition.TabDef(5, typeof(tabPageMulticomPhone), enmLoginLevel.LEVEL1),
+                        new TabDefinition.TabDef(6, typeof(tabPageMulticomPhonebook), enmLoginLevel.LEVEL1),
+                        new TabDefinition.TabDef(7, typeof(tabPageMulticomSignals), enmLoginLevel.LEVEL1),
+                        new TabDefinition.TabDef(8, typeof(tabPageMulticomID), enmLoginLevel.LEVEL1),
+                        new TabDefinition.TabDef(9, typeof(tabPageMulticomFactory), enmLoginLevel.LEVEL1),
+                        new TabDefinition.TabDef(10, typeof(tabPageBackup), enmLoginLevel.LEVEL1)
                     };
         }
 

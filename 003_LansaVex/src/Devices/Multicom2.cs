@@ -1,8 +1,6 @@
 using BelriNia.Backup;
-using BelriNia.CAN;
 using BelriNia.Data;
 using BelriNia.Devices;
-using BelriNia.Plugin;
 using BelriNia.Tools.Types;
 using System;
 using System.Collections.Generic;

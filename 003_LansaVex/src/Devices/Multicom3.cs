@@ -5,9 +5,8 @@ using System.Linq;
 using BelriNia.Communication;
 using BelriNia.Data;
 using BelriNia.Devices;
-using LansaVex.Utils;
 using System.Threading;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using System.Windows.Forms;
 using LansaVex.Devices.DeviceParts;
 using LansaVex.Tabpages.Multicom3;
@@ -734,17 +733,17 @@ namespace LansaVex.Devices
         public override List<TabDef> GetTabPages()
         {
             return new List<TabDef>() {
-                new TabDef((int)enmTabPageIndex.GENERAL, typeof(tabPageGeneral), enmLoginLevel.ENGINEER),
-                new TabDef((int)enmTabPageIndex.UNLOCK, typeof(tabPageUnlock), enmLoginLevel.ENGINEER),
-                new TabDef((int)enmTabPageIndex.PHONEBOOK, typeof(tabPageMulticomPhonebook), enmLoginLevel.ENGINEER),
-                new TabDef((int)enmTabPageIndex.EXTENSIONS, typeof(tabPageMulticomExtensions), enmLoginLevel.ENGINEER),
-                new TabDef((int)enmTabPageIndex.PHONE, typeof(tabPageMulticomPhone), enmLoginLevel.ENGINEER),
-                new TabDef((int)enmTabPageIndex.UNLOCKMULTICOM, typeof(tabPageMulticomUnlock), enmLoginLevel.ENGINEER),
-                new TabDef((int)enmTabPageIndex.DRIVER, typeof(tabPageMulticomDriver), enmLoginLevel.ENGINEER),
-                new TabDef((int)enmTabPageIndex.IO, typeof(tabPageMulticomIO), enmLoginLevel.ENGINEER),
-                new TabDef((int)enmTabPageIndex.VOIP, typeof(tabPageMulticomVoip), enmLoginLevel.ENGINEER),
-                new TabDef((int)enmTabPageIndex.FACTORY, typeof(tabPageMulticomFactory), enmLoginLevel.ENGINEER),
-                new TabDef((int)enmTabPageIndex.BACKUP, typeof(tabPageBackup), enmLoginLevel.ENGINEER)
+                new TabDef((int)enmTabPageIndex.GENERAL, typeof(tabPageGeneral), enmLoginLevel.LEVEL1),
+                new TabDef((int)enmTabPageIndex.UNLOCK, typeof(tabPageUnlock), enmLoginLevel.LEVEL1),
+                new TabDef((int)enmTabPageIndex.PHONEBOOK, typeof(tabPageMulticomPhonebook), enmLoginLevel.LEVEL1),
+                new TabDef((int)enmTabPageIndex.EXTENSIONS, typeof(tabPageMulticomExtensions), enmLoginLevel.LEVEL1),
+                new TabDef((int)enmTabPageIndex.PHONE, typeof(tabPageMulticomPhone), enmLoginLevel.LEVEL1),
+                new TabDef((int)enmTabPageIndex.UNLOCKMULTICOM, typeof(tabPageMulticomUnlock), enmLoginLevel.LEVEL1),
+                new TabDef((int)enmTabPageIndex.DRIVER, typeof(tabPageMulticomDriver), enmLoginLevel.LEVEL1),
+                new TabDef((int)enmTabPageIndex.IO, typeof(tabPageMulticomIO), enmLoginLevel.LEVEL1),
+                new TabDef((int)enmTabPageIndex.VOIP, typeof(tabPageMulticomVoip), enmLoginLevel.LEVEL1),
+                new TabDef((int)enmTabPageIndex.FACTORY, typeof(tabPageMulticomFactory), enmLoginLevel.LEVEL1),
+                new TabDef((int)enmTabPageIndex.BACKUP, typeof(tabPageBackup), enmLoginLevel.LEVEL1)
             };
         }
         public override bool Validate(DataSetting ds, string strValue)
@@ -986,7 +985,7 @@ namespace LansaVex.Devices
                         int linkGetKeyCodeOutput = GetLinkId(linkGetKeyCodeOutputName.Replace("1", "" + lock1Nr));
                         int linkGetKeyCodeDayNight = GetLinkId(linkGetKeyCodeDayNightName.Replace("1", "" + lock1Nr));
                         /// Sending...
-                        Byte[] currentMastercodeBytes = BelriNia.Tools.Converters.KeycodeConverter.ConvertCodeToArray(backupMasterCodeToUse);
+                        currentMastercodeBytes = BelriNia.Tools.Converters.KeycodeConverter.ConvertCodeToArray(backupMasterCodeToUse);
                         currentMastercodeBytes = BelriNia.Tools.Converters.KeycodeConverter.EncodeMastercode(currentMastercodeBytes);
                         // All three reads send the encoded master code as their payload, since the
                         // device gives key data only to a caller who presents it. The three

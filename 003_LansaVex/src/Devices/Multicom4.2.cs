@@ -6,11 +6,11 @@ using BelriNia.Devices;
 using BelriNia.Devices.Functions;
 using BelriNia.Tools.Types;
 using System.Collections.Generic;
-using Data = BelriNia.Data;
 using Tools = BelriNia.Tools;
 
 namespace LansaVex.Devices
 {
+    using Data = BelriNia.Data;
 
     public partial class Multicom4 : GarrevexNetworkDevice, IMulticom, IPhoneNumberContainer, IUnlockDevice, INetworkDevice, ILogableDevice
     {

@@ -478,23 +478,6 @@ namespace LansaVex.Devices
             }
         }
 
-        /// <summary>
-        /// Backup moves in this order: phone numbers, master code check, keypad codes, then done.
-        /// </summary>
-        enum enmBackupState
-        {
-            START,
-            REQUEST_PHONENR,
-            RECEIVE_PHONENR,
-            CHECK_MASTERCODE_SEND,
-            CHECK_MASTERCODE_RECEIVE,
-            CHECK_MASTERCODE_ENTER,
-            REQUEST_KEYLOCKCODE,
-            RECEIVE_KEYLOCKCODE,
-            DONE
-
-        }
-
         #endregion
     }
 }

@@ -229,7 +229,7 @@ namespace LansaVex.Devices
                         pcCode = new byte[3];
                     // The reply on the same link is handled in BackupRestore_ProcessMessage, which
                     // moves on to SEND_KEYCODE or back to CHECK_MASTERCODE_ENTER.
-                    NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MULTICOMCONTROLACT_MASTERCODERESPONSE, pcCode));
+                    NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MULTICOMCONTROLACT_CHECKMASTERCODE, pcCode));
                     restoreState = enmRestoreState.CHECK_MASTERCODE_RECEIVE;
 
                     swBackupState.Reset();
@@ -402,7 +402,7 @@ namespace LansaVex.Devices
                 switch (backupState)
                 {
                     case enmBackupState.CHECK_MASTERCODE_RECEIVE:
-                        if (message.Link == (int)Links.LINK_MULTICOMCONTROLACT_MASTERCODERESPONSE)
+                        if (message.Link == (int)Links.LINK_MULTICOMCONTROLACT_CHECKMASTERCODE)
                         {
                             if (message.Data != null)
                             {
@@ -429,14 +429,14 @@ namespace LansaVex.Devices
                         break;
 
                     case enmBackupState.RECEIVE_KEYLOCKCODE:
-                        if (message.Link >= (int)Links.LINK_MULTICOMCONTROLINFO_KEYLOCKCODE1_DATATRANSFER && message.Link <= (int)Links.LINK_MULTICOMCONTROLINFO_KEYLOCKCODE8_DATATRANSFER)
+                        if (message.Link >= (int)Links.LINK_MULTICOMCONTROLACT_GETKEYLOCKCODE1 && message.Link <= (int)Links.LINK_MULTICOMCONTROLACT_GETKEYLOCKCODE8)
                         {
                             // Short replies are dropped, so that keycode's slot stays empty until
                             // a full reply arrives.
                             if (message.Data.Length < 6)
                                 break;
 
-                            int code = message.Link - (int)Links.LINK_MULTICOMCONTROLINFO_KEYLOCKCODE1_DATATRANSFER;
+                            int code = message.Link - (int)Links.LINK_MULTICOMCONTROLACT_GETKEYLOCKCODE1;
 
                             // The list is padded to three slots so replies can be stored by
                             // position in any order.
@@ -450,12 +450,12 @@ namespace LansaVex.Devices
 
                             receivedBackupMessages[0] = message;
                         }
-                        else if (message.Link >= (int)Links.LINK_MULTICOMCONTROLINFO_KEYLOCKNAME1_DATATRANSFER && message.Link <= (int)Links.LINK_MULTICOMCONTROLINFO_KEYLOCKNAME8_DATATRANSFER)
+                        else if (message.Link >= (int)Links.LINK_MULTICOMCONTROLACT_GETKEYLOCKLINKOUT1 && message.Link <= (int)Links.LINK_MULTICOMCONTROLACT_GETKEYLOCKLINKOUT8)
                         {
                             if (message.Data.Length < 1)
                                 break;
 
-                            int code = message.Link - (int)Links.LINK_MULTICOMCONTROLINFO_KEYLOCKNAME1_DATATRANSFER;
+                            int code = message.Link - (int)Links.LINK_MULTICOMCONTROLACT_GETKEYLOCKLINKOUT1;
 
                             while (receivedBackupMessages.Count < 3)
                                 receivedBackupMessages.Add(null);
@@ -465,12 +465,12 @@ namespace LansaVex.Devices
 
                             receivedBackupMessages[1] = message;
                         }
-                        else if (message.Link >= (int)Links.LINK_MULTICOMCONTROLINFO_KEYLOCKSTATEDAYNIGHT1_DATATRANSFER && message.Link <= (int)Links.LINK_MULTICOMCONTROLINFO_KEYLOCKSTATEDAYNIGHT8_DATATRANSFER)
+                        else if (message.Link >= (int)Links.LINK_MULTICOMCONTROLACT_GETKEYLOCKLINKDN1 && message.Link <= (int)Links.LINK_MULTICOMCONTROLACT_GETKEYLOCKLINKDN8)
                         {
                             if (message.Data.Length < 1)
                                 break;
 
-                            int code = message.Link - (int)Links.LINK_MULTICOMCONTROLINFO_KEYLOCKSTATEDAYNIGHT1_DATATRANSFER;
+                            int code = message.Link - (int)Links.LINK_MULTICOMCONTROLACT_GETKEYLOCKLINKDN1;
 
                             while (receivedBackupMessages.Count < 3)
                                 receivedBackupMessages.Add(null);
@@ -489,7 +489,7 @@ namespace LansaVex.Devices
                 switch (restoreState)
                 {
                     case enmRestoreState.CHECK_MASTERCODE_RECEIVE:
-                        if (message.Link == (int)Links.LINK_MULTICOMCONTROLACT_MASTERCODERESPONSE)
+                        if (message.Link == (int)Links.LINK_MULTICOMCONTROLACT_CHECKMASTERCODE)
                         {
                             if (message.Data != null)
                             {
@@ -577,7 +577,7 @@ namespace LansaVex.Devices
             {
                 // The first data value is shown in hex with a "PC " prefix; "-" means the unit did
                 // not answer.
-                return "PC " + bm.GetDataUI(0).toHex();
+                return "PC " + HexConverter.toHex(bm.GetDataUI(0));
             }
 
             return "-";
@@ -614,7 +614,7 @@ namespace LansaVex.Devices
             // status is read and reset.
             if (setTempMasterCodeStatus == enmSetMasterCodeStatus.IDLE)
             {
-                bmSetTempMasterCode = new GarrevexMessage(this, (int)Links.LINK_MULTICOMCONTROLACT_SETTEMPMASTERVALUE);
+                bmSetTempMasterCode = new GarrevexMessage(this, (int)Links.LINK_MULTICOMCONTROLACT_SETTEMPMASTERCODE);
                 bmSetTempMasterCode.Data = new byte[6];
 
                 // A leading '#' is dropped. The code is then padded on the right, e.g. "#12"
@@ -643,7 +643,7 @@ namespace LansaVex.Devices
         {
             get
             {
-                return (int)Links.LINK_MULTICOMCONTROLNET_IP;
+                return (int)Links.LINK_MULTICOMCOMMCFG_IPADDRESS;
             }
         }
 
@@ -651,7 +651,7 @@ namespace LansaVex.Devices
         {
             get
             {
-                return (int)Links.LINK_MULTICOMCONTROLNET_SUBNET;
+                return (int)Links.LINK_MULTICOMCOMMCFG_SUBNET;
             }
         }
 
@@ -659,7 +659,7 @@ namespace LansaVex.Devices
         {
             get
             {
-                return (int)Links.LINK_MULTICOMCONTROLNET_GATEWAY;
+                return (int)Links.LINK_MULTICOMCOMMCFG_GATEWAY;
             }
         }
 
@@ -667,7 +667,7 @@ namespace LansaVex.Devices
         {
             get
             {
-                return (int)Links.LINK_MULTICOMCONTROLNET_DNS;
+                return (int)Links.LINK_MULTICOMCOMMCFG_DNSSERVER;
             }
         }
 
@@ -678,7 +678,7 @@ namespace LansaVex.Devices
                 // Units older than v4.3d have no NTP link; 0 tells the caller the setting is not
                 // available.
                 if (SoftwareVersion >= new SoftwareVersion("v4.3d"))
-                    return (ushort)Links.LINK_MULTICOMCONTROLNET_NTP;
+                    return (ushort)Links.LINK_MULTICOMCOMMCFG_NTPSERVER;
                 else
                     return 0;
             }
@@ -688,7 +688,7 @@ namespace LansaVex.Devices
         {
             get
             {
-                return (int)Links.LINK_MULTICOMCONTROLNET_MAC;
+                return (int)Links.LINK_JGA112_MACADDRESS;
             }
         }
 
@@ -696,7 +696,7 @@ namespace LansaVex.Devices
         {
             get
             {
-                return (int)Links.LINK_MULTICOMCONTROLINFO_NETIP;
+                return (int)Links.LINK_MULTICOMCONTROLINFO_IPADDRESS;
             }
         }
 
@@ -704,7 +704,7 @@ namespace LansaVex.Devices
         {
             get
             {
-                return (ushort)Links.LINK_MULTICOMCONTROLINFO_NETSUBNET;
+                return (ushort)Links.LINK_MULTICOMCONTROLINFO_SUBNET;
             }
         }
 
@@ -712,7 +712,7 @@ namespace LansaVex.Devices
         {
             get
             {
-                return (int)Links.LINK_MULTICOMCONTROLINFO_NETGATEWAY;
+                return (int)Links.LINK_MULTICOMCONTROLINFO_GATEWAY;
             }
         }
 
@@ -720,7 +720,7 @@ namespace LansaVex.Devices
         {
             get
             {
-                return (int)Links.LINK_MULTICOMCONTROLINFO_NETDNS;
+                return (int)Links.LINK_MULTICOMCONTROLINFO_DNSSERVER;
             }
         }
 
@@ -729,7 +729,7 @@ namespace LansaVex.Devices
             get
             {
                 if (SoftwareVersion >= new SoftwareVersion("v4.3d"))
-                    return (ushort)Links.LINK_MULTICOMCONTROLINFO_NETNTP;
+                    return (ushort)Links.LINK_MULTICOMCONTROLINFO_NTPSERVER;
                 else
                     return 0;
             }
@@ -775,7 +775,7 @@ namespace LansaVex.Devices
             bData[4] = (byte)time.Month;
             // The year is stored as an offset from 2000 in one byte, so only 2000–2255 fit.
             bData[5] = (byte)(time.Year - 2000);
-            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MULTICOMCONTROLACT_DATETIME, bData));
+            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MULTICOMCONTROLACT_SETTIME, bData));
         }
 
         public DateTime GetDateTime()
@@ -891,7 +891,7 @@ namespace LansaVex.Devices
                         // Any one state lasting over 5 s ends the collection as an error.
                         if (lastSend.AddMilliseconds(500) < DateTime.Now)
                         {
-                            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MULTICOMCONTROLINFO_LOGDATATRANSFER));
+                            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MULTICOMCONTROLACT_GETLOG));
                             lastSend = DateTime.Now;
                         }
                         if (lastStateChange.AddSeconds(5) < DateTime.Now)
@@ -912,7 +912,7 @@ namespace LansaVex.Devices
                     case enmLogCollectState.REMOVE:
                         if (lastSend.AddMilliseconds(500) < DateTime.Now)
                         {
-                            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MULTICOMCONTROLINFO_NEXTLOG));
+                            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MULTICOMCONTROLACT_DELLOG));
                             lastSend = DateTime.Now;
                         }
                         if (lastStateChange.AddSeconds(5) < DateTime.Now)

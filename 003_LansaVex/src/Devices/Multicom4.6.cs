@@ -3,13 +3,8 @@ namespace LansaVex.Devices
     using System.Windows.Forms;
     using System.Xml.Serialization;
     using LansaVex.Devices.DeviceParts;
-    using LansaVex.Devices.DeviceParts.Multicom;
     using LansaVex.Devices.Functions;
-    using LansaVex.UI.Windows.DeviceWindows;
     using BelriNia.Devices;
-    using BelriNia.Devices.Communication.Messages;
-    using BelriNia.Devices.Communication.Messages.DataTransferMessages;
-    using BelriNia.Devices.Communication.Messages.ReceiveMessages;
 
     public partial class Multicom4 : GarrevexNetworkDevice, IMulticom, IPhoneNumberContainer, IUnlockDevice, BelriNia.Devices.Functions.INetworkDevice, BelriNia.Devices.Functions.ILogableDevice
     {

@@ -13,10 +13,9 @@ using BelriNia.Database;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
 using BelriNia.Login;
-using BelriNia.Logs;
 using BelriNia.Tabpages.General;
 using BelriNia.Tabpages.Standard;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Tools.Converters;
 using BelriNia.Tools.Types;
 using BelriNia.Translation;
@@ -43,7 +42,7 @@ namespace LansaVex.Devices {
 		#endregion
 
 		#region Variables
-		private enmUnlockStatus unlockStatus = enmUnlockStatus.Unknown;
+		private enmUnlockStatus unlockStatus = enmUnlockStatus.IDLE;
 		private Output[] outputs;
 		private Input[] inputs;
 
@@ -57,8 +56,8 @@ namespace LansaVex.Devices {
 		private Multicom4ExtraBackupItem extraRestoreItems;
 
 
-		private enmBackupState backupState = enmBackupState.Ready;
-		private enmRestoreState restoreState = enmRestoreState.Ready;
+		private enmBackupState backupState = enmBackupState.START;
+		private enmRestoreState restoreState = enmRestoreState.START;
 
 		private int backupRetryCount = 0;
 		private int restoreRetryCount = 0;
@@ -99,7 +98,7 @@ namespace LansaVex.Devices {
 		#region TempMastercode
 
 
-		private enmSetMasterCodeStatus setTempMasterCodeStatus = enmSetMasterCodeStatus.Unknown;
+		private enmSetMasterCodeStatus setTempMasterCodeStatus = enmSetMasterCodeStatus.IDLE;
 		private GarrevexMessage bmSetTempMasterCode = null;
 		private string setTempNewMasterCode = "";
 		#endregion
@@ -282,21 +281,21 @@ namespace LansaVex.Devices {
 		public override List<TabDef> GetTabPages() {
 			List<TabDef> tabDefs = new List<TabDef>();
 
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageGeneral), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageUnlock), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomPhonebook), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomExtensions), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomPhone), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomUnlock), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomDriver), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomIO), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomVoip), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageNetworkSettings), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticom4Clock), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticom4Weekclock), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticom4Log), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomFactory), enmLoginLevel.User));
-			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageBackup), enmLoginLevel.User));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageGeneral), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageUnlock), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomPhonebook), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomExtensions), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomPhone), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomUnlock), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomDriver), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomIO), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomVoip), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageNetworkSettings), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticom4Clock), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticom4Weekclock), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticom4Log), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageMulticomFactory), enmLoginLevel.LEVEL1));
+			tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
 			return tabDefs;
 		}
 
@@ -329,7 +328,7 @@ namespace LansaVex.Devices {
 
 
 				switch (m.Link) {
-					case (int)Links.LINK_JGA112_OPEN_DEASTIVATE_NORMAL:
+					case (int)Links.LINK_MULTICOMCONTROLCFG_BLOCKOUTFUNCTION:
 						if (m.Data != null) {
 							// A first byte of 2 enables the second open input; any other value
 							// disables it. OpenInputs[1] exists because the standard inputs always
@@ -344,14 +343,14 @@ namespace LansaVex.Devices {
 						break;
 
 
-					case (int)Links.LINK_MULTICOMCONTROLCFG_FUNCTIONS:
+					case (int)Links.LINK_MULTICOMCONTROLRAM_EXTIOFUNCTION:
 
 						// Only the length is checked here; an empty payload skips to the base
 						// handler. When Options is set, Value indexes it directly, so a first byte
 						// past the option count throws.
 						if (m.Data.Length >= 1) {
 							ControlData cdd = new ControlData(m.Data);
-							cdd.Options = GetOptions((short)Links.LINK_MULTICOMCONTROLCFG_FUNCTION);
+							cdd.Options = GetOptions((short)Links.LINK_MULTICOMCONTROLCFG_EXTIOFUNCTION);
 							cdd.Value = m.Data[0];
 							cdd.RawValue = m.Data;
 
@@ -367,7 +366,7 @@ namespace LansaVex.Devices {
 						}
 						break;
 
-					case (int)Links.LINK_MULTICOMCONTROLCFG_FUNCTION:
+					case (int)Links.LINK_MULTICOMCONTROLCFG_EXTIOFUNCTION:
 						if (m.Data.Length >= 1) {
 							ControlData cdd = new ControlData(m.Data);
 							cdd.Options = GetOptions(m.Link);
@@ -399,7 +398,7 @@ namespace LansaVex.Devices {
 							return cdd;
 						}
 						break;
-					case (int)Links.LINK_MULTICOMCONTROLCFG_CODE_LENGTH:
+					case (int)Links.LINK_MULTICOMCONTROLRAM_KEYLOCKCODELENGTH:
 
 						if (m.Data.Length >= 1) {
 							CodeLength = m.Data[0];
@@ -408,12 +407,6 @@ namespace LansaVex.Devices {
 						break;
 					case (int)Links.LINK_MULTICOMCONTROLCFG_NAME___00:
 					case (int)Links.LINK_MULTICOMCONTROLCFG_NAME___01:
-					case (int)Links.LINK_MULTICOMCONTROLCFG_NAME___02:
-					case (int)Links.LINK_MULTICOMCONTROLCFG_NAME___03:
-					case (int)Links.LINK_MULTICOMCONTROLCFG_NAME___04:
-					case (int)Links.LINK_MULTICOMCONTROLCFG_NAME___05:
-					case (int)Links.LINK_MULTICOMCONTROLCFG_NAME___06:
-					case (int)Links.LINK_MULTICOMCONTROLCFG_NAME___07:
 						ControlData retnd = base.ProcessMessages(messages, unit);
 						if (retnd.RawValue != null) {
 							// With a 4-digit code length, bytes 4 and 5 of the raw name data are
@@ -480,10 +473,10 @@ namespace LansaVex.Devices {
 		}
 
 		public int GetPhoneNumberLink(int index) {
-			return (int)Links.LINK_MULTICONPHONENR_00 + index;
+			return (int)Links.LINK_MULTICOMCONTROLACT_GETPHONENR__00 + index;
 		}
 		public int SetPhoneNumberLink(int index) {
-			return (int)Links.LINK_MULTICOMSETPHONENR_00 + index;
+			return (int)Links.LINK_MULTICOMCONTROLACT_SETPHONENR__00 + index;
 		}
 
 		public string DialDelayLink(int index) {
@@ -506,7 +499,7 @@ namespace LansaVex.Devices {
 
 		public override bool ResetDevice() {
 			// Sends the reset code in a 2-byte payload before the base reset runs.
-			GarrevexMessage m = new GarrevexMessage(this, (int)Links.LINK_RESETDEVICE) { Data = new byte[2] };
+			GarrevexMessage m = new GarrevexMessage(this, (int)Links.LINK_MULTICOMCONTROLACT_REBOOT) { Data = new byte[2] };
 			m.SetDataUI(0, (uint)Messages.MSG_RESET_DEVICE_DATA_CODE);
 			Connection.SendMessage(m);
 

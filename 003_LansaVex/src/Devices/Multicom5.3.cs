@@ -4,13 +4,9 @@ using BelriNia.Communication;
 using BelriNia.Data;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.Log;
 using BelriNia.Tools;
 using BelriNia.Tools.Converters;
-using BelriNia.Tools.Init;
-using BelriNia.Tools.Xml;
 using BelriNia.Translation;
-using Log4NetLevel;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -643,7 +639,7 @@ namespace LansaVex.Devices
         public enmSetMasterCodeStatus SetMasterCode(Keylock.enmMasterCodeType type, string oldMasterCode, string newMasterCode)
         {
             // do nothing
-            if (type == Keylock.enmMasterCodeType.NONE)
+            if (type == Keylock.enmMasterCodeType.NOT_OK)
             {
                 return enmSetMasterCodeStatus.IDLE;
             }

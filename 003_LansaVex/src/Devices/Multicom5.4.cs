@@ -2,38 +2,10 @@ using BelriNia;
 using BelriNia.Database;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.Devices.Functions.Interfaces;
-using BelriNia.Devices.Interfaces;
-using BelriNia.Devices.Multicom.Multicom5;
-using BelriNia.Devices.Tags;
-using BelriNia.Helpers;
-using BelriNia.Helpers.Enums;
-using BelriNia.Helpers.ExtensionMethods;
-using BelriNia.Helpers.SpecialTypes;
-using BelriNia.Helpers.Utilities;
-using BelriNia.Software.Forms;
 using System.Windows;
 using System.Windows.Forms;
-using static LansaVex.Helpers.MulticomHelpers;
-using static BelriNia.Helpers.NetworkFunctions;
-using static BelriNia.Helpers.TextFunctions;
-using static BelriNia.Logger;
 using LansaVex.Properties;
-using WeekPlanning;
-using WeekPlanning.Controls;
-using BelriNia.Helpers.SpecialTypes.SoftwareHelper;
-using BelriNia.Database.GarrevexAccountPortal;
-using BelriNia.Database.GarrevexAccountPortal.WebServices;
-using BelriNia.Helpers.ExceptionHelper;
-using Key = BelriNia.Helpers.ExtensionMethods.Key;
-using BelriNia.Helpers.ModbusHelper;
-using BelriNia.Helpers.Parser;
-using BelriNia.Software.UserTypes;
-using BelriNia.Communication.Networking;
 using LansaVex.Devices.DeviceParts;
-using BelriNia.Devices.Functions.HelperClasses.HelperClasses;
-using BelriNia.Devices.Functions.HelperClasses;
-using BelriNia.Devices.Functions.HelperClasses.HelperClasses.HelperClasses;
 
 namespace LansaVex.Devices
 {

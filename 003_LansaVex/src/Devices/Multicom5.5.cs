@@ -1,14 +1,6 @@
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.Network;
 using LansaVex.Devices.DeviceParts;
-using BelriNia.Devices.Enums;
-using BelriNia.Devices.Events;
-using BelriNia.Devices.Exceptions;
-using BelriNia.Devices.States;
-using BelriNia.Network.Messages;
-using BelriNia.Simulation;
-using BelriNia.Simulation.Networking;
 using System.Xml.Schema;
 
 

@@ -290,16 +290,16 @@ namespace LansaVex.Devices
 			// Tab order is the list order: each TabDef takes the current count as its index, so
 			// inserting a tab shifts the index of every later one. Base tabs are appended after
 			// the device tabs.
-			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.General.tabPageGeneral), BelriNia.Login.enmLoginLevel.User));
-			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.Multicom3.tabPageMulticomPhonebook), BelriNia.Login.enmLoginLevel.User));
-			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.Multicom5.tabPageMulticom5Inputs), BelriNia.Login.enmLoginLevel.User));
-			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.Multicom5.tabPageMulticom5Outputs), BelriNia.Login.enmLoginLevel.User));
-			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.Multicom5.tabPageMulticom5Unlock), BelriNia.Login.enmLoginLevel.User));
-			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.Multicom5.tabPageMulticom5Phone), BelriNia.Login.enmLoginLevel.User));
-			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.Multicom5.tabPageMulticom5Keylock), BelriNia.Login.enmLoginLevel.User));
-			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.General.tabPageNetworkSettings), BelriNia.Login.enmLoginLevel.User));
-			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.General.tabPageErrors), BelriNia.Login.enmLoginLevel.User));
-			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), BelriNia.Login.enmLoginLevel.User));
+			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.General.tabPageGeneral), BelriNia.Login.enmLoginLevel.LEVEL1));
+			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.Multicom3.tabPageMulticomPhonebook), BelriNia.Login.enmLoginLevel.LEVEL1));
+			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.Multicom5.tabPageMulticom5Inputs), BelriNia.Login.enmLoginLevel.LEVEL1));
+			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.Multicom5.tabPageMulticom5Outputs), BelriNia.Login.enmLoginLevel.LEVEL1));
+			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.Multicom5.tabPageMulticom5Unlock), BelriNia.Login.enmLoginLevel.LEVEL1));
+			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.Multicom5.tabPageMulticom5Phone), BelriNia.Login.enmLoginLevel.LEVEL1));
+			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.Multicom5.tabPageMulticom5Keylock), BelriNia.Login.enmLoginLevel.LEVEL1));
+			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.General.tabPageNetworkSettings), BelriNia.Login.enmLoginLevel.LEVEL1));
+			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.General.tabPageErrors), BelriNia.Login.enmLoginLevel.LEVEL1));
+			tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), BelriNia.Login.enmLoginLevel.LEVEL1));
 			tabPages.AddRange(base.GetTabPages());
 			return tabPages;
 		}

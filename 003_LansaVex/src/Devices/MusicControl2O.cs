@@ -3,7 +3,7 @@ namespace LansaVex.Devices
     using BelriNia.Login;
     using BelriNia.Tabpages.General;
     using BelriNia.Tabpages.Standard;
-    using BelriNia.Tabpages.TabDefinition;
+    using static BelriNia.Tabpages.TabDefinition;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -35,15 +35,15 @@ namespace LansaVex.Devices
             // Each TabDef takes its index from tabLists.Count at the moment it is added, so
             // indices run 0 to 7 in the order of these lines. Reordering the lines changes the
             // indices as well.
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageGeneral), enmLoginLevel.User));
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2Volume), enmLoginLevel.User));
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2DriveTimes), enmLoginLevel.User));
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2IO), enmLoginLevel.User));
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2Phone), enmLoginLevel.User));
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2Melody), enmLoginLevel.User));
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2Factory), enmLoginLevel.User));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageGeneral), enmLoginLevel.LEVEL1));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2Volume), enmLoginLevel.LEVEL1));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2DriveTimes), enmLoginLevel.LEVEL1));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2IO), enmLoginLevel.LEVEL1));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2Phone), enmLoginLevel.LEVEL1));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2Melody), enmLoginLevel.LEVEL1));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2Factory), enmLoginLevel.LEVEL1));
             // Backup is added last and gets index 7; any page added after it takes 8 and later.
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageBackup), enmLoginLevel.User));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
 
             // A new list is built on every call, so changes a caller makes to it never reach later
             // calls.

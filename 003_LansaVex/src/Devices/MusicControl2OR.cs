@@ -4,7 +4,7 @@ namespace LansaVex.Devices
     using BelriNia.Login;
     using BelriNia.Tabpages.General;
     using BelriNia.Tabpages.Standard;
-    using BelriNia.Tabpages.TabDefinition;
+    using static BelriNia.Tabpages.TabDefinition;
     using System.Collections.Generic;
 
     /// <summary> MusicControl2OR  </summary>
@@ -34,16 +34,16 @@ namespace LansaVex.Devices
             // indices stay 0 to 9 with no gaps or duplicates.
             return new List<TabDef>
             {
-                new TabDef(0, typeof(tabPageGeneral), enmLoginLevel.User),
-                new TabDef(1, typeof(tabPageMusicControl2Volume), enmLoginLevel.User),
-                new TabDef(2, typeof(tabPageMusicControl2DriveTimes), enmLoginLevel.User),
-                new TabDef(3, typeof(tabPageMusicControl2IO), enmLoginLevel.User),
-                new TabDef(4, typeof(tabPageMusicControl2Phone), enmLoginLevel.User),
-                new TabDef(5, typeof(tabPageMusicControl2Melody), enmLoginLevel.User),
-                new TabDef(6, typeof(tabPageMusicControl2Factory), enmLoginLevel.User),
-                new TabDef(7, typeof(tabPageMusicControl2PlannedAlarms), enmLoginLevel.User),
-                new TabDef(8, typeof(tabPageClock), enmLoginLevel.User),
-                new TabDef(9, typeof(tabPageBackup), enmLoginLevel.User),
+                new TabDef(0, typeof(tabPageGeneral), enmLoginLevel.LEVEL1),
+                new TabDef(1, typeof(tabPageMusicControl2Volume), enmLoginLevel.LEVEL1),
+                new TabDef(2, typeof(tabPageMusicControl2DriveTimes), enmLoginLevel.LEVEL1),
+                new TabDef(3, typeof(tabPageMusicControl2IO), enmLoginLevel.LEVEL1),
+                new TabDef(4, typeof(tabPageMusicControl2Phone), enmLoginLevel.LEVEL1),
+                new TabDef(5, typeof(tabPageMusicControl2Melody), enmLoginLevel.LEVEL1),
+                new TabDef(6, typeof(tabPageMusicControl2Factory), enmLoginLevel.LEVEL1),
+                new TabDef(7, typeof(tabPageMusicControl2PlannedAlarms), enmLoginLevel.LEVEL1),
+                new TabDef(8, typeof(tabPageClock), enmLoginLevel.LEVEL1),
+                new TabDef(9, typeof(tabPageBackup), enmLoginLevel.LEVEL1),
             };
         }
     }

@@ -4,7 +4,7 @@ namespace LansaVex.Devices
     using BelriNia.Login;
     using BelriNia.Tabpages.General;
     using BelriNia.Tabpages.Standard;
-    using BelriNia.Tabpages.TabDefinition;
+    using static BelriNia.Tabpages.TabDefinition;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -33,15 +33,15 @@ namespace LansaVex.Devices
             // never names the same page across devices.
             var tabLists = new List<TabDef>();
 
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageGeneral), enmLoginLevel.User));
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2Volume), enmLoginLevel.User));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageGeneral), enmLoginLevel.LEVEL1));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2Volume), enmLoginLevel.LEVEL1));
             // Drive times and phone are left out, so IO takes index 2 here instead of 3 as on
             // MusicControl2O.
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2IO), enmLoginLevel.User));
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2Factory), enmLoginLevel.User));
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2PlannedAlarms), enmLoginLevel.User));
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageClock), enmLoginLevel.User));
-            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageBackup), enmLoginLevel.User));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2IO), enmLoginLevel.LEVEL1));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2Factory), enmLoginLevel.LEVEL1));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageMusicControl2PlannedAlarms), enmLoginLevel.LEVEL1));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageClock), enmLoginLevel.LEVEL1));
+            tabLists.Add(new TabDef(tabLists.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
 
             // Planned alarms and clock are included here but not on MusicControl2O; only the login
             // level User is used for every page.

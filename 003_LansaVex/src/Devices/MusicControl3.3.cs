@@ -2,11 +2,8 @@ using BelriNia.Backup;
 using BelriNia.Data;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.Protocols;
 using BelriNia.Tools;
-using BelriNia.XML;
 using log4net;
-using Musiccontrol30;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

@@ -351,7 +351,7 @@ namespace LansaVex.Devices
                 data[0] = (byte) (alarmNr - 1);
                 // Only the request for part one is sent. The three NAME_ALARM replies are expected
                 // to complete the name, and ProcessMessage collects them into nameParts.
-                NetworkInterface.Send(new GarrevexMessage(parent, (int) Links.LINK_MUSICCONTROL3CLOCK_NAME_ALARM1, data), false);
+                NetworkInterface.Send(new GarrevexMessage(parent, (int) Links.LINK_MUSICCONTROL3ACT_READALARMNAME___00, data), false);
                 
                 if (EventTimeClockStateChanged != null)
                     EventTimeClockStateChanged(this);
@@ -425,7 +425,7 @@ namespace LansaVex.Devices
                     
                 }
 
-                NetworkInterface.Send(new GarrevexMessage(parent, (int) Links.LINK_MUSICCONTROL3CLOCK_ALARM_NAME1, name), false);
+                NetworkInterface.Send(new GarrevexMessage(parent, (int) Links.LINK_MUSICCONTROL3ACT_WRITEALARMNAME___00, name), false);
 
                 byte[] name1 = new byte[name.Length];
                 name1[0] = (byte) (alarmNr - 1);
@@ -439,7 +439,7 @@ namespace LansaVex.Devices
                     
                 }
 
-                NetworkInterface.Send(new GarrevexMessage(parent, (int) Links.LINK_MUSICCONTROL3CLOCK_ALARM_NAME2, name1), false);
+                NetworkInterface.Send(new GarrevexMessage(parent, (int) Links.LINK_MUSICCONTROL3ACT_WRITEALARMNAME___01, name1), false);
 
                 // The third part carries only two characters, so its array is 3 bytes rather than
                 // 6.
@@ -455,7 +455,7 @@ namespace LansaVex.Devices
                     
                 }
 
-                NetworkInterface.Send(new GarrevexMessage(parent, (int) Links.LINK_MUSICCONTROL3CLOCK_ALARM_NAME3, name2), false);
+                NetworkInterface.Send(new GarrevexMessage(parent, (int) Links.LINK_MUSICCONTROL3ACT_WRITEALARMNAME___02, name2), false);
 
                 if (EventTimeClockStateChanged != null)
                     EventTimeClockStateChanged(this);
@@ -637,8 +637,8 @@ namespace LansaVex.Devices
                 {
                     // Both the written-name link and the read-reply link fill the same slot, so a
                     // write echo and a read reply complete the name in the same way.
-                    case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM_NAME1:
-                    case (int)Links.LINK_MUSICCONTROL3CLOCK_NAME_ALARM1:
+                    case (int)Links.LINK_MUSICCONTROL3ACT_WRITEALARMNAME___00:
+                    case (int)Links.LINK_MUSICCONTROL3ACT_READALARMNAME___00:
                         {
                             if (message.Data != null)
                             {
@@ -671,8 +671,8 @@ namespace LansaVex.Devices
                         }
                         break;
 
-                    case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM_NAME2:
-                    case (int)Links.LINK_MUSICCONTROL3CLOCK_NAME_ALARM2:
+                    case (int)Links.LINK_MUSICCONTROL3ACT_WRITEALARMNAME___01:
+                    case (int)Links.LINK_MUSICCONTROL3ACT_READALARMNAME___01:
                         {
                             if (message.Data != null)
                             {
@@ -698,8 +698,8 @@ namespace LansaVex.Devices
                         }
                         break;
 
-                    case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM_NAME3:
-                    case (int)Links.LINK_MUSICCONTROL3CLOCK_NAME_ALARM3:
+                    case (int)Links.LINK_MUSICCONTROL3ACT_WRITEALARMNAME___02:
+                    case (int)Links.LINK_MUSICCONTROL3ACT_READALARMNAME___02:
                         {
                             if (message.Data != null)
                             {

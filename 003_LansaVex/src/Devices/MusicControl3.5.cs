@@ -2,10 +2,7 @@ using System.Windows.Forms;
 using log4net;
 
 using BelriNia.Devices;
-using BelriNia.Devices.Command;
 using BelriNia.Devices.Functions;
-using BelriNia.Devices.Functions.Eeprom;
-using BelriNia.Exceptions;
 
 namespace LansaVex.Devices
 {

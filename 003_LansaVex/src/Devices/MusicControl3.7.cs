@@ -1,16 +1,9 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Security.AccessControl;
 using System.Windows.Forms;
-using LansaVex.Forms;
 using BelriNia;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.Devices.Handling;
-using BelriNia.Devices.Handling.Request;
-using BelriNia.Devices.Handling.Response;
-using BelriNia.Devices.Setting;
-using BelriNia.Devices.Setting.Entries;
-using BelriNia.Files.Configuration;
 
 namespace LansaVex.Devices
 {

@@ -9,7 +9,6 @@ using log4net;
 using BelriNia.Tabpages;
 using BelriNia.Devices;
 using BelriNia.Communication;
-using BelriNia.Data.Attributes;
 using BelriNia.Tools.Converters;
 using BelriNia.Data;
 using BelriNia.Devices.Functions;
@@ -19,10 +18,9 @@ using LansaVex.Tabpages.MusicControl3;
 using System.ComponentModel;
 using BelriNia.Login;
 using LansaVex.Properties;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Tabpages.Standard;
 using BelriNia.Tabpages.General;
-using BelriNia.Tabpages.ErrorDevice;
 
 namespace LansaVex.Devices
 {
@@ -109,16 +107,16 @@ namespace LansaVex.Devices
         public override List<TabDef> GetTabPages()
         {
             List<TabDef> tabPages = new List<TabDef>();
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageGeneral), enmLoginLevel.ACCESS));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3Inputs), enmLoginLevel.ACCESS));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3TimeClock), enmLoginLevel.ACCESS));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3PhoneMenu), enmLoginLevel.ACCESS));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3Radio), enmLoginLevel.ACCESS));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3Phone), enmLoginLevel.ACCESS));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageClock), enmLoginLevel.ACCESS));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3IO), enmLoginLevel.ACCESS));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3Factory), enmLoginLevel.ACCESS));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageBackup), enmLoginLevel.ACCESS));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageGeneral), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3Inputs), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3TimeClock), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3PhoneMenu), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3Radio), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3Phone), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageClock), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3IO), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageMusicControl3Factory), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
             return tabPages;
         }
 
@@ -160,7 +158,7 @@ namespace LansaVex.Devices
                         // Out-of-range fields from the device make the DateTime constructor throw,
                         // and nothing here catches it.
                         DateTime time = new DateTime(year, month, day, hour, minute, seconds);
-                        return new ControlData(message.Data, DateTimeConverter.ToString(time, "HH:mm:ss (dddd dd MMMM yyyy)"))
+                        return new ControlData(message.Data, BelriNia.Tools.Converters.DateTimeConverter.ToString(time, "HH:mm:ss (dddd dd MMMM yyyy)"))
                         {
                             RawValue = message.Data,
                             ObjectValue = time

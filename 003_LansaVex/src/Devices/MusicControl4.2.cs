@@ -3,12 +3,9 @@ using System.Linq;
 using System.Xml.Serialization;
 using WeekPlanningControl;
 
-using BelriNia.Connection;
 using BelriNia.Data;
 using BelriNia.Tools.Types;
 using BelriNia.Devices;
-using BelriNia.Devices.Support;
-using BelriNia.Devices.Support.Networking;
 using BelriNia.Devices.Functions;
 using BelriNia.Tools;
 

@@ -7,7 +7,7 @@ using BelriNia.Errors;
 using BelriNia.Login;
 using BelriNia.Tabpages.General;
 using BelriNia.Tabpages.Standard;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Tools.Converters;
 using BelriNia.Tools.Types;
 using BelriNia.Translation;
@@ -149,20 +149,20 @@ namespace LansaVex.Devices
 
             // Each page's index is its position in this list, so reordering these lines changes
             // the tab order. The base pages always come after these.
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageGeneral), enmLoginLevel.User));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4Inputs), enmLoginLevel.User));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4TimeClock), enmLoginLevel.User));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4Radio), enmLoginLevel.User));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4Phone), enmLoginLevel.User));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4PhoneKeys), enmLoginLevel.User));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4Intercom), enmLoginLevel.User));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4Clock), enmLoginLevel.User));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageNetworkSettings), enmLoginLevel.User));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4IO), enmLoginLevel.User));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageLicenseCodes), enmLoginLevel.User));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageErrors), enmLoginLevel.User));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4Factory), enmLoginLevel.User));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageBackup), enmLoginLevel.User));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageGeneral), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4Inputs), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4TimeClock), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4Radio), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4Phone), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4PhoneKeys), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4Intercom), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4Clock), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageNetworkSettings), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4IO), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageLicenseCodes), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageErrors), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(Tabpages.MusicControl4.tabPageMusicControl4Factory), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
 
             tabPages.AddRange(base.GetTabPages());
             return tabPages;

@@ -1,15 +1,9 @@
-using BelriNia.Communication.DebugConsole;
-using BelriNia.Communication.USB;
 using BelriNia.Data;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.File;
-using BelriNia.File.Settings;
-using BelriNia.LanguageConstants;
 using BelriNia.Tools;
 using BelriNia.Tools.Types;
 using BelriNia.Translation;
-using BelriNia.Translation.Versions;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

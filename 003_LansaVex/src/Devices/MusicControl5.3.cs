@@ -4,7 +4,6 @@ using BelriNia.Data.DataTypes;
 using BelriNia.Communication;
 using BelriNia.Translation;
 using System.Xml.Serialization;
-using Licensing;
 
 namespace LansaVex.Devices
 {

@@ -1,7 +1,6 @@
 namespace LansaVex.Devices
 {
     using BelriNia.Communication;
-    using BelriNia.Helpers;
     using BelriNia.Translation;
     using System;
 

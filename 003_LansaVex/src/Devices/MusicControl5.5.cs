@@ -1,9 +1,5 @@
 using BelriNia.Devices;
-using BelriNia.Devices.Enums;
-using BelriNia.Devices.Attributes;
-using BelriNia.Devices.LinkElements;
 using BelriNia.Devices.Functions;
-using BelriNia.PLCFramework.ISO.Daten;
 using System.Xml.Serialization;
 
 namespace LansaVex.Devices {

@@ -3,12 +3,8 @@ using System.Windows.Forms;
 using BelriNia;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.Devices.CommunicationInterface;
 using BelriNia.Settings;
-using BelriNia.LogIn;
-using BelriNia.Models;
 using System.Security.Cryptography;
-using BelriNia.Messages;
 using WeekPlanningControl;
 
 namespace LansaVex.Devices {

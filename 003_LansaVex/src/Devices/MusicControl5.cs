@@ -9,7 +9,7 @@ using BelriNia.Communication;
 using BelriNia.Data;
 using BelriNia.Devices;
 using BelriNia.Backup;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Tabpages.Standard;
 using BelriNia.Tabpages.General;
 using System.Resources;
@@ -17,12 +17,10 @@ using BelriNia.Tools.Converters;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using BelriNia.Translation;
-using LansaVex.Tools;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Login;
 
 using LansaVex.Tabpages.MusicControl5;
-using LansaVex.Tabpages.Common;
 using BelriNia.Devices.Functions;
 using System.Drawing;
 
@@ -184,51 +182,51 @@ namespace LansaVex.Devices
             List<TabDef> ret = new List<TabDef>();
 
             //Device Info
-            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5DeviceInfo), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5DeviceInfo), enmLoginLevel.LEVEL1));
 
             //ContinuAudio
-            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5ContinuAudio), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5ContinuAudio), enmLoginLevel.LEVEL1));
 
             //InputEvents
-            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5InputEvents), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5InputEvents), enmLoginLevel.LEVEL1));
 
             //TimedEvents
-            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5TimedEvents), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5TimedEvents), enmLoginLevel.LEVEL1));
 
             //Radio
-            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5Radio), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5Radio), enmLoginLevel.LEVEL1));
             
             //Audio
-            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5Audio), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5Audio), enmLoginLevel.LEVEL1));
             
             //Phone
-            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5Phone), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5Phone), enmLoginLevel.LEVEL1));
             //PhoneKeys
-            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5PhoneKeys), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5PhoneKeys), enmLoginLevel.LEVEL1));
 
             //Intercom
-            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5Intercom), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5Intercom), enmLoginLevel.LEVEL1));
 
             //Clock
-            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5Clock), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5Clock), enmLoginLevel.LEVEL1));
 
             //Network Settings
-            ret.Add(new TabDef(ret.Count, typeof(tabPageNetworkSettings), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageNetworkSettings), enmLoginLevel.LEVEL1));
 
             //I/O Test
-            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5IO), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5IO), enmLoginLevel.LEVEL1));
 
             //LicenseCodes
-            ret.Add(new TabDef(ret.Count, typeof(tabPageLicenseCodes), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageLicenseCodes), enmLoginLevel.LEVEL1));
 
             //Error List
-            ret.Add(new TabDef(ret.Count, typeof(tabPageErrors), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageErrors), enmLoginLevel.LEVEL1));
 
             //Factory Settings
-            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5Factory), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageMusicControl5Factory), enmLoginLevel.LEVEL1));
 
             //Backup
-            ret.Add(new TabDef(ret.Count, typeof(tabPageBackup), enmLoginLevel.Customer));
+            ret.Add(new TabDef(ret.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
 
             // Base Class Tabs
             ret.AddRange(base.GetTabPages());

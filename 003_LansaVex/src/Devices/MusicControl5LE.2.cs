@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using BelriNia.Classes;
 using BelriNia.Data;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;

@@ -1,5 +1,4 @@
 using BelriNia.Communication;
-using BelriNia.Data.Control;
 using BelriNia.Data.DataTypes;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;

@@ -17,7 +17,6 @@ using System.Xml.Serialization;
 using BelriNia.Communication;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.IO;
 using BelriNia.Tools;
 using BelriNia.Translation;
 using log4net;

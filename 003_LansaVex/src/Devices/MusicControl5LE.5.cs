@@ -1,6 +1,5 @@
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.Util;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 

@@ -2,7 +2,7 @@ using BelriNia.Devices.Functions;
 using BelriNia.Errors;
 using BelriNia.Tabpages.General;
 using BelriNia.Tabpages.Standard;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -220,19 +220,19 @@ namespace LansaVex.Devices
             // Each tab's position is its order of insertion, so reordering these lines reorders
             // the tabs; the base class tabs always come after these.
             List<TabDef> tabDefs = new List<TabDef>();
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5DeviceInfo), enmLoginLevel.NoRestrictions));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5ContinuAudio), enmLoginLevel.NoRestrictions));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5InputEvents), enmLoginLevel.NoRestrictions));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5TimedEvents), enmLoginLevel.NoRestrictions));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5Radio), enmLoginLevel.NoRestrictions));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5Audio), enmLoginLevel.NoRestrictions));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5Clock), enmLoginLevel.NoRestrictions));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageNetworkSettings), enmLoginLevel.NoRestrictions));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.MusicControl5.tabPageMusicControl5LEIO), enmLoginLevel.NoRestrictions));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageLicenseCodes), enmLoginLevel.NoRestrictions));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageErrors), enmLoginLevel.NoRestrictions));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5Factory), enmLoginLevel.NoRestrictions));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageBackup), enmLoginLevel.NoRestrictions));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5DeviceInfo), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5ContinuAudio), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5InputEvents), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5TimedEvents), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5Radio), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5Audio), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5Clock), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageNetworkSettings), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.MusicControl5.tabPageMusicControl5LEIO), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageLicenseCodes), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageErrors), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(Tabpages.MusicControl5.tabPageMusicControl5Factory), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
             tabDefs.AddRange(base.GetTabPages());
             return tabDefs;
         }

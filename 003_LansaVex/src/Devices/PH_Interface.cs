@@ -6,11 +6,13 @@ using System.Linq;
 using BelriNia.Data;
 using BelriNia.Errors;
 using LansaVex.Tabpages.PH_Interface;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
+using BelriNia.Tabpages;
 using BelriNia.Login;
 using BelriNia.Communication;
 using BelriNia.Tabpages.Standard;
 using BelriNia.Backup;
+using Backup = BelriNia.Backup;
 using BelriNia.Tabpages.General.UserControls;
 using BelriNia.Data.DataTypes;
 using BelriNia.Translation;
@@ -150,9 +152,9 @@ namespace LansaVex.Devices
         public override List<TabDefinition.TabDef> GetTabPages()
         {
             List<TabDefinition.TabDef> tabdefinitions = new List<TabDefinition.TabDef>();
-            tabdefinitions.Add(new TabDefinition.TabDef(tabdefinitions.Count, typeof(tabPagePH_InterfaceDeviceInfo), BelriNia.Login.enmLoginLevel.User));
-            tabdefinitions.Add(new TabDefinition.TabDef(tabdefinitions.Count, typeof(tabPagePH_InterfaceSystem), BelriNia.Login.enmLoginLevel.User));
-            tabdefinitions.Add(new TabDefinition.TabDef(tabdefinitions.Count, typeof(tabPageBackup), BelriNia.Login.enmLoginLevel.User));
+            tabdefinitions.Add(new TabDefinition.TabDef(tabdefinitions.Count, typeof(tabPagePH_InterfaceDeviceInfo), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabdefinitions.Add(new TabDefinition.TabDef(tabdefinitions.Count, typeof(tabPagePH_InterfaceSystem), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabdefinitions.Add(new TabDefinition.TabDef(tabdefinitions.Count, typeof(tabPageBackup), BelriNia.Login.enmLoginLevel.LEVEL1));
             return tabdefinitions;
         }
 
@@ -211,8 +213,8 @@ namespace LansaVex.Devices
                     // Service login level.
                     bt.IgnoreReserved = true;
                     bt.BackupItems = new List<BackupItem>();
-                    bt.BackupItems.Add(new Backup.BackupItem(Links.LINK_PH_INTERFACECFG_DEBUGLEVEL, (int)enmLoginLevel.Service));
-                    bt.BackupItems.Add(new Backup.BackupItem(Links.LINK_PH_INTERFACECFG_DRIVETIMECURRENT, (int)enmLoginLevel.Service));
+                    bt.BackupItems.Add(new Backup.BackupItem(Links.LINK_PH_INTERFACECFG_DEBUGLEVEL, (int)enmLoginLevel.LEVEL1));
+                    bt.BackupItems.Add(new Backup.BackupItem(Links.LINK_PH_INTERFACECFG_DRIVETIMECURRENT, (int)enmLoginLevel.LEVEL1));
                     backupInfo.BackupTemplates.Add(bt);
                 }
                 return backupInfo ?? base.BackupInfo;

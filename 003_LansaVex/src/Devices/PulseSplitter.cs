@@ -6,7 +6,7 @@ using BelriNia.Devices;
 using BelriNia.Errors;
 using BelriNia.Login;
 using BelriNia.Tabpages.Standard;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Translation;
 using System;
 using System.Collections.Generic;
@@ -135,9 +135,9 @@ namespace LansaVex.Devices
         public override List<TabDef> GetTabPages()
         {
             List<TabDef> list = new List<TabDef>();
-            list.Add(new TabDef(list.Count, typeof(LansaVex.Tabpages.PulseSplitter.tabPagePulseSplitterDeviceInfo), enmLoginLevel.PAC));
-            list.Add(new TabDef(list.Count, typeof(LansaVex.Tabpages.PulseSplitter.tabPagePulseSplitterSystem), enmLoginLevel.PAC));
-            list.Add(new TabDef(list.Count, typeof(tabPageBackup), enmLoginLevel.PAC));
+            list.Add(new TabDef(list.Count, typeof(LansaVex.Tabpages.PulseSplitter.tabPagePulseSplitterDeviceInfo), enmLoginLevel.LEVEL1));
+            list.Add(new TabDef(list.Count, typeof(LansaVex.Tabpages.PulseSplitter.tabPagePulseSplitterSystem), enmLoginLevel.LEVEL1));
+            list.Add(new TabDef(list.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
             return list;
         }
 
@@ -167,12 +167,12 @@ namespace LansaVex.Devices
                 {
                     DataSettings =
                     {
-                        new DataSetting(Links.LINK_PULSESPLITTERCFG_SERIALNR, DataType.DTYPE_SERIALNR, ValueTypes.VTYPE_ULONG),
-                        new DataSetting(Links.LINK_PULSESPLITTERCFG_DEBUGLEVEL, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UCHAR),
-                        new DataSetting(Links.LINK_PULSESPLITTERCFG_DIVISION__00, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI),
-                        new DataSetting(Links.LINK_PULSESPLITTERCFG_DIVISION__01, DataType.DTYPE_VALUE, ValueTypes.VTYPE_UI),
-                        new DataSetting(Links.LINK_PULSESPLITTERCFG_PULSE_TIME_00, DataType.DTYPE_TIMEMS_4D1, ValueTypes.VTYPE_UI),
-                        new DataSetting(Links.LINK_PULSESPLITTERCFG_PULSE_TIME_01, DataType.DTYPE_TIMEMS_4D1, ValueTypes.VTYPE_UI)
+                        new DataSetting(Links.LINK_PULSESPLITTERCFG_SERIALNR, "DTYPE_SERIALNR", ValueTypes.VTYPE_ULONG),
+                        new DataSetting(Links.LINK_PULSESPLITTERCFG_DEBUGLEVEL, "DTYPE_VALUE", ValueTypes.VTYPE_UCHAR),
+                        new DataSetting(Links.LINK_PULSESPLITTERCFG_DIVISION__00, "DTYPE_VALUE", ValueTypes.VTYPE_UI),
+                        new DataSetting(Links.LINK_PULSESPLITTERCFG_DIVISION__01, "DTYPE_VALUE", ValueTypes.VTYPE_UI),
+                        new DataSetting(Links.LINK_PULSESPLITTERCFG_PULSE_TIME_00, "DTYPE_TIMEMS_4D1", ValueTypes.VTYPE_UI),
+                        new DataSetting(Links.LINK_PULSESPLITTERCFG_PULSE_TIME_01, "DTYPE_TIMEMS_4D1", ValueTypes.VTYPE_UI)
                     }
                 };
                 DataSettingsTables.Add(item);

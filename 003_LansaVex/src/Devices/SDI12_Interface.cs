@@ -5,13 +5,11 @@ using System.Windows.Forms;
 
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
-using BelriNia.MasterDevice;
 using BelriNia.Communication;
 
 using BelriNia.Data;
 using BelriNia.Data.DataTypes;
 using System.Xml.Serialization;
-using BelriNia.Files;
 
 using BelriNia.Errors;
 using log4net;
@@ -22,13 +20,11 @@ using BelriNia.Tabpages.Standard;
 using BelriNia.Login;
 using LansaVex.Tabpages.SDI12_Interface;
 using BelriNia.Tabpages;
-using BelriNia.Diagnosis;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using System.Diagnostics;
 
 using BelriNia.Backup;
 using BelriNia.Translation;
-using BelriNia.Common;
 using System.Net;
 
 namespace LansaVex.Devices
@@ -709,15 +705,15 @@ namespace LansaVex.Devices
         public override List<TabDef> GetTabPages()
         {
             List<TabDef> tabDefs = new List<TabDef>();
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageSDI12InterfaceDeviceInfo), enmLoginLevel.INSTALLER));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageSDI12InterfaceSensors), enmLoginLevel.INSTALLER));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageSDI12InterfaceSensorSettings), enmLoginLevel.INSTALLER));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageSDI12InterfaceSensorTerminal), enmLoginLevel.INSTALLER));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageSDI12InterfaceIO), enmLoginLevel.INSTALLER));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageNetworkSettings), enmLoginLevel.INSTALLER));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageErrors), enmLoginLevel.INSTALLER));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageBackup), enmLoginLevel.INSTALLER));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageSDI12InterfaceSystem), enmLoginLevel.INSTALLER));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageSDI12InterfaceDeviceInfo), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageSDI12InterfaceSensors), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageSDI12InterfaceSensorSettings), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageSDI12InterfaceSensorTerminal), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageSDI12InterfaceIO), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageNetworkSettings), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageErrors), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(tabPageSDI12InterfaceSystem), enmLoginLevel.LEVEL1));
            
             tabDefs.AddRange(base.GetTabPages());
             return tabDefs;

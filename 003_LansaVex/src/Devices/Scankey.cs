@@ -10,7 +10,6 @@ namespace LansaVex.Devices
 	using BelriNia.Devices.Tools;
 	using BelriNia.Tools;
 	using BelriNia.Translation;
-	using BelriNia.UserControls;
 	using LansaVex.Devices.DeviceParts;
 	using LansaVex.Devices.ScankeyPart;
 	using System;
@@ -675,7 +674,7 @@ namespace LansaVex.Devices
 			foreach (Key k in Keys)
 			{
 				k.TimerTick(this);
-				if (k.Status == Key.keyStatus.UNKNOWN)
+				if (k.Status == Key.keyStatus.NOT_READ)
 				{
 					done = false;
 					if (k.State == Key.keyState.NOT_READ)

@@ -2,7 +2,7 @@ using LansaVex.Devices.DeviceParts;
 using LansaVex.Devices.Functions;
 using BelriNia.Backup;
 using BelriNia.Data;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -432,15 +432,15 @@ namespace LansaVex.Devices
         {
             List<TabDef> tabDefs = new List<TabDef>();
 
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(BelriNia.Tabpages.General.tabPageGeneral), BelriNia.Login.enmLoginLevel.Normal));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.Scankey.tabPageScankeyKeys), BelriNia.Login.enmLoginLevel.Normal));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.Scankey.tabPageScankeyGroups), BelriNia.Login.enmLoginLevel.Normal));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.Scankey.tabPageScankeyLog), BelriNia.Login.enmLoginLevel.Normal));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.Scankey.tabPageScankeyTimeClock), BelriNia.Login.enmLoginLevel.Normal));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(BelriNia.Tabpages.General.tabPageClock), BelriNia.Login.enmLoginLevel.Normal));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.Scankey.tabPageScankeyIO), BelriNia.Login.enmLoginLevel.Normal));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.Scankey.tabPageScankeyFactory), BelriNia.Login.enmLoginLevel.Normal));
-            tabDefs.Add(new TabDef(tabDefs.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), BelriNia.Login.enmLoginLevel.Normal));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(BelriNia.Tabpages.General.tabPageGeneral), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.Scankey.tabPageScankeyKeys), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.Scankey.tabPageScankeyGroups), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.Scankey.tabPageScankeyLog), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.Scankey.tabPageScankeyTimeClock), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(BelriNia.Tabpages.General.tabPageClock), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.Scankey.tabPageScankeyIO), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(LansaVex.Tabpages.Scankey.tabPageScankeyFactory), BelriNia.Login.enmLoginLevel.LEVEL1));
+            tabDefs.Add(new TabDef(tabDefs.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), BelriNia.Login.enmLoginLevel.LEVEL1));
             return tabDefs;
         }
 

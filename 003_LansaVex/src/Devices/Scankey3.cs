@@ -5,8 +5,7 @@ using System.Windows.Forms;
 using BelriNia;
 using BelriNia.Communication;
 using BelriNia.Data;
-using BelriNia.Tabpages.TabDefinition;
-using BelriNia.DesignerHelpers.Editors;
+using static BelriNia.Tabpages.TabDefinition;
 using LansaVex.Devices.Functions;
 using LansaVex.Devices.DeviceParts;
 using System.Xml.Serialization;
@@ -572,18 +571,18 @@ namespace LansaVex.Devices
         {
             List<TabDefinition.TabDef> tabPages = new List<TabDefinition.TabDef>();
             
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageGeneral), enmLoginLevel.enmLoginLevel_User));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageGeneral), enmLoginLevel.LEVEL1));
 
-            tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.General.tabPageUnlock), BelriNia.Login.enmLoginLevel.enmLoginLevel_User));
+            tabPages.Add(new BelriNia.Tabpages.TabDefinition.TabDef(tabPages.Count, typeof(LansaVex.Tabpages.General.tabPageUnlock), BelriNia.Login.enmLoginLevel.LEVEL1));
             
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageScankeyKeys), enmLoginLevel.enmLoginLevel_User));
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageScankeyGroups), enmLoginLevel.enmLoginLevel_User));
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageScankeyLog), enmLoginLevel.enmLoginLevel_User));
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageClock), enmLoginLevel.enmLoginLevel_User));
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageScankey3IO), BelriNia.Login.enmLoginLevel.enmLoginLevel_User));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageScankeyKeys), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageScankeyGroups), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageScankeyLog), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageClock), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageScankey3IO), BelriNia.Login.enmLoginLevel.LEVEL1));
 
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageScankeyFactory), enmLoginLevel.enmLoginLevel_User));
-            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageBackup), enmLoginLevel.enmLoginLevel_User));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageScankeyFactory), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDefinition.TabDef(tabPages.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
             return tabPages;
         }
         /// <summary>

@@ -9,7 +9,7 @@ using BelriNia.Devices;
 using BelriNia.Login;
 using BelriNia.Tabpages.General;
 using BelriNia.Tabpages.Standard;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using System;
 using BelriNia.Translation;
 
@@ -1328,11 +1328,11 @@ namespace LansaVex.Devices
             List<TabDef> result = new List<TabDef>();
             // Each TabDef gets its position in the list as its index, so the order of these Add
             // calls is the tab order.
-            result.Add(new TabDef(result.Count, typeof(tabPageGeneral), enmLoginLevel.READER));
-            result.Add(new TabDef(result.Count, typeof(tabPageScankeyKeys), enmLoginLevel.READER));
-            result.Add(new TabDef(result.Count, typeof(tabPageScankeyReaderGroups), enmLoginLevel.READER));
-            result.Add(new TabDef(result.Count, typeof(tabPageScankeyReaderFactory), enmLoginLevel.READER));
-            result.Add(new TabDef(result.Count, typeof(tabPageBackup), enmLoginLevel.READER));
+            result.Add(new TabDef(result.Count, typeof(tabPageGeneral), enmLoginLevel.LEVEL1));
+            result.Add(new TabDef(result.Count, typeof(tabPageScankeyKeys), enmLoginLevel.LEVEL1));
+            result.Add(new TabDef(result.Count, typeof(tabPageScankeyReaderGroups), enmLoginLevel.LEVEL1));
+            result.Add(new TabDef(result.Count, typeof(tabPageScankeyReaderFactory), enmLoginLevel.LEVEL1));
+            result.Add(new TabDef(result.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
             return result;
         }
 
@@ -1747,7 +1747,7 @@ namespace LansaVex.Devices
                 foreach (Key key in keys)
                 {
                     Key.keyStatus status = key.Status;
-                    if (status == Key.keyStatus.READ || status == Key.keyStatus.ADD_REQUIRED)
+                    if (status == Key.keyStatus.USED || status == Key.keyStatus.NOT_USED)
                     {
                         count++;
                     }
@@ -1803,7 +1803,7 @@ namespace LansaVex.Devices
                 {
                     // Ticking here drives each key's own timeout and retry handling while waiting.
                     key.TimerTick(this);
-                    if (key.Status == Key.keyStatus.IN_PROGRESS)
+                    if (key.Status == Key.keyStatus.NOT_READ)
                     {
                         noKeysInProgress = false;
                     }
@@ -1933,8 +1933,8 @@ namespace LansaVex.Devices
                 // key stays current and the restore does not finish.
                 switch (currentRestoreKey.Status)
                 {
-                    case Key.keyStatus.READ:
-                    case Key.keyStatus.ADD_REQUIRED:
+                    case Key.keyStatus.USED:
+                    case Key.keyStatus.NOT_USED:
                         currentRestoreKey.TimerTick(this);
                         switch (currentRestoreKey.State)
                         {

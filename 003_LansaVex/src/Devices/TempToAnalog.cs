@@ -9,7 +9,7 @@ using BelriNia.Login;
 using BelriNia.Tabpages.Standard;
 using BelriNia.Tools.Types;
 using LansaVex.Tabpages.TempToAnalog;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Backup;
 
 namespace LansaVex.Devices
@@ -95,9 +95,9 @@ namespace LansaVex.Devices
             List<TabDef> tabPages = new List<TabDef>();
             // Each page index is the list count at insertion time, so the order of these calls
             // sets the tab order.
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageTempToAnalogDeviceInfo), enmLoginLevel.logInUser));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageTempToAnalogSystem), enmLoginLevel.logInUser));
-            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageBackup), enmLoginLevel.logInUser));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageTempToAnalogDeviceInfo), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageTempToAnalogSystem), enmLoginLevel.LEVEL1));
+            tabPages.Add(new TabDef(tabPages.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
 
             return tabPages;
         }

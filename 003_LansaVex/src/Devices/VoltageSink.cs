@@ -6,10 +6,10 @@ using BelriNia.Devices;
 using BelriNia.Errors;
 using BelriNia.Login;
 using BelriNia.Tabpages.Standard;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
+using BelriNia.Tabpages;
 using BelriNia.Tools.Types;
 using BelriNia.Translation;
-using BelriNia.Types;
 using LansaVex.Tabpages.CurrentSink;
 using System;
 using System.Collections.Generic;
@@ -155,13 +155,13 @@ namespace LansaVex.Devices
             List<TabDefinition.TabDef> tabpages = new List<TabDefinition.TabDef>();
 
             //Info:                                     
-            tabpages.Add(new TabDefinition.TabDef(tabpages.Count, typeof(tabPageCurrentSinkDeviceInfo), enmLoginLevel.Observer));
+            tabpages.Add(new TabDefinition.TabDef(tabpages.Count, typeof(tabPageCurrentSinkDeviceInfo), enmLoginLevel.LEVEL1));
 
             //System Configuration
-            tabpages.Add(new TabDefinition.TabDef(tabpages.Count, typeof(tabPageCurrentSinkSystem), enmLoginLevel.Observer));
+            tabpages.Add(new TabDefinition.TabDef(tabpages.Count, typeof(tabPageCurrentSinkSystem), enmLoginLevel.LEVEL1));
 
             //Backupdaten
-            tabpages.Add(new TabDefinition.TabDef(tabpages.Count, typeof(tabPageBackup), enmLoginLevel.Observer));
+            tabpages.Add(new TabDefinition.TabDef(tabpages.Count, typeof(tabPageBackup), enmLoginLevel.LEVEL1));
 
             return tabpages;
         }

@@ -5,7 +5,8 @@ using BelriNia.Data;
 using BelriNia.Data.DataTypes;
 using BelriNia.Devices;
 using BelriNia.Errors;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
+using BelriNia.Tabpages;
 using BelriNia.Tabpages.Standard;
 using LansaVex.Tabpages.VoltageSplitter;
 using System;
@@ -64,9 +65,9 @@ namespace LansaVex.Devices
 			List<TabDefinition.TabDef> res = new List<TabDefinition.TabDef>();
 			// res.Count is read before each Add, so the pages get indexes 0, 1 and 2 in the order
 			// they are added here. Moving a line changes the page order.
-			res.Add(new TabDefinition.TabDef(res.Count, typeof(tabPageVoltageSplitterDeviceInfo), BelriNia.Login.enmLoginLevel.LoginLevel_Jalvenix));
-			res.Add(new TabDefinition.TabDef(res.Count, typeof(tabPageVoltageSplitterSystem), BelriNia.Login.enmLoginLevel.LoginLevel_Jalvenix));
-			res.Add (new TabDefinition.TabDef (res.Count, typeof(tabPageBackup), BelriNia.Login.enmLoginLevel.LoginLevel_Jalvenix));
+			res.Add(new TabDefinition.TabDef(res.Count, typeof(tabPageVoltageSplitterDeviceInfo), BelriNia.Login.enmLoginLevel.LEVEL1));
+			res.Add(new TabDefinition.TabDef(res.Count, typeof(tabPageVoltageSplitterSystem), BelriNia.Login.enmLoginLevel.LEVEL1));
+			res.Add (new TabDefinition.TabDef (res.Count, typeof(tabPageBackup), BelriNia.Login.enmLoginLevel.LEVEL1));
 			return res;
 		}
 

@@ -1,17 +1,12 @@
-using SNI.Datasets;
-using SNI.Devices.Functions;
 using SNI.Properties;
 
 using BelriNia;
-using BelriNia.Garrevex.Datasets;
 using BelriNia.Communication;
 using BelriNia.Communication.Connections;
 using BelriNia.Data;
-using BelriNia.Data.DataRanges;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
 using BelriNia.Errors;
-using BelriNia.Helper;
 using BelriNia.Tabpages;
 using BelriNia.Tabpages.General;
 using BelriNia.Tabpages.Standard;
@@ -31,7 +26,6 @@ using SNI.Tabpages.Sni;
 using SNI.Tools.NetworkTest.SNI;
 using BelriNia.Devices.Tools.NetworkTest;
 using BelriNia.Devices.Tools.NetworkTest.IDeviceContainer;
-using SNI.Tools.Backup;
 
 namespace SNI.Devices
 {
@@ -430,29 +424,29 @@ namespace SNI.Devices
 			List<BelriNia.Tabpages.TabDefinition.TabDef> retValue = new List<BelriNia.Tabpages.TabDefinition.TabDef>();
 
 			retValue.Add(new BelriNia.Tabpages.TabDefinition.TabDef(retValue.Count,
-				typeof(tabPageSNIDeviceInfo), BelriNia.Login.enmLoginLevel.GetFromDevice));
+				typeof(tabPageSNIDeviceInfo), BelriNia.Login.enmLoginLevel.LEVEL1));
 			retValue.Add(new BelriNia.Tabpages.TabDefinition.TabDef(retValue.Count,
-                typeof(tabPageSNIAlarmInfo), BelriNia.Login.enmLoginLevel.GetFromDevice));
+                typeof(tabPageSNIAlarmInfo), BelriNia.Login.enmLoginLevel.LEVEL1));
 			retValue.Add(new BelriNia.Tabpages.TabDefinition.TabDef(retValue.Count,
-                typeof(tabPageSNINetworkLoad), BelriNia.Login.enmLoginLevel.GetFromDevice));
+                typeof(tabPageSNINetworkLoad), BelriNia.Login.enmLoginLevel.LEVEL1));
 			retValue.Add(new BelriNia.Tabpages.TabDefinition.TabDef(retValue.Count,
-				typeof(tabPageLicenseCodes), BelriNia.Login.enmLoginLevel.GetFromDevice));
+				typeof(tabPageLicenseCodes), BelriNia.Login.enmLoginLevel.LEVEL1));
             
 			retValue.Add(new BelriNia.Tabpages.TabDefinition.TabDef(retValue.Count,
-				typeof(tabPageSNICanBus), BelriNia.Login.enmLoginLevel.GetFromDevice));
+				typeof(tabPageSNICanBus), BelriNia.Login.enmLoginLevel.LEVEL1));
 
 			retValue.Add(new BelriNia.Tabpages.TabDefinition.TabDef(retValue.Count,
-				typeof(tabPageSNIConnections), BelriNia.Login.enmLoginLevel.GetFromDevice));
+				typeof(tabPageSNIConnections), BelriNia.Login.enmLoginLevel.LEVEL1));
 			retValue.Add(new BelriNia.Tabpages.TabDefinition.TabDef(retValue.Count,
-				typeof(tabPageSNINetworkSettings), BelriNia.Login.enmLoginLevel.GetFromDevice));
+				typeof(tabPageSNINetworkSettings), BelriNia.Login.enmLoginLevel.LEVEL1));
 			retValue.Add(new BelriNia.Tabpages.TabDefinition.TabDef(retValue.Count,
-				typeof(tabPageSNISmartFilter), BelriNia.Login.enmLoginLevel.GetFromDevice));
+				typeof(tabPageSNISmartFilter), BelriNia.Login.enmLoginLevel.LEVEL1));
 			retValue.Add(new BelriNia.Tabpages.TabDefinition.TabDef(retValue.Count,
-				typeof(tabPageSNITimeServer), BelriNia.Login.enmLoginLevel.GetFromDevice));
+				typeof(tabPageSNITimeServer), BelriNia.Login.enmLoginLevel.LEVEL1));
 			retValue.Add(new BelriNia.Tabpages.TabDefinition.TabDef(retValue.Count,
-				typeof(tabPageSNISystem), BelriNia.Login.enmLoginLevel.GetFromDevice));
+				typeof(tabPageSNISystem), BelriNia.Login.enmLoginLevel.LEVEL1));
 			retValue.Add(new BelriNia.Tabpages.TabDefinition.TabDef(retValue.Count,
-				typeof(tabPageBackup), BelriNia.Login.enmLoginLevel.GetFromDevice));
+				typeof(tabPageBackup), BelriNia.Login.enmLoginLevel.LEVEL1));
 
 			return retValue;
 		}
@@ -614,7 +608,7 @@ namespace SNI.Devices
 		{
 			// Set links are consecutive per slot: the base link plus index 0..7. The index is not
 			// checked here.
-			int actualLink = BelriNia.Devices.Functions.Links.LINK_SNI_SETDEVLICENSECODE.GetId() + index;
+			int actualLink = (int)Links.LINK_SNICONTROLACT_DEVICECODE0 + index;
 			GarrevexMessage message = new GarrevexMessage(this, actualLink);
 			// The payload holds two values of 2 bytes each, the confirm code at position 0 and the
 			// new code at position 1.
@@ -951,7 +945,7 @@ namespace SNI.Devices
             {
                 // Every "0" in the link name is replaced by the index, so the name must contain
                 // "0" only at the slot digit. Negative indexes pass this check.
-                return Links.LINK_SNICONTROLCFG_LICENSECODE0.ToString().Replace("0", index.ToString());
+                return Links.LINK_SNICONTROLCFG_LICENCECODE0.ToString().Replace("0", index.ToString());
             }
             return "";
         }

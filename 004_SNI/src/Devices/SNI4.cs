@@ -7,7 +7,7 @@ using BelriNia.Data;
 using BelriNia.Tools.Types;
 using BelriNia.Communication;
 using BelriNia.Errors;
-using BelriNia.Tabpages.TabDefinition;
+using static BelriNia.Tabpages.TabDefinition;
 using SNI.TabPages;
 using BelriNia.Login;
 using BelriNia.Backup;
@@ -200,15 +200,15 @@ namespace SNI.Devices
         {
             List<TabDef> tabs = new List<TabDef>();
 
-            tabs.Add(new TabDef(tabs.Count, typeof(tabPageSNI4DeviceInfo), enmLoginLevel.READ));
-            tabs.Add(new TabDef(tabs.Count, typeof(BelriNia.Tabpages.General.tabPageErrors), enmLoginLevel.READ));
-            tabs.Add(new TabDef(tabs.Count, typeof(tabPageSNI4SmartFilter), enmLoginLevel.READ));
-            tabs.Add(new TabDef(tabs.Count, typeof(tabPageSNI4Connections), enmLoginLevel.READ));
-            tabs.Add(new TabDef(tabs.Count, typeof(BelriNia.Tabpages.General.tabPageNetworkSettings), enmLoginLevel.READ));
-            tabs.Add(new TabDef(tabs.Count, typeof(tabPageSNI4Time), enmLoginLevel.READ));
-            tabs.Add(new TabDef(tabs.Count, typeof(BelriNia.Tabpages.General.tabPageLicenseCodes), enmLoginLevel.READ));
-            tabs.Add(new TabDef(tabs.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), enmLoginLevel.READ));
-            tabs.Add(new TabDef(tabs.Count, typeof(tabPageSNI4System), enmLoginLevel.READ));
+            tabs.Add(new TabDef(tabs.Count, typeof(tabPageSNI4DeviceInfo), enmLoginLevel.LEVEL1));
+            tabs.Add(new TabDef(tabs.Count, typeof(BelriNia.Tabpages.General.tabPageErrors), enmLoginLevel.LEVEL1));
+            tabs.Add(new TabDef(tabs.Count, typeof(tabPageSNI4SmartFilter), enmLoginLevel.LEVEL1));
+            tabs.Add(new TabDef(tabs.Count, typeof(tabPageSNI4Connections), enmLoginLevel.LEVEL1));
+            tabs.Add(new TabDef(tabs.Count, typeof(BelriNia.Tabpages.General.tabPageNetworkSettings), enmLoginLevel.LEVEL1));
+            tabs.Add(new TabDef(tabs.Count, typeof(tabPageSNI4Time), enmLoginLevel.LEVEL1));
+            tabs.Add(new TabDef(tabs.Count, typeof(BelriNia.Tabpages.General.tabPageLicenseCodes), enmLoginLevel.LEVEL1));
+            tabs.Add(new TabDef(tabs.Count, typeof(BelriNia.Tabpages.Standard.tabPageBackup), enmLoginLevel.LEVEL1));
+            tabs.Add(new TabDef(tabs.Count, typeof(tabPageSNI4System), enmLoginLevel.LEVEL1));
 
             return tabs;
         }

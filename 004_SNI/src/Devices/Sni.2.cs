@@ -5,7 +5,6 @@ using BelriNia.Data;
 using BelriNia.Devices;
 using BelriNia.Devices.Functions;
  
-using BelriNia.Config;
 using System.Windows.Forms;
 
 using BelriNia.Communication.Connections;

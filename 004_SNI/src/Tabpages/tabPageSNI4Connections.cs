@@ -1,4 +1,4 @@
-using BelriNia.Devices.Functions.License;
+using static BelriNia.Devices.Functions.License;
 using BelriNia.Tabpages;
 using BelriNia.Tabpages.General;
 using BelriNia.Tools.Controls;

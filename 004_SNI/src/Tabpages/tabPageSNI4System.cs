@@ -1,7 +1,5 @@
 using BelriNia.Communication;
 using BelriNia.Devices;
-using BelriNia.Devices.Garrevex.SNI;
-using BelriNia.Log;
 using BelriNia.Tools.Controls;
 using BelriNia.Tabpages;
 using BelriNia.Translation;

@@ -660,7 +660,7 @@ namespace BelriNia.Communication.Connections
         {
             foreach (Type t in SupportedTypes())
             {
-                MethodInfo mi = t.GetMethod("DisConnectAll", BindingFlags.Static | BindingFlags.Public);
+                MethodInfo mi = t.GetMethod("DisconnectAll", BindingFlags.Static | BindingFlags.Public);
                 if (mi != null)
                 {
                     mi.Invoke(null, null);

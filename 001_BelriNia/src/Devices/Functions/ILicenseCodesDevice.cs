@@ -1,4 +1,4 @@
-using BelriNia.License;
+using Code = BelriNia.Devices.Functions.License.Code;
 using System.Collections.Generic;
 
 namespace BelriNia.Devices.Functions

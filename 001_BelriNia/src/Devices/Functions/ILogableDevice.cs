@@ -2,7 +2,7 @@ using BelriNia.Communication;
 using BelriNia.Communication.Connections;
 using BelriNia.Database;
 using BelriNia.Errors;
-using BelriNia.Devices.Tools.LogCollector;
+using static BelriNia.Devices.Tools.LogCollector;
 using System;
 using System.Collections.Generic;
 

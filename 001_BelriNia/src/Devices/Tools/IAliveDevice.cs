@@ -5,9 +5,7 @@ using System;
 using BelriNia.Tools;
 using System.Xml.Serialization;
 using BelriNia.Communication.Connections;
-using BelriNia.Languages;
 using System.Windows.Forms;
-using BelriNia.Tools.Collections;
 using BelriNia.Devices.Functions;
 
 namespace BelriNia.Devices.Tools

@@ -1,6 +1,4 @@
-using BelriNia.Tools.Collections;
 using BelriNia.Tools.Types;
-using BelriNia.Types;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 

@@ -7,7 +7,6 @@ using BelriNia.Communication;
 using BelriNia.Devices;
 using BelriNia.Tools.Types;
 using BelriNia.Data;
-using BelriNia.Devices.DeviceParts.GarrevexDeviceIO;
 
 namespace LansaVex.Devices.DeviceParts
 {

@@ -1,5 +1,3 @@
-using BelriNia.Data.DataTypes.Alarms;
-using BelriNia.Devices.DeviceParts.GarrevexDeviceIO;
 using System.Xml.Serialization;
 
 namespace LansaVex.Devices.DeviceParts

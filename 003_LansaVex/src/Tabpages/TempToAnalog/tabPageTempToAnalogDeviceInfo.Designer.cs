@@ -161,7 +161,7 @@ namespace LansaVex.Tabpages.TempToAnalog
             label5.Name = "label5";
             label5.Size = new System.Drawing.Size(10, 13);
             label5.TabIndex = 2;
-            label5.Tag = "UNIT_CURRENTPRINT2CFG_DRIVETIMEVOLTAGE";
+            label5.Tag = "UNIT_TEMPTOCURRENTCFG_DRIVETIMEVOLTAGE";
             label5.Text = "-";
             // 
             // label2
@@ -171,7 +171,7 @@ namespace LansaVex.Tabpages.TempToAnalog
             label2.Name = "label2";
             label2.Size = new System.Drawing.Size(10, 13);
             label2.TabIndex = 2;
-            label2.Tag = "UNIT_CURRENTPRINT2CFG_DRIVETIMECURRENT";
+            label2.Tag = "UNIT_TEMPTOCURRENTCFG_DRIVETIMECURRENT";
             label2.Text = "-";
             // 
             // txtVoltageOut

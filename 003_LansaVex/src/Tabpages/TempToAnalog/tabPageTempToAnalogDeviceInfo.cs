@@ -1,4 +1,3 @@
-using BelriNia.Livedata;
 using BelriNia.Tabpages.General.UserControls;
 using BelriNia.Tabpages;
 using LansaVex.Devices;

@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms.VisualStyles;
 using BelriNia.Communication;
 using BelriNia.Devices;
-using BelriNia.StaticClasses;
-using BelriNia.Validations;
 using BelriNia.Tabpages;
 using BelriNia.Tools.Controls;
 using BelriNia.Tools.Types;
 using BelriNia.Translation;
-using BelriNia.Units;
 
 namespace SNI.Tabpages.Sni
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BelriNia.Tools.Controls;
-using BelriNia.Tools.Helper;
 using BelriNia.Tabpages;
 using BelriNia.Translation;
 using BelriNia.Communication;

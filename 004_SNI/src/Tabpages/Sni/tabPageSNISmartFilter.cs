@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using BelriNia.Communication;
 using BelriNia.Devices;
-using BelriNia.SettingsManagment;
 using BelriNia.Translation;
 using BelriNia.Tabpages;
 using BelriNia.Tools.Controls;

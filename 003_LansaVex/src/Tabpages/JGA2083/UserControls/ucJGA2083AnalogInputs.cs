@@ -5,7 +5,7 @@ using BelriNia.Devices;
 using BelriNia.Login;
 using BelriNia.Properties;
 using BelriNia.Settings;
-using LansaVex.Devices.JGA2083;
+using static LansaVex.Devices.JGA2083;
 
 namespace LansaVex.Tabpages.JGA2083.UserControls
 {

@@ -1,0 +1,237 @@
+namespace LansaVex.Tabpages.MotorControl3
+{
+    partial class tabPageMotorControl3Motor
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.table = new System.Windows.Forms.FlowLayoutPanel();
+            this.grpGeneral = new System.Windows.Forms.GroupBox();
+            this.tblGeneral = new System.Windows.Forms.TableLayoutPanel();
+            this.txtControlType = new System.Windows.Forms.Label();
+            this.cmbMotorcontrol3cfgMotorControlType = new System.Windows.Forms.ComboBox();
+            this.lblEmpty1 = new System.Windows.Forms.Label();
+            this.lblEmpty2 = new System.Windows.Forms.Label();
+            this.lblMotor1 = new System.Windows.Forms.Label();
+            this.lblMotor2 = new System.Windows.Forms.Label();
+            this.txtStatus = new System.Windows.Forms.Label();
+            this.lblStatus1 = new System.Windows.Forms.Label();
+            this.lblStatus2 = new System.Windows.Forms.Label();
+            this.txtWaySwitch = new System.Windows.Forms.Label();
+            this.lblWaySwitch1 = new System.Windows.Forms.Label();
+            this.lblWaySwitch2 = new System.Windows.Forms.Label();
+            this.txtMaxDriveTime = new System.Windows.Forms.Label();
+            this.lblEmpty3 = new System.Windows.Forms.Label();
+            this.lblEmpty4 = new System.Windows.Forms.Label();
+            this.txtOpen = new System.Windows.Forms.Label();
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeOpen00 = new System.Windows.Forms.NumericUpDown();
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeOpen01 = new System.Windows.Forms.NumericUpDown();
+            this.txtClose = new System.Windows.Forms.Label();
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeClose00 = new System.Windows.Forms.NumericUpDown();
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeClose01 = new System.Windows.Forms.NumericUpDown();
+            this.txtStartDelay = new System.Windows.Forms.Label();
+            this.lblEmpty5 = new System.Windows.Forms.Label();
+            this.lblEmpty6 = new System.Windows.Forms.Label();
+            this.lblStartDelayOpen = new System.Windows.Forms.Label();
+            this.nudMotorcontrol3cfgMotorStartDelayOpen00 = new System.Windows.Forms.NumericUpDown();
+            this.nudMotorcontrol3cfgMotorStartDelayOpen01 = new System.Windows.Forms.NumericUpDown();
+            this.lblStartDelayClose = new System.Windows.Forms.Label();
+            this.nudMotorcontrol3cfgMotorStartDelayClose00 = new System.Windows.Forms.NumericUpDown();
+            this.nudMotorcontrol3cfgMotorStartDelayClose01 = new System.Windows.Forms.NumericUpDown();
+            this.SuspendLayout();
+            this.table.AutoScroll = true;
+            this.table.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.table.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.table.WrapContents = false;
+            this.table.Name = "table";
+            this.grpGeneral.AutoSize = true;
+            this.grpGeneral.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.grpGeneral.Text = "General";
+            this.grpGeneral.Name = "grpGeneral";
+            this.tblGeneral.AutoSize = true;
+            this.tblGeneral.ColumnCount = 3;
+            this.tblGeneral.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblGeneral.Name = "tblGeneral";
+            this.grpGeneral.Controls.Add(this.tblGeneral);
+            this.txtControlType.AutoSize = true;
+            this.txtControlType.Text = "Control type";
+            this.txtControlType.Name = "txtControlType";
+            this.cmbMotorcontrol3cfgMotorControlType.Tag = "LINK_MOTORCONTROL3CFG_MOTOR_CONTROL_TYPE";
+            this.cmbMotorcontrol3cfgMotorControlType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbMotorcontrol3cfgMotorControlType.Name = "cmbMotorcontrol3cfgMotorControlType";
+            this.lblEmpty1.AutoSize = true;
+            this.lblEmpty1.Name = "lblEmpty1";
+            this.lblEmpty2.AutoSize = true;
+            this.lblEmpty2.Name = "lblEmpty2";
+            this.lblMotor1.AutoSize = true;
+            this.lblMotor1.Text = "Motor 1";
+            this.lblMotor1.Name = "lblMotor1";
+            this.lblMotor2.AutoSize = true;
+            this.lblMotor2.Text = "Motor 2";
+            this.lblMotor2.Name = "lblMotor2";
+            this.txtStatus.AutoSize = true;
+            this.txtStatus.Text = "Status";
+            this.txtStatus.Name = "txtStatus";
+            this.lblStatus1.AutoSize = true;
+            this.lblStatus1.Tag = "STATUS";
+            this.lblStatus1.Text = "-";
+            this.lblStatus1.Name = "lblStatus1";
+            this.lblStatus2.AutoSize = true;
+            this.lblStatus2.Tag = "STATUS";
+            this.lblStatus2.Text = "-";
+            this.lblStatus2.Name = "lblStatus2";
+            this.txtWaySwitch.AutoSize = true;
+            this.txtWaySwitch.Text = "Way switch";
+            this.txtWaySwitch.Name = "txtWaySwitch";
+            this.lblWaySwitch1.AutoSize = true;
+            this.lblWaySwitch1.Tag = "STATUS";
+            this.lblWaySwitch1.Text = "-";
+            this.lblWaySwitch1.Name = "lblWaySwitch1";
+            this.lblWaySwitch2.AutoSize = true;
+            this.lblWaySwitch2.Tag = "STATUS";
+            this.lblWaySwitch2.Text = "-";
+            this.lblWaySwitch2.Name = "lblWaySwitch2";
+            this.txtMaxDriveTime.AutoSize = true;
+            this.txtMaxDriveTime.Text = "Max drive time";
+            this.txtMaxDriveTime.Name = "txtMaxDriveTime";
+            this.lblEmpty3.AutoSize = true;
+            this.lblEmpty3.Name = "lblEmpty3";
+            this.lblEmpty4.AutoSize = true;
+            this.lblEmpty4.Name = "lblEmpty4";
+            this.txtOpen.AutoSize = true;
+            this.txtOpen.Text = "Open";
+            this.txtOpen.Name = "txtOpen";
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeOpen00.Tag = "LINK_MOTORCONTROL3CFG_MOTOR_MAX_DRIVETIME_OPEN__00";
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeOpen00.Minimum = new decimal(0);
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeOpen00.Maximum = new decimal(65535);
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeOpen00.Name = "nudMotorcontrol3cfgMotorMaxDrivetimeOpen00";
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeOpen01.Tag = "LINK_MOTORCONTROL3CFG_MOTOR_MAX_DRIVETIME_OPEN__01";
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeOpen01.Minimum = new decimal(0);
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeOpen01.Maximum = new decimal(65535);
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeOpen01.Name = "nudMotorcontrol3cfgMotorMaxDrivetimeOpen01";
+            this.txtClose.AutoSize = true;
+            this.txtClose.Text = "Close";
+            this.txtClose.Name = "txtClose";
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeClose00.Tag = "LINK_MOTORCONTROL3CFG_MOTOR_MAX_DRIVETIME_CLOSE__00";
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeClose00.Minimum = new decimal(0);
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeClose00.Maximum = new decimal(65535);
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeClose00.Name = "nudMotorcontrol3cfgMotorMaxDrivetimeClose00";
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeClose01.Tag = "LINK_MOTORCONTROL3CFG_MOTOR_MAX_DRIVETIME_CLOSE__01";
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeClose01.Minimum = new decimal(0);
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeClose01.Maximum = new decimal(65535);
+            this.nudMotorcontrol3cfgMotorMaxDrivetimeClose01.Name = "nudMotorcontrol3cfgMotorMaxDrivetimeClose01";
+            this.txtStartDelay.AutoSize = true;
+            this.txtStartDelay.Text = "Start delay";
+            this.txtStartDelay.Name = "txtStartDelay";
+            this.lblEmpty5.AutoSize = true;
+            this.lblEmpty5.Name = "lblEmpty5";
+            this.lblEmpty6.AutoSize = true;
+            this.lblEmpty6.Name = "lblEmpty6";
+            this.lblStartDelayOpen.AutoSize = true;
+            this.lblStartDelayOpen.Text = "Open";
+            this.lblStartDelayOpen.Name = "lblStartDelayOpen";
+            this.nudMotorcontrol3cfgMotorStartDelayOpen00.Tag = "LINK_MOTORCONTROL3CFG_MOTOR_START_DELAY_OPEN__00";
+            this.nudMotorcontrol3cfgMotorStartDelayOpen00.Minimum = new decimal(0);
+            this.nudMotorcontrol3cfgMotorStartDelayOpen00.Maximum = new decimal(65535);
+            this.nudMotorcontrol3cfgMotorStartDelayOpen00.Name = "nudMotorcontrol3cfgMotorStartDelayOpen00";
+            this.nudMotorcontrol3cfgMotorStartDelayOpen01.Tag = "LINK_MOTORCONTROL3CFG_MOTOR_START_DELAY_OPEN__01";
+            this.nudMotorcontrol3cfgMotorStartDelayOpen01.Minimum = new decimal(0);
+            this.nudMotorcontrol3cfgMotorStartDelayOpen01.Maximum = new decimal(65535);
+            this.nudMotorcontrol3cfgMotorStartDelayOpen01.Name = "nudMotorcontrol3cfgMotorStartDelayOpen01";
+            this.lblStartDelayClose.AutoSize = true;
+            this.lblStartDelayClose.Text = "Close";
+            this.lblStartDelayClose.Name = "lblStartDelayClose";
+            this.nudMotorcontrol3cfgMotorStartDelayClose00.Tag = "LINK_MOTORCONTROL3CFG_MOTOR_START_DELAY_CLOSE__00";
+            this.nudMotorcontrol3cfgMotorStartDelayClose00.Minimum = new decimal(0);
+            this.nudMotorcontrol3cfgMotorStartDelayClose00.Maximum = new decimal(65535);
+            this.nudMotorcontrol3cfgMotorStartDelayClose00.Name = "nudMotorcontrol3cfgMotorStartDelayClose00";
+            this.nudMotorcontrol3cfgMotorStartDelayClose01.Tag = "LINK_MOTORCONTROL3CFG_MOTOR_START_DELAY_CLOSE__01";
+            this.nudMotorcontrol3cfgMotorStartDelayClose01.Minimum = new decimal(0);
+            this.nudMotorcontrol3cfgMotorStartDelayClose01.Maximum = new decimal(65535);
+            this.nudMotorcontrol3cfgMotorStartDelayClose01.Name = "nudMotorcontrol3cfgMotorStartDelayClose01";
+            this.table.Controls.Add(this.grpGeneral);
+            this.tblGeneral.Controls.Add(this.txtControlType);
+            this.tblGeneral.Controls.Add(this.cmbMotorcontrol3cfgMotorControlType);
+            this.tblGeneral.Controls.Add(this.lblEmpty1);
+            this.tblGeneral.Controls.Add(this.lblEmpty2);
+            this.tblGeneral.Controls.Add(this.lblMotor1);
+            this.tblGeneral.Controls.Add(this.lblMotor2);
+            this.tblGeneral.Controls.Add(this.txtStatus);
+            this.tblGeneral.Controls.Add(this.lblStatus1);
+            this.tblGeneral.Controls.Add(this.lblStatus2);
+            this.tblGeneral.Controls.Add(this.txtWaySwitch);
+            this.tblGeneral.Controls.Add(this.lblWaySwitch1);
+            this.tblGeneral.Controls.Add(this.lblWaySwitch2);
+            this.tblGeneral.Controls.Add(this.txtMaxDriveTime);
+            this.tblGeneral.Controls.Add(this.lblEmpty3);
+            this.tblGeneral.Controls.Add(this.lblEmpty4);
+            this.tblGeneral.Controls.Add(this.txtOpen);
+            this.tblGeneral.Controls.Add(this.nudMotorcontrol3cfgMotorMaxDrivetimeOpen00);
+            this.tblGeneral.Controls.Add(this.nudMotorcontrol3cfgMotorMaxDrivetimeOpen01);
+            this.tblGeneral.Controls.Add(this.txtClose);
+            this.tblGeneral.Controls.Add(this.nudMotorcontrol3cfgMotorMaxDrivetimeClose00);
+            this.tblGeneral.Controls.Add(this.nudMotorcontrol3cfgMotorMaxDrivetimeClose01);
+            this.tblGeneral.Controls.Add(this.txtStartDelay);
+            this.tblGeneral.Controls.Add(this.lblEmpty5);
+            this.tblGeneral.Controls.Add(this.lblEmpty6);
+            this.tblGeneral.Controls.Add(this.lblStartDelayOpen);
+            this.tblGeneral.Controls.Add(this.nudMotorcontrol3cfgMotorStartDelayOpen00);
+            this.tblGeneral.Controls.Add(this.nudMotorcontrol3cfgMotorStartDelayOpen01);
+            this.tblGeneral.Controls.Add(this.lblStartDelayClose);
+            this.tblGeneral.Controls.Add(this.nudMotorcontrol3cfgMotorStartDelayClose00);
+            this.tblGeneral.Controls.Add(this.nudMotorcontrol3cfgMotorStartDelayClose01);
+            this.Controls.Add(this.table);
+            this.Name = "tabPageMotorControl3Motor";
+            this.Size = new System.Drawing.Size(600, 450);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private System.Windows.Forms.FlowLayoutPanel table;
+        private System.Windows.Forms.GroupBox grpGeneral;
+        private System.Windows.Forms.TableLayoutPanel tblGeneral;
+        private System.Windows.Forms.Label txtControlType;
+        private System.Windows.Forms.ComboBox cmbMotorcontrol3cfgMotorControlType;
+        private System.Windows.Forms.Label lblEmpty1;
+        private System.Windows.Forms.Label lblEmpty2;
+        private System.Windows.Forms.Label lblMotor1;
+        private System.Windows.Forms.Label lblMotor2;
+        private System.Windows.Forms.Label txtStatus;
+        private System.Windows.Forms.Label lblStatus1;
+        private System.Windows.Forms.Label lblStatus2;
+        private System.Windows.Forms.Label txtWaySwitch;
+        private System.Windows.Forms.Label lblWaySwitch1;
+        private System.Windows.Forms.Label lblWaySwitch2;
+        private System.Windows.Forms.Label txtMaxDriveTime;
+        private System.Windows.Forms.Label lblEmpty3;
+        private System.Windows.Forms.Label lblEmpty4;
+        private System.Windows.Forms.Label txtOpen;
+        private System.Windows.Forms.NumericUpDown nudMotorcontrol3cfgMotorMaxDrivetimeOpen00;
+        private System.Windows.Forms.NumericUpDown nudMotorcontrol3cfgMotorMaxDrivetimeOpen01;
+        private System.Windows.Forms.Label txtClose;
+        private System.Windows.Forms.NumericUpDown nudMotorcontrol3cfgMotorMaxDrivetimeClose00;
+        private System.Windows.Forms.NumericUpDown nudMotorcontrol3cfgMotorMaxDrivetimeClose01;
+        private System.Windows.Forms.Label txtStartDelay;
+        private System.Windows.Forms.Label lblEmpty5;
+        private System.Windows.Forms.Label lblEmpty6;
+        private System.Windows.Forms.Label lblStartDelayOpen;
+        private System.Windows.Forms.NumericUpDown nudMotorcontrol3cfgMotorStartDelayOpen00;
+        private System.Windows.Forms.NumericUpDown nudMotorcontrol3cfgMotorStartDelayOpen01;
+        private System.Windows.Forms.Label lblStartDelayClose;
+        private System.Windows.Forms.NumericUpDown nudMotorcontrol3cfgMotorStartDelayClose00;
+        private System.Windows.Forms.NumericUpDown nudMotorcontrol3cfgMotorStartDelayClose01;
+    }
+}
