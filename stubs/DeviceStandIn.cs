@@ -9,6 +9,8 @@
  * -p  TCP gateway on 127.0.0.1:port ("--" + hex + LF CR frames, keep-alive 0x7FFC, XPort links on 1002)
  * -w  the gateway asks for this password on link 0x7FFD and accepts only it
  * -s  also serve the bus on this serial line (one end of a socat pty pair), raw binary frames
+ * -u  also answer the XPort search (UDP 127.0.0.1:30718) and serve http://127.0.0.1/DeviceInfo.xml
+ *     naming the first -d device behind this gateway (one stand-in at a time)
  * -d  a bus device: type id, device number, serial number, name, firmware version
  * It prints "ready" once it listens, then runs until it is killed.
  */
@@ -35,6 +37,7 @@ namespace DeviceStandIn
 
             int port = 0;
             string password = null, tty = null;
+            bool udp = false;
             Bus bus = new Bus();
             try
             {
@@ -45,6 +48,7 @@ namespace DeviceStandIn
                         case "-p": port = int.Parse(args[++i]); break;
                         case "-w": password = args[++i]; break;
                         case "-s": tty = args[++i]; break;
+                        case "-u": udp = true; break;
                         case "-d":
                             string[] f = args[++i].Split(',');
                             bus.Devices.Add(new SimDevice(Number(f[0]), Number(f[1]), Number(f[2]), f.Length > 3 ? f[3] : "", f.Length > 4 ? f[4] : "v1.0a"));
@@ -68,6 +72,8 @@ namespace DeviceStandIn
                 new TcpGateway(bus, port, password).Start();
             if (tty != null)
                 new SerialLine(bus, tty).Start();
+            if (udp && port != 0 && bus.Devices.Count > 0)
+                new XportService(bus.Devices[0], port).Start();
             Console.WriteLine("ready");
             Console.Out.Flush();
             Thread.Sleep(Timeout.Infinite);
@@ -223,6 +229,82 @@ namespace DeviceStandIn
                 if (a[i] != b[i])
                     return false;
             return true;
+        }
+    }
+
+    /// <summary>
+    /// The XPort service protocol on UDP 127.0.0.1:30718 (SetupRecord: header 0,0,0,command; the
+    /// answer is command + 1) and the device info file its web server serves. Records kept as written.
+    /// </summary>
+    public class XportService
+    {
+        private readonly SimDevice device;
+        private readonly int port;
+        private readonly Dictionary<byte, byte[]> records = new Dictionary<byte, byte[]>();
+
+        public XportService(SimDevice device, int port)
+        {
+            this.device = device;
+            this.port = port;
+            byte[] fw = new byte[26], setup0 = new byte[16], setup3 = new byte[92];
+            Array.Copy(new byte[] { 0x00, 0x20, 0x4A, 0, (byte)(port >> 8), (byte)port }, 0, fw, 20, 6);
+            byte[] lo = { 127, 0, 0, 1 };
+            lo.CopyTo(setup0, 0);
+            setup0[6] = 8;
+            lo.CopyTo(setup0, 12);
+            lo.CopyTo(setup3, 88);
+            records[0xF6] = fw;
+            records[0xF8] = records[0xFC] = setup0;
+            records[0xE6] = setup3;
+        }
+
+        public void Start()
+        {
+            UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 30718));
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
+                    byte[] p = udp.Receive(ref from);
+                    if (p.Length < 4)
+                        continue;
+                    byte cmd = p[3];
+                    byte[] data = new byte[p.Length - 4];
+                    Array.Copy(p, 4, data, 0, data.Length);
+                    if (cmd == 0xE8) records[0xE6] = data;
+                    else if (cmd == 0xFA) records[0xF8] = records[0xFC] = data;
+                    else if (cmd == 0xF4 && data.Length >= 16 && data[10] == records[0xF6][24] && data[11] == records[0xF6][25])
+                        Array.Copy(data, 12, records[0xF8], 0, 4);
+                    byte[] rec;
+                    if (!records.TryGetValue(cmd, out rec))
+                        rec = new byte[0];
+                    byte[] answer = new byte[rec.Length + 4];
+                    answer[3] = (byte)(cmd + 1);
+                    rec.CopyTo(answer, 4);
+                    udp.Send(answer, answer.Length, from);
+                }
+            }) { IsBackground = true }.Start();
+
+            TcpListener http = new TcpListener(IPAddress.Loopback, 80);
+            http.Start();
+            new Thread(() =>
+            {
+                while (true)
+                    using (TcpClient c = http.AcceptTcpClient())
+                    {
+                        NetworkStream s = c.GetStream();
+                        byte[] req = new byte[4096];
+                        s.Read(req, 0, req.Length);
+                        string xml = string.Format("<DeviceInfo><DeviceId>{0}</DeviceId><DeviceNr>{1}</DeviceNr><Name>{2}</Name><SwVersion>{3}</SwVersion><XwVersion>v6.7a</XwVersion><HwVersion>1</HwVersion><TcpPort>{4}</TcpPort></DeviceInfo>",
+                            device.TypeId, device.Nr, System.Security.SecurityElement.Escape(device.NameText), device.Version, port);
+                        byte[] body = Encoding.UTF8.GetBytes(xml);
+                        byte[] head = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: text/xml\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
+                        s.Write(head, 0, head.Length);
+                        s.Write(body, 0, body.Length);
+                    }
+            }) { IsBackground = true }.Start();
+            Console.WriteLine("XPort search on udp 127.0.0.1:30718, http://127.0.0.1/DeviceInfo.xml");
         }
     }
 

@@ -26,7 +26,8 @@ namespace DeviceStandIn
 
         private readonly Dictionary<int, byte[]> store = new Dictionary<int, byte[]>();
         private readonly GarrevexDevice device;
-        private int nameLink = 0x84, nrLink = -1;
+        private readonly List<int> nameLinks = new List<int>();
+        private int nrLink;
 
         public SimDevice(int typeId, int nr, int serial, string name, string version)
         {
@@ -34,20 +35,20 @@ namespace DeviceStandIn
             Serial = serial;
             Version = new SoftwareVersion(version);
             device = GarrevexDevice.CreateDevice(typeId);
-            if (device == null)
-                throw new ArgumentException("no device class for type id " + typeId);
             device.SoftwareVersion = Version;
             foreach (DataSettingTable t in device.DataSettingsTables)
                 foreach (DataSetting ds in t.DataSettings)
                     store[ds.Link] = new byte[ds.DataBytes];
-            nameLink = LinkOf(device.LinkNameGetName, 0x84);
-            nrLink = LinkOf(device.LinkNameGetDeviceNr, -1);
-            Put(LinkOf(device.LinkNameGetSerialNr, -1), BitConverter.GetBytes(serial));
+            nameLinks.AddRange(device.GetNameLinks());
+            foreach (int l in nameLinks)
+                if (!store.ContainsKey(l) || store[l].Length == 0)
+                    store[l] = new byte[6];
+            nrLink = device.GetLinkId(device.LinkNameGetDeviceNr);
+            Put(device.GetLinkId(device.LinkNameGetSerialNr), BitConverter.GetBytes(serial));
             SetNr(nr);
-            byte[] n = new byte[12];
-            Encoding.ASCII.GetBytes(name ?? "", 0, Math.Min(12, (name ?? "").Length), n, 0);
-            store[nameLink] = Sub(n, 0, 6);
-            store[NameLink2] = Sub(n, 6, 6);
+            byte[] n = new byte[Name.Length];
+            Encoding.GetEncoding("iso-8859-1").GetBytes(name ?? "", 0, Math.Min(n.Length, (name ?? "").Length), n, 0);
+            Name = n;
         }
 
         /// <summary>The gateway's own links (XPort links on 1002), held in the same kind of store.</summary>
@@ -67,21 +68,42 @@ namespace DeviceStandIn
             store[0x7CE9] = new byte[] { 0x00, 0x20, 0x4A, 0, (byte)(port >> 8), (byte)port };
         }
 
-        private int NameLink2 { get { return nameLink == 0x84 ? 0x85 : nameLink + 1; } }
-
-        private int LinkOf(string linkName, int none)
+        public string NameText
         {
-            if (string.IsNullOrEmpty(linkName))
-                return none;
-            DataSetting ds = device.GetDataSetting(linkName);
-            return ds != null ? ds.Link : none;
+            get { lock (this) return Encoding.GetEncoding("iso-8859-1").GetString(Name).TrimEnd('\0', ' '); }
+        }
+
+        /// <summary>The name: the bytes of its name links, one after the other.</summary>
+        private byte[] Name
+        {
+            get
+            {
+                List<byte> n = new List<byte>();
+                foreach (int l in nameLinks)
+                    n.AddRange(store[l]);
+                return n.ToArray();
+            }
+            set
+            {
+                int o = 0;
+                foreach (int l in nameLinks)
+                {
+                    byte[] part = store[l];
+                    Array.Copy(value, o, part, 0, Math.Max(0, Math.Min(part.Length, value.Length - o)));
+                    o += part.Length;
+                }
+            }
         }
 
         private void SetNr(int nr)
         {
             Nr = nr;
-            device.DeviceNr = nr;
-            Address = device.CommunicatingDevNr;
+            try
+            {
+                device.DeviceNr = nr;
+                Address = device.CommunicatingDevNr;
+            }
+            catch (ArgumentOutOfRangeException) { Address = nr; }
             Put(nrLink, BitConverter.GetBytes((ushort)nr));
         }
 
@@ -89,7 +111,7 @@ namespace DeviceStandIn
         private void Put(int link, byte[] value)
         {
             byte[] old;
-            if (link >= 0 && store.TryGetValue(link, out old))
+            if (link != 0 && store.TryGetValue(link, out old))
                 Array.Copy(value, old, Math.Min(value.Length, old.Length));
         }
 
@@ -126,10 +148,29 @@ namespace DeviceStandIn
                 case 0x80:
                     data = new byte[] { (byte)Version.MainVersion, (byte)Version.SubVersion, (byte)Version.Letter };
                     break;
+                case 0x81:
+                    if (m.Data == null || m.Data.Length < 5 || (m.Data[0] | m.Data[1] << 8 | m.Data[2] << 16) != Serial)
+                        return null;
+                    SetNr(m.Data[3] | m.Data[4] << 8);
+                    data = (byte[])m.Data.Clone();
+                    source = Nr;
+                    break;
+                case 0x84:
+                case 0x85:
+                    if (store.ContainsKey(link))
+                        goto default;
+                    byte[] name = Name;
+                    int half = (name.Length + 1) / 2, from = link == 0x84 ? 0 : half, len = link == 0x84 ? half : name.Length - half;
+                    if (write && m.Data != null && m.DestinationNr != GarrevexMessage.BROADCASTID)
+                    {
+                        Array.Copy(m.Data, 0, name, from, Math.Min(len, m.Data.Length));
+                        Name = name;
+                    }
+                    data = Sub(name, from, len);
+                    break;
                 default:
-                    if (link == 0x84) link = nameLink;
-                    else if (link == 0x85) link = NameLink2;
-                    else if (Address == GATEWAY_NR && link >= 0x7CE0 && link <= 0x7CE3) link += 5;
+                    if (Address == GATEWAY_NR && link >= 0x7CE0 && link <= 0x7CE3)
+                        link += 5;
                     if (!store.ContainsKey(link) || (write && m.DestinationNr == GarrevexMessage.BROADCASTID))
                         return null;
                     if (write && m.Data != null)

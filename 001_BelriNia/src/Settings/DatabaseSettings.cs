@@ -14,6 +14,8 @@ namespace BelriNia.Database
         public string DatabaseName { get; set; }
         public bool UserAuthentication { get; set; }
         public bool DefaultServer { get; set; }
+        /// <summary>The database engine: SQL Server, or PostgreSQL.</summary>
+        public Database.enmEngine Engine { get; set; }
 
         public DatabaseSettings()
         {

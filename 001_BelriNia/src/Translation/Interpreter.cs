@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using log4net;
 
@@ -53,10 +54,13 @@ namespace BelriNia.Translation
         }
 
         /// <summary>
-        /// The text of key used as a format for args, e.g. "Busy {0} s".
+        /// The text of key used as a format for args, e.g. "Busy {0} s". One argument that is a
+        /// language code ("en_US") asks for the text in that language instead.
         /// </summary>
         public static string GetTranslation(string key, params object[] args)
         {
+            if (args != null && args.Length == 1 && args[0] is string && Regex.IsMatch((string)args[0], "^[a-z]{2}[_-][A-Z]{2}$"))
+                return Translator.GetTranslation(key, ((string)args[0]).Replace('_', '-')) ?? "";
             string text = GetTranslation(key);
             try
             {

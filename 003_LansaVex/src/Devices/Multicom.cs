@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Xml.Serialization;
 using LansaVex.Devices.DeviceParts;
+using BelriNia.Tabpages;
 using static BelriNia.Tabpages.TabDefinition;
 using BelriNia.Login;
 using LansaVex.Tabpages.Multicom;
@@ -214,7 +215,7 @@ namespace LansaVex.Devices
                 GarrevexMessage msg = messages[0];
                 switch (msg.Link)
                 {
-                    case Links.LINK_MULTICOMCONTROLCFG_TRANSMITTERMODE:
+                    case (int)Multicom3.Links.LINK_MULTICOMCONTROLCFG_MODE:
                     {
                         if (msg.Data.Length >= 1)
                         {
@@ -265,7 +266,7 @@ namespace LansaVex.Devices
                             }
                         }
                         break;
-                    case Links.LINK_MULTICOMCONTROLCFG_CODELENGTH:
+                    case (int)Multicom3.Links.LINK_MULTICOMCONTROLRAM_KEYLOCKCODELENGTH:
                     {
                         if (msg.Data.Length >= 1)
                         {
@@ -293,14 +294,14 @@ namespace LansaVex.Devices
 
                         return cd;
                     }
-                    case Links.LINK_MULTICOMPHONENUMBERS_1PHONENUMBERINDEX:
-                    case Links.LINK_MULTICOMPHONENUMBERS_2PHONENUMBERINDEX:
-                    case Links.LINK_MULTICOMPHONENUMBERS_3PHONENUMBERINDEX:
-                    case Links.LINK_MULTICOMPHONENUMBERS_4PHONENUMBERINDEX:
-                    case Links.LINK_MULTICOMPHONENUMBERS_5PHONENUMBERINDEX:
-                    case Links.LINK_MULTICOMPHONENUMBERS_6PHONENUMBERINDEX:
-                    case Links.LINK_MULTICOMPHONENUMBERS_SPAREPHONENUMBERINDEX:
-                    case Links.LINK_MULTICOMPHONENUMBERS_STANDALONEPHONENUMBERINDEX:
+                    case (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_GETPHONENR__00:
+                    case (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_GETPHONENR__01:
+                    case (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_GETPHONENR__02:
+                    case (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_GETPHONENR__03:
+                    case (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_SETPHONENR__00:
+                    case (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_SETPHONENR__01:
+                    case (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_SETPHONENR__02:
+                    case (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_SETPHONENR__03:
                         foreach (PhoneNumber phone in phoneNumbers)
                         {
                             if (phone.ProcessMessage(msg))
@@ -361,7 +362,7 @@ namespace LansaVex.Devices
 
         public int GetPhoneNumberLink(int index)
         {
-            return Links.LINK_MULTICOMPHONENUMBERS_1PHONENUMBERINDEX + index;
+            return (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_GETPHONENR__00 + index;
         }
 
         public int SetPhoneNumberLink(int index)

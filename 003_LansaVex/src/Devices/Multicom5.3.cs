@@ -241,7 +241,7 @@ namespace LansaVex.Devices
                 // Base inputs up to IN05 are read from byte 0 of the reply. Higher inputs are read
                 // from byte 2, and only when an IO extension is reported; otherwise the result is
                 // "-".
-                if (input <= enmInput.IN05)
+                if (input <= enmInput.PCB_SWITCH)
                 {
                     if (isBitSet(msg.Data[0], bit))
                     {
@@ -279,7 +279,7 @@ namespace LansaVex.Devices
                 int bit = ((int)output) % 16;
                 // Base outputs up to OUT05 are read from byte 1 of the reply. Extension outputs
                 // are read from byte 3, and only when an IO extension is present.
-                if (output <= enmOutput.OUT05)
+                if (output <= enmOutput.LED_LAN)
                 {
                     if (isBitSet(msg.Data[1], bit))
                     {

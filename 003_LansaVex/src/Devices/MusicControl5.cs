@@ -90,26 +90,26 @@ namespace LansaVex.Devices
         #region Network Interface
 
         [XmlIgnore]
-        public override UInt16 LinkConfigIP { get { return ((UInt16)Links.LINK_MUSICCONTROL5CFG_IP); } }
+        public override UInt16 LinkConfigIP { get { return ((UInt16)Links.LINK_MUSICCONTROL5COMMCFG_IP_ADDRESS); } }
         [XmlIgnore]
-        public override UInt16 LinkSubnet { get { return ((UInt16)Links.LINK_MUSICCONTROL5CFG_SUBNET); } }
+        public override UInt16 LinkSubnet { get { return ((UInt16)Links.LINK_MUSICCONTROL5COMMCFG_SUBNET); } }
         [XmlIgnore]
-        public override UInt16 LinkGateway { get { return ((UInt16)Links.LINK_MUSICCONTROL5CFG_GATEWAY); } }
+        public override UInt16 LinkGateway { get { return ((UInt16)Links.LINK_MUSICCONTROL5COMMCFG_GATEWAY); } }
         [XmlIgnore]
-        public override UInt16 LinkDNS { get { return ((UInt16)Links.LINK_MUSICCONTROL5CFG_DNS); } }
+        public override UInt16 LinkDNS { get { return ((UInt16)Links.LINK_MUSICCONTROL5COMMCFG_DNS_SERVER); } }
         [XmlIgnore]
-        public override UInt16 LinkNTP { get { return ((UInt16)Links.LINK_MUSICCONTROL5CFG_NTP); } }
+        public override UInt16 LinkNTP { get { return ((UInt16)Links.LINK_MUSICCONTROL5COMMCFG_NTP_SERVER); } }
 
         [XmlIgnore]
-        public override UInt16 LinkCurrentIP { get { return ((UInt16)Links.LINK_MUSICCONTROL5_CURRENTIP); } }
+        public override UInt16 LinkCurrentIP { get { return ((UInt16)Links.LINK_MUSICCONTROL5INFO_IPADDRESS); } }
         [XmlIgnore]
-        public override UInt16 LinkCurrentSubnet { get { return ((UInt16)Links.LINK_MUSICCONTROL5_CURRENTSUBNET); } }
+        public override UInt16 LinkCurrentSubnet { get { return ((UInt16)Links.LINK_MUSICCONTROL5INFO_SUBNET); } }
         [XmlIgnore]
-        public override UInt16 LinkCurrentGateway { get { return ((UInt16)Links.LINK_MUSICCONTROL5_CURRENTGATEWAY); } }
+        public override UInt16 LinkCurrentGateway { get { return ((UInt16)Links.LINK_MUSICCONTROL5INFO_GATEWAY); } }
         [XmlIgnore]
-        public override UInt16 LinkCurrentDNS { get { return ((UInt16)Links.LINK_MUSICCONTROL5_CURRENTDNS); } }
+        public override UInt16 LinkCurrentDNS { get { return ((UInt16)Links.LINK_MUSICCONTROL5INFO_DNSSERVER); } }
         [XmlIgnore]
-        public override UInt16 LinkCurrentNTP { get { return ((UInt16)Links.LINK_MUSICCONTROL5_CURRENTNTP); } }
+        public override UInt16 LinkCurrentNTP { get { return ((UInt16)Links.LINK_MUSICCONTROL5INFO_NTPSERVER); } }
         /// <summary>
         /// This MAC link number is also blocked in RestoreAllowed, where it is listed as the serial
         /// number.
@@ -169,7 +169,7 @@ namespace LansaVex.Devices
         public override void ResetToFactory(enmFactoryResetType resetType)
         {
             //Gerät auf Werkseinstellungen zurücksetzen
-            NetworkInterface.Send(new GarrevexMessage(this, (Int32)Links.LINK_MUSICCONTROL5CFG_RESETFACTORY));
+            NetworkInterface.Send(new GarrevexMessage(this, (Int32)Links.LINK_MUSICCONTROL5ACT_FACTORYDEFAULTS));
             swResetFactory.Reset();
             swResetFactory.Start();
         }
@@ -266,7 +266,7 @@ namespace LansaVex.Devices
                 // Writes go to the LSC6S024 license-code links plus the slot index, not to the
                 // MusicControl5 read links. Confirmations come back on the LSC6S024 LICENSECODESET
                 // links, which raise LicenseCodeSet.
-                int link = (int)Links.LINK_LSC6S024CFG_LICENSECODE_00 + index;
+                int link = (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE00 + index;
                 GarrevexMessage msg = new GarrevexMessage(this, link)
                 {
                     Data = new Byte[4]
@@ -340,16 +340,16 @@ namespace LansaVex.Devices
                 {
                     //********************************* GET **********************************
                     //**************************** GETCFG Event x **************************
-                    case (int)Links.LINK_MUSICCONTROL5CFG_EVENT___00:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_EVENT___01:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_EVENT___02:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_EVENT___03:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_EVENT___04:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_EVENT___05:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_EVENT___06:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_EVENT___07:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_EVENT___08:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_EVENT___09:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG00_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG01_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG02_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG03_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG04_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG05_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG06_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG07_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG08_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG09_NAME___00:
                         if (recMessages != null)
                         {
                             ControlData cd = base.ProcessMessages(recMessages, unit);
@@ -438,40 +438,40 @@ namespace LansaVex.Devices
                         }
                         else return (base.ProcessMessages(recMessages, unit));
                     //****************************** SETCFG License Codes Confirmation Set *******************************
-                    case (int)BelriNia.Devices.Functions.LSC.Links.LINK_LSC6S024CFG_LICENSECODESET_00:
-                    case (int)BelriNia.Devices.Functions.LSC.Links.LINK_LSC6S024CFG_LICENSECODESET_01:
-                    case (int)BelriNia.Devices.Functions.LSC.Links.LINK_LSC6S024CFG_LICENSECODESET_02:
-                    case (int)BelriNia.Devices.Functions.LSC.Links.LINK_LSC6S024CFG_LICENSECODESET_03:
-                    case (int)BelriNia.Devices.Functions.LSC.Links.LINK_LSC6S024CFG_LICENSECODESET_04:
-                    case (int)BelriNia.Devices.Functions.LSC.Links.LINK_LSC6S024CFG_LICENSECODESET_05:
-                    case (int)BelriNia.Devices.Functions.LSC.Links.LINK_LSC6S024CFG_LICENSECODESET_06:
-                    case (int)BelriNia.Devices.Functions.LSC.Links.LINK_LSC6S024CFG_LICENSECODESET_07:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE00:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE01:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE02:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE03:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE04:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE05:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE06:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE07:
                         if (m.Data != null)
                         {
-                            int index = m.Link - (int)BelriNia.Devices.Functions.LSC.Links.LINK_LSC6S024CFG_LICENSECODESET_00;
+                            int index = m.Link - (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE00;
                             if (LicenseCodeSet != null) LicenseCodeSet(this, index);
                         }
                         break;
                     //******************************* Device IP ********************************               
-                    case (int)Links.LINK_MUSICCONTROL5_CURRENTIP:
+                    case (int)Links.LINK_MUSICCONTROL5INFO_IPADDRESS:
                         // The current network addresses reported by the device are copied into the
                         // properties and then passed on to the base class for display.
                         IPAddress = new IPAddress(m.Data);
                         return (base.ProcessMessages(recMessages, unit));
                     //****************************** Device Subnet ******************************
-                    case (int)Links.LINK_MUSICCONTROL5_CURRENTSUBNET:
+                    case (int)Links.LINK_MUSICCONTROL5INFO_SUBNET:
                         Subnet = new IPAddress(m.Data);
                         return (base.ProcessMessages(recMessages, unit));
                     //******************************* Device Gateway ********************************
-                    case (int)Links.LINK_MUSICCONTROL5_CURRENTGATEWAY:
+                    case (int)Links.LINK_MUSICCONTROL5INFO_GATEWAY:
                         Gateway = new IPAddress(m.Data);
                         return (base.ProcessMessages(recMessages, unit));
                     //******************************* DNS Server ********************************               
-                    case (int)Links.LINK_MUSICCONTROL5_CURRENTDNS:
+                    case (int)Links.LINK_MUSICCONTROL5INFO_DNSSERVER:
                         DnsServer = new IPAddress(m.Data);
                         return (base.ProcessMessages(recMessages, unit));
                     //******************************* NTP Server ********************************
-                    case (int)Links.LINK_MUSICCONTROL5_CURRENTNTP:
+                    case (int)Links.LINK_MUSICCONTROL5INFO_NTPSERVER:
                         NtpServer = new IPAddress(m.Data);
                         return (base.ProcessMessages(recMessages, unit));
                     //******************************* RTC Time ********************************
@@ -494,7 +494,7 @@ namespace LansaVex.Devices
                         }
                         return (cdRtc);
                     //************************************* RESET FACTORY **************************************
-                    case (int)Links.LINK_MUSICCONTROL5CFG_RESETFACTORY:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_FACTORYDEFAULTS:
                         // Only a reset started from ResetToFactory within the last 5 s is reported
                         // as done. An unrequested echo still goes to the base class.
                         if (swResetFactory.IsRunning)
@@ -594,7 +594,7 @@ namespace LansaVex.Devices
             // 24. Only years 2000 to 2255 fit; other years wrap when cast to Byte.
             aryBytes[5] = (Byte)(time.Year - 2000);
 
-            NetworkInterface.Send(new GarrevexMessage(this, (Int32)Links.LINK_MUSICCONTROL5_SETTIME, aryBytes));
+            NetworkInterface.Send(new GarrevexMessage(this, (Int32)Links.LINK_MUSICCONTROL5ACT_SETTIME, aryBytes));
         }
 
         /// <summary>

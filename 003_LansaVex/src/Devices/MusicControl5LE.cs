@@ -120,61 +120,61 @@ namespace LansaVex.Devices
         [XmlIgnore]
         public override ushort LinkConfigIP
         {
-            get { return (ushort)Links.LINK_MUSICCONTROL5CFG_IPADD;}
+            get { return (ushort)Links.LINK_MUSICCONTROL5COMMCFG_IP_ADDRESS;}
         }
 
         [XmlIgnore]
         public override ushort LinkSubnet
         {
-            get { return (ushort)Links.LINK_MUSICCONTROL5CFG_SUBMSK; }
+            get { return (ushort)Links.LINK_MUSICCONTROL5COMMCFG_SUBNET; }
         }
         [XmlIgnore]
         public override ushort LinkGateway
         {
-            get { return (ushort)Links.LINK_MUSICCONTROL5CFG_GWADD; }
+            get { return (ushort)Links.LINK_MUSICCONTROL5COMMCFG_GATEWAY; }
         }
         [XmlIgnore]
         public override ushort LinkDNS
         {
-            get { return (ushort)Links.LINK_MUSICCONTROL5CFG_DNS; }
+            get { return (ushort)Links.LINK_MUSICCONTROL5COMMCFG_DNS_SERVER; }
         }
         [XmlIgnore]
         public override ushort LinkNTP
         {
-            get { return (ushort)Links.LINK_MUSICCONTROL5CFG_NTP; }
+            get { return (ushort)Links.LINK_MUSICCONTROL5COMMCFG_NTP_SERVER; }
         }
 
         [XmlIgnore]
         public override ushort LinkCurrentIP
         {
-            get { return (ushort)Links.LINK_MUSICCONTROL5CFG_IPADD_CURRENT; }
+            get { return (ushort)Links.LINK_MUSICCONTROL5INFO_IPADDRESS; }
         }
 
         [XmlIgnore]
         public override ushort LinkCurrentSubnet
         {
-            get { return (ushort)Links.LINK_MUSICCONTROL5CFG_SUBMSK_CURRENT; }
+            get { return (ushort)Links.LINK_MUSICCONTROL5INFO_SUBNET; }
         }
         [XmlIgnore]
         public override ushort LinkCurrentGateway
         {
-            get { return (ushort)Links.LINK_MUSICCONTROL5CFG_GWADD_CURRENT; }
+            get { return (ushort)Links.LINK_MUSICCONTROL5INFO_GATEWAY; }
         }
         [XmlIgnore]
         public override ushort LinkCurrentDNS
         {
-            get { return (ushort)Links.LINK_MUSICCONTROL5CFG_DNS_CURRENT; }
+            get { return (ushort)Links.LINK_MUSICCONTROL5INFO_DNSSERVER; }
         }
         [XmlIgnore]
         public override ushort LinkCurrentNTP
         {
-            get { return (ushort)Links.LINK_MUSICCONTROL5CFG_NTP_CURRENT; }
+            get { return (ushort)Links.LINK_MUSICCONTROL5INFO_NTPSERVER; }
         }
 
         [XmlIgnore]
         public override ushort LinkMAC
         {
-            get { return (ushort)Links.LINK_MUSICCONTROL5CFG_MACADD; }
+            get { return (ushort)Links.LINK_JGA2039_MACADDRESS; }
         }
         Stopwatch swResetFactory = new Stopwatch();
         List<InternetStationName> inetStationNames = new List<InternetStationName>();
@@ -208,7 +208,7 @@ namespace LansaVex.Devices
 
         public override void ResetToFactory(enmFactoryResetType resetType)
         {
-            BelriNia.Communication.NetworkInterface.Send(new BelriNia.Communication.GarrevexMessage(this, (ushort)Links.LINK_FACTORY));
+            BelriNia.Communication.NetworkInterface.Send(new BelriNia.Communication.GarrevexMessage(this, (ushort)Links.LINK_MUSICCONTROL5ACT_FACTORYDEFAULTS));
             // The stopwatch is restarted on each reset so a second request gets a full five-second
             // window.
             swResetFactory.Reset();
@@ -276,7 +276,7 @@ namespace LansaVex.Devices
             {
                 // Each slot has its own confirm link, found by adding the index to the link of
                 // confirm 00; an index past the list size sends nothing.
-                int link = (int)Links.LINK_MUSICCONTROL5CFG_LICENSECODE_00_CONFIRM + index;
+                int link = (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE00 + index;
                 BelriNia.Communication.GarrevexMessage msg_License = new BelriNia.Communication.GarrevexMessage(this, (ushort)link)
                 {
                     Data = new byte[4]
@@ -468,20 +468,20 @@ namespace LansaVex.Devices
                             }
                             break;
                         }
-                    case (int)Links.LINK_MUSICCONTROL5CFG_LICENSECODE_00_CONFIRM:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_LICENSECODE_01_CONFIRM:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_LICENSECODE_02_CONFIRM:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_LICENSECODE_03_CONFIRM:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_LICENSECODE_04_CONFIRM:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_LICENSECODE_05_CONFIRM:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_LICENSECODE_06_CONFIRM:
-                    case (int)Links.LINK_MUSICCONTROL5CFG_LICENSECODE_07_CONFIRM:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE00:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE01:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE02:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE03:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE04:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE05:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE06:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE07:
                         {
                             if (recMessage.Data != null)
                             {
                                 // Confirm links are taken as consecutive, one per slot, matching
                                 // how SetDeviceCode adds the index to the link of confirm 00.
-                                int index = recMessage.Link - (int)Links.LINK_MUSICCONTROL5CFG_LICENSECODE_00_CONFIRM;
+                                int index = recMessage.Link - (int)Links.LINK_MUSICCONTROL5ACT_SETLICENSE00;
                                 if (LicenseCodeSet != null)
                                 {
                                     LicenseCodeSet(this, index);
@@ -489,21 +489,21 @@ namespace LansaVex.Devices
                             }
                             break;
                         }
-                    case (int)Links.LINK_MUSICCONTROL5CFG_IPADD_CURRENT:
+                    case (int)Links.LINK_MUSICCONTROL5INFO_IPADDRESS:
                         // The current addresses reported by the device are kept on the base class
                         // as well as passed on for display.
                         base.IPAddress = new IPAddress(recMessage.Data);
                         return base.ProcessMessages(recMessages, unit);
-                    case (int)Links.LINK_MUSICCONTROL5CFG_SUBMSK_CURRENT:
+                    case (int)Links.LINK_MUSICCONTROL5INFO_SUBNET:
                         base.Subnet = new IPAddress(recMessage.Data);
                         return base.ProcessMessages(recMessages, unit);
-                    case (int)Links.LINK_MUSICCONTROL5CFG_GWADD_CURRENT:
+                    case (int)Links.LINK_MUSICCONTROL5INFO_GATEWAY:
                         base.Gateway = new IPAddress(recMessage.Data);
                         return base.ProcessMessages(recMessages, unit);
-                    case (int)Links.LINK_MUSICCONTROL5CFG_DNS_CURRENT:
+                    case (int)Links.LINK_MUSICCONTROL5INFO_DNSSERVER:
                         base.DnsServer = new IPAddress(recMessage.Data);
                         return base.ProcessMessages(recMessages, unit);
-                    case (int)Links.LINK_MUSICCONTROL5CFG_NTP_CURRENT:
+                    case (int)Links.LINK_MUSICCONTROL5INFO_NTPSERVER:
                         base.NtpServer = new IPAddress(recMessage.Data);
                         return base.ProcessMessages(recMessages, unit);
                     case (int)Links.LINK_MUSICCONTROL5INFO_TIME:
@@ -527,7 +527,7 @@ namespace LansaVex.Devices
                             }
                             return cd;
                         }
-                    case (int)Links.LINK_FACTORY:
+                    case (int)Links.LINK_MUSICCONTROL5ACT_FACTORYDEFAULTS:
                         {
                             // Completion is only reported while a reset started here is still
                             // within its waiting window.
@@ -565,16 +565,16 @@ namespace LansaVex.Devices
             switch (link)
             {
                 case (ushort)Links.LINK_MUSICCONTROL5CFG_DEVICENR:
-                case (ushort)Links.LINK_MUSICCONTROL5CFG_DEVICENAME:
-                case (ushort)Links.LINK_MUSICCONTROL5CFG_LOGIN:
-                case (ushort)Links.LINK_MUSICCONTROL5CFG_LOGOUT:
+                case (ushort)Links.LINK_MUSICCONTROL5CFG_DEVICENAME___00:
+                case (ushort)Links.LINK_JGA2039_PRINTID:
+                case (ushort)Links.LINK_JGA2039_HARDWAREVERSION:
                 case (ushort)Links.LINK_JGA2039_SERIALNR:
-                case (ushort)Links.LINK_MUSICCONTROL5CFG_IPADD:
-                case (ushort)Links.LINK_MUSICCONTROL5CFG_NTP:
-                case (ushort)Links.LINK_MUSICCONTROL5CFG_SUBMSK:
-                case (ushort)Links.LINK_MUSICCONTROL5CFG_GWADD:
-                case (ushort)Links.LINK_MUSICCONTROL5CFG_DNS:
-                case (ushort)Links.LINK_MUSICCONTROL5CFG_MACADD:
+                case (ushort)Links.LINK_MUSICCONTROL5COMMCFG_IP_ADDRESS:
+                case (ushort)Links.LINK_MUSICCONTROL5COMMCFG_NTP_SERVER:
+                case (ushort)Links.LINK_MUSICCONTROL5COMMCFG_SUBNET:
+                case (ushort)Links.LINK_MUSICCONTROL5COMMCFG_GATEWAY:
+                case (ushort)Links.LINK_MUSICCONTROL5COMMCFG_DNS_SERVER:
+                case (ushort)Links.LINK_JGA2039_MACADDRESS:
                     return false;
                 default:
                     return base.RestoreAllowed(link);
@@ -611,7 +611,7 @@ namespace LansaVex.Devices
             data[4] = (byte)time.Month;
             // Only years 2000 to 2255 fit the single year byte.
             data[5] = (byte)(time.Year - 2000);
-            NetworkInterface.Send(new BelriNia.Communication.GarrevexMessage(this, (ushort)Links.LINK_MUSICCONTROL5INFO_SETDATE, data), false);
+            NetworkInterface.Send(new BelriNia.Communication.GarrevexMessage(this, (ushort)Links.LINK_MUSICCONTROL5ACT_SETTIME, data), false);
             // The cached time value is removed so the next read fetches the newly set clock rather
             // than the old one.
             this.Remove((ushort)Links.LINK_MUSICCONTROL5INFO_TIME);

@@ -1,6 +1,5 @@
 using BelriNia.Communication.Connections;
 using BelriNia.Devices;
-using BelriNia.Forms.DeviceProperties;
 using BelriNia.Translation;
 using System;
 using System.Collections.Generic;

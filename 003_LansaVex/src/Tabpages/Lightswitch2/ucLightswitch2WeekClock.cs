@@ -97,8 +97,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             {
                 // Clock 1 uses the general enable/disable presets instead of a numbered week clock
                 // link.
-                preset.linkDisable = (int)Links.LINK_LIGHTCONTROLCFG_GENERAL_DISABLE;
-                preset.linkEnable = (int)Links.LINK_LIGHTCONTROLCFG_GENERAL_ENABLE;
+                preset.linkDisable = (int)Links.LINK_LIGHTCONTROLCFG_PRESETDISABLE0;
+                preset.linkEnable = (int)Links.LINK_LIGHTCONTROLCFG_PRESETENABLE0;
             }
         }
 
@@ -106,8 +106,8 @@ namespace LansaVex.Tabpages.Lightswitch2
         {
             base.RequestStatus();
 
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)Links.LINK_LIGHTCONTROLSTATUS_OUTPUTSTATE));
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)Links.LINK_LIGHTCONTROLSTATUS_CLOCKTIME));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)Links.LINK_LIGHTCONTROLRAM_STATUS));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)Links.LINK_LIGHTCONTROLACT_GETTIME));
 
             for (int i = 1; i <= 4; i++)
             {
@@ -371,7 +371,7 @@ namespace LansaVex.Tabpages.Lightswitch2
 
                     break;
 
-                case (int)Links.LINK_LIGHTCONTROLSTATUS_OUTPUTSTATE:
+                case (int)Links.LINK_LIGHTCONTROLRAM_STATUS:
 
                     if (message.Data != null && message.Data.Length >= 6)
                     {
@@ -408,7 +408,7 @@ namespace LansaVex.Tabpages.Lightswitch2
                         }
                     }
                     break;
-                case (int)Links.LINK_LIGHTCONTROLSTATUS_CLOCKTIME:                    
+                case (int)Links.LINK_LIGHTCONTROLACT_GETTIME:                    
                     int week = 0;
                     DateTime time = DateTime.Now;
 
@@ -488,13 +488,13 @@ namespace LansaVex.Tabpages.Lightswitch2
                 case (int)Links.LINK_LIGHTCONTROLTIME02_FRIDAY:
                 case (int)Links.LINK_LIGHTCONTROLTIME02_SATURDAY:
                 case (int)Links.LINK_LIGHTCONTROLTIME02_SUNDAY:
-                case (int)Links.LINK_LIGHTCONTROLTIME04_MONDAY:
-                case (int)Links.LINK_LIGHTCONTROLTIME04_TUESDAY:
-                case (int)Links.LINK_LIGHTCONTROLTIME04_WEDNESDAY:
-                case (int)Links.LINK_LIGHTCONTROLTIME04_THURSDAY:
-                case (int)Links.LINK_LIGHTCONTROLTIME04_FRIDAY:
-                case (int)Links.LINK_LIGHTCONTROLTIME04_SATURDAY:
-                case (int)Links.LINK_LIGHTCONTROLTIME04_SUNDAY:
+                case (int)Links.LINK_LIGHTCONTROLTIME03_MONDAY:
+                case (int)Links.LINK_LIGHTCONTROLTIME03_TUESDAY:
+                case (int)Links.LINK_LIGHTCONTROLTIME03_WEDNESDAY:
+                case (int)Links.LINK_LIGHTCONTROLTIME03_THURSDAY:
+                case (int)Links.LINK_LIGHTCONTROLTIME03_FRIDAY:
+                case (int)Links.LINK_LIGHTCONTROLTIME03_SATURDAY:
+                case (int)Links.LINK_LIGHTCONTROLTIME03_SUNDAY:
                     foreach (LinkRequest req in requestLinks)
                     {
                         if (req.Link == message.Link)

@@ -6,7 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LansaVex.Devices.MusicControl4;
+using static LansaVex.Devices.MusicControl4;
 
 namespace LansaVex.Tabpages.MusicControl4
 {
@@ -107,7 +107,7 @@ namespace LansaVex.Tabpages.MusicControl4
         public override void RequestStatus()
         {
             base.RequestStatus();
-            NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, (int)Links.LINK_MUSICCONTROL4CFG_MELODY_TEST_STATUS));
+            NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, (int)Links.LINK_MUSICCONTROL4ACT_TESTMELODYSTATUS));
             for (int i = 0; i < 4; i++)
             {
                 // Builds the link name for input i by swapping in its two-digit number. A link id
@@ -133,7 +133,7 @@ namespace LansaVex.Tabpages.MusicControl4
         {
             switch (message.Link)
             {
-                case (int)Links.LINK_MUSICCONTROL4CFG_MELODY_TEST:
+                case (int)Links.LINK_MUSICCONTROL4ACT_TESTMELODY:
                     {
                         if (message.Data != null)
                         {
@@ -161,7 +161,7 @@ namespace LansaVex.Tabpages.MusicControl4
                         }
                         break;
                     }
-                case (int)Links.LINK_MUSICCONTROL4CFG_MELODY_TEST_STATUS:
+                case (int)Links.LINK_MUSICCONTROL4ACT_TESTMELODYSTATUS:
                     {
                         // The button text is touched only when the reported play state differs
                         // from the local one.
@@ -330,7 +330,7 @@ namespace LansaVex.Tabpages.MusicControl4
                         melody = (byte)this.cmbMelodyIndex.SelectedIndex;
                     }
 
-                    NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, (int)Links.LINK_MUSICCONTROL4CFG_MELODY_TEST, new byte[] { type, melody, volume }));
+                    NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, (int)Links.LINK_MUSICCONTROL4ACT_TESTMELODY, new byte[] { type, melody, volume }));
                     // Set right after sending, before the device reports its status.
                     this.playActive = true;
                     this.btnTest.SetText(Interpreter.GetTranslation("txtStop"));                    
@@ -346,7 +346,7 @@ namespace LansaVex.Tabpages.MusicControl4
                 this.playActive = false;
                 this.btnTest.SetText(Interpreter.GetTranslation("txtTest"));
                 // An all-zero payload stops the test playback.
-                NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, (int)Links.LINK_MUSICCONTROL4CFG_MELODY_TEST, new byte[] { 0, 0, 0 }));
+                NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, (int)Links.LINK_MUSICCONTROL4ACT_TESTMELODY, new byte[] { 0, 0, 0 }));
             }
         }
 

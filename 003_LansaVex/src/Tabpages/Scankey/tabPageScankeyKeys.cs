@@ -784,8 +784,7 @@ namespace LansaVex.Tabpages.Scankey
                     // Any other status keeps the cell's default colour.
                     switch (key.Status)
                     {
-                        case Key.keyStatus.FREE:
-                        case Key.keyStatus.ADDED:
+                        case Key.keyStatus.NOT_USED:
                         case Key.keyStatus.USED:
                             dgTxt.Style.BackColor = ColorKeyRead;
                             break;
@@ -830,9 +829,9 @@ namespace LansaVex.Tabpages.Scankey
                         key.Reset();
                         lock (updateKeys)
                         {
-                            if (!updateKeys.Contains(currentKey))
+                            if (!updateKeys.Contains(key))
                             {
-                                updateKeys.Enqueue(currentKey);
+                                updateKeys.Enqueue(key);
                             }
                         }
 
@@ -1138,7 +1137,7 @@ namespace LansaVex.Tabpages.Scankey
                 {
                     openUcScankeyKeyInfo(key, ucScankeyKeyInfo.enmMode.EDIT);
                 }
-                else if (key.Status == Key.keyStatus.FREE)
+                else if (key.Status == Key.keyStatus.NOT_USED)
                 {
                     if (key.GroupNr == -1 || key.GroupNr == 255)
                     {
@@ -1292,11 +1291,11 @@ namespace LansaVex.Tabpages.Scankey
             {
                 int message_number = 11313;
 
-                if (SelectedDevice is Scankey3)
+                if (SelectedDevice is Devices.Scankey3)
                 {
                     message_number = 15409;
                 }
-                else if (SelectedDevice is ScankeyReader)
+                else if (SelectedDevice is Devices.ScankeyReader)
                 {
                     message_number = 15409;
                 }

@@ -1,0 +1,232 @@
+namespace LansaVex.Tabpages.Keylock
+{
+    partial class tabPageKeylockWeekclock
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.table = new System.Windows.Forms.FlowLayoutPanel();
+            this.grpWeekclock = new System.Windows.Forms.GroupBox();
+            this.tblWeekclock = new System.Windows.Forms.TableLayoutPanel();
+            this.txtCurrentTime = new System.Windows.Forms.Label();
+            this.lblCurrentTime = new System.Windows.Forms.Label();
+            this.lblEmpty1 = new System.Windows.Forms.Label();
+            this.txtCurrentStatus = new System.Windows.Forms.Label();
+            this.lblCurrentStatus = new System.Windows.Forms.Label();
+            this.lblEmpty2 = new System.Windows.Forms.Label();
+            this.txtDay = new System.Windows.Forms.Label();
+            this.txtNight = new System.Windows.Forms.Label();
+            this.lblEmpty3 = new System.Windows.Forms.Label();
+            this.lblMon = new System.Windows.Forms.Label();
+            this.tbKeylockcontrolweekschedWeekscheduleMon = new System.Windows.Forms.TextBox();
+            this.lblEmpty4 = new System.Windows.Forms.Label();
+            this.lblTue = new System.Windows.Forms.Label();
+            this.tbKeylockcontrolweekschedWeekscheduleTue = new System.Windows.Forms.TextBox();
+            this.lblEmpty5 = new System.Windows.Forms.Label();
+            this.lblWed = new System.Windows.Forms.Label();
+            this.tbKeylockcontrolweekschedWeekscheduleWed = new System.Windows.Forms.TextBox();
+            this.lblEmpty6 = new System.Windows.Forms.Label();
+            this.lblThu = new System.Windows.Forms.Label();
+            this.tbKeylockcontrolweekschedWeekscheduleThu = new System.Windows.Forms.TextBox();
+            this.lblEmpty7 = new System.Windows.Forms.Label();
+            this.lblFri = new System.Windows.Forms.Label();
+            this.tbKeylockcontrolweekschedWeekscheduleFri = new System.Windows.Forms.TextBox();
+            this.lblEmpty8 = new System.Windows.Forms.Label();
+            this.lblSat = new System.Windows.Forms.Label();
+            this.tbKeylockcontrolweekschedWeekscheduleSat = new System.Windows.Forms.TextBox();
+            this.lblEmpty9 = new System.Windows.Forms.Label();
+            this.lblSun = new System.Windows.Forms.Label();
+            this.tbKeylockcontrolweekschedWeekscheduleSun = new System.Windows.Forms.TextBox();
+            this.lblEmpty10 = new System.Windows.Forms.Label();
+            this.btnSetAllToDay = new System.Windows.Forms.Button();
+            this.btnSetAllToNight = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            this.table.AutoScroll = true;
+            this.table.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.table.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.table.WrapContents = false;
+            this.table.Name = "table";
+            this.grpWeekclock.AutoSize = true;
+            this.grpWeekclock.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.grpWeekclock.Text = "Weekclock";
+            this.grpWeekclock.Name = "grpWeekclock";
+            this.tblWeekclock.AutoSize = true;
+            this.tblWeekclock.ColumnCount = 3;
+            this.tblWeekclock.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblWeekclock.Name = "tblWeekclock";
+            this.grpWeekclock.Controls.Add(this.tblWeekclock);
+            this.txtCurrentTime.AutoSize = true;
+            this.txtCurrentTime.Text = "Current Time";
+            this.txtCurrentTime.Name = "txtCurrentTime";
+            this.lblCurrentTime.AutoSize = true;
+            this.lblCurrentTime.Tag = "STATUS";
+            this.lblCurrentTime.Text = "-";
+            this.lblCurrentTime.Name = "lblCurrentTime";
+            this.lblEmpty1.AutoSize = true;
+            this.lblEmpty1.Name = "lblEmpty1";
+            this.txtCurrentStatus.AutoSize = true;
+            this.txtCurrentStatus.Text = "Current Status";
+            this.txtCurrentStatus.Name = "txtCurrentStatus";
+            this.lblCurrentStatus.AutoSize = true;
+            this.lblCurrentStatus.Tag = "STATUS";
+            this.lblCurrentStatus.Text = "-";
+            this.lblCurrentStatus.Name = "lblCurrentStatus";
+            this.lblEmpty2.AutoSize = true;
+            this.lblEmpty2.Name = "lblEmpty2";
+            this.txtDay.AutoSize = true;
+            this.txtDay.Text = "Day";
+            this.txtDay.Name = "txtDay";
+            this.txtNight.AutoSize = true;
+            this.txtNight.Text = "Night";
+            this.txtNight.Name = "txtNight";
+            this.lblEmpty3.AutoSize = true;
+            this.lblEmpty3.Name = "lblEmpty3";
+            this.lblMon.AutoSize = true;
+            this.lblMon.Text = "Mon";
+            this.lblMon.Name = "lblMon";
+            this.tbKeylockcontrolweekschedWeekscheduleMon.Tag = "LINK_KEYLOCKCONTROLWEEKSCHED_WEEKSCHEDULE_MON";
+            this.tbKeylockcontrolweekschedWeekscheduleMon.Name = "tbKeylockcontrolweekschedWeekscheduleMon";
+            this.lblEmpty4.AutoSize = true;
+            this.lblEmpty4.Name = "lblEmpty4";
+            this.lblTue.AutoSize = true;
+            this.lblTue.Text = "Tue";
+            this.lblTue.Name = "lblTue";
+            this.tbKeylockcontrolweekschedWeekscheduleTue.Tag = "LINK_KEYLOCKCONTROLWEEKSCHED_WEEKSCHEDULE_TUE";
+            this.tbKeylockcontrolweekschedWeekscheduleTue.Name = "tbKeylockcontrolweekschedWeekscheduleTue";
+            this.lblEmpty5.AutoSize = true;
+            this.lblEmpty5.Name = "lblEmpty5";
+            this.lblWed.AutoSize = true;
+            this.lblWed.Text = "Wed";
+            this.lblWed.Name = "lblWed";
+            this.tbKeylockcontrolweekschedWeekscheduleWed.Tag = "LINK_KEYLOCKCONTROLWEEKSCHED_WEEKSCHEDULE_WED";
+            this.tbKeylockcontrolweekschedWeekscheduleWed.Name = "tbKeylockcontrolweekschedWeekscheduleWed";
+            this.lblEmpty6.AutoSize = true;
+            this.lblEmpty6.Name = "lblEmpty6";
+            this.lblThu.AutoSize = true;
+            this.lblThu.Text = "Thu";
+            this.lblThu.Name = "lblThu";
+            this.tbKeylockcontrolweekschedWeekscheduleThu.Tag = "LINK_KEYLOCKCONTROLWEEKSCHED_WEEKSCHEDULE_THU";
+            this.tbKeylockcontrolweekschedWeekscheduleThu.Name = "tbKeylockcontrolweekschedWeekscheduleThu";
+            this.lblEmpty7.AutoSize = true;
+            this.lblEmpty7.Name = "lblEmpty7";
+            this.lblFri.AutoSize = true;
+            this.lblFri.Text = "Fri";
+            this.lblFri.Name = "lblFri";
+            this.tbKeylockcontrolweekschedWeekscheduleFri.Tag = "LINK_KEYLOCKCONTROLWEEKSCHED_WEEKSCHEDULE_FRI";
+            this.tbKeylockcontrolweekschedWeekscheduleFri.Name = "tbKeylockcontrolweekschedWeekscheduleFri";
+            this.lblEmpty8.AutoSize = true;
+            this.lblEmpty8.Name = "lblEmpty8";
+            this.lblSat.AutoSize = true;
+            this.lblSat.Text = "Sat";
+            this.lblSat.Name = "lblSat";
+            this.tbKeylockcontrolweekschedWeekscheduleSat.Tag = "LINK_KEYLOCKCONTROLWEEKSCHED_WEEKSCHEDULE_SAT";
+            this.tbKeylockcontrolweekschedWeekscheduleSat.Name = "tbKeylockcontrolweekschedWeekscheduleSat";
+            this.lblEmpty9.AutoSize = true;
+            this.lblEmpty9.Name = "lblEmpty9";
+            this.lblSun.AutoSize = true;
+            this.lblSun.Text = "Sun";
+            this.lblSun.Name = "lblSun";
+            this.tbKeylockcontrolweekschedWeekscheduleSun.Tag = "LINK_KEYLOCKCONTROLWEEKSCHED_WEEKSCHEDULE_SUN";
+            this.tbKeylockcontrolweekschedWeekscheduleSun.Name = "tbKeylockcontrolweekschedWeekscheduleSun";
+            this.lblEmpty10.AutoSize = true;
+            this.lblEmpty10.Name = "lblEmpty10";
+            this.btnSetAllToDay.AutoSize = true;
+            this.btnSetAllToDay.Text = "Set All To Day";
+            this.btnSetAllToDay.UseVisualStyleBackColor = true;
+            this.btnSetAllToDay.Click += new System.EventHandler(this.btnSetAllToDay_Click);
+            this.btnSetAllToDay.Name = "btnSetAllToDay";
+            this.btnSetAllToNight.AutoSize = true;
+            this.btnSetAllToNight.Text = "Set All To Night";
+            this.btnSetAllToNight.UseVisualStyleBackColor = true;
+            this.btnSetAllToNight.Click += new System.EventHandler(this.btnSetAllToNight_Click);
+            this.btnSetAllToNight.Name = "btnSetAllToNight";
+            this.table.Controls.Add(this.grpWeekclock);
+            this.tblWeekclock.Controls.Add(this.txtCurrentTime);
+            this.tblWeekclock.Controls.Add(this.lblCurrentTime);
+            this.tblWeekclock.Controls.Add(this.lblEmpty1);
+            this.tblWeekclock.Controls.Add(this.txtCurrentStatus);
+            this.tblWeekclock.Controls.Add(this.lblCurrentStatus);
+            this.tblWeekclock.Controls.Add(this.lblEmpty2);
+            this.tblWeekclock.Controls.Add(this.txtDay);
+            this.tblWeekclock.Controls.Add(this.txtNight);
+            this.tblWeekclock.Controls.Add(this.lblEmpty3);
+            this.tblWeekclock.Controls.Add(this.lblMon);
+            this.tblWeekclock.Controls.Add(this.tbKeylockcontrolweekschedWeekscheduleMon);
+            this.tblWeekclock.Controls.Add(this.lblEmpty4);
+            this.tblWeekclock.Controls.Add(this.lblTue);
+            this.tblWeekclock.Controls.Add(this.tbKeylockcontrolweekschedWeekscheduleTue);
+            this.tblWeekclock.Controls.Add(this.lblEmpty5);
+            this.tblWeekclock.Controls.Add(this.lblWed);
+            this.tblWeekclock.Controls.Add(this.tbKeylockcontrolweekschedWeekscheduleWed);
+            this.tblWeekclock.Controls.Add(this.lblEmpty6);
+            this.tblWeekclock.Controls.Add(this.lblThu);
+            this.tblWeekclock.Controls.Add(this.tbKeylockcontrolweekschedWeekscheduleThu);
+            this.tblWeekclock.Controls.Add(this.lblEmpty7);
+            this.tblWeekclock.Controls.Add(this.lblFri);
+            this.tblWeekclock.Controls.Add(this.tbKeylockcontrolweekschedWeekscheduleFri);
+            this.tblWeekclock.Controls.Add(this.lblEmpty8);
+            this.tblWeekclock.Controls.Add(this.lblSat);
+            this.tblWeekclock.Controls.Add(this.tbKeylockcontrolweekschedWeekscheduleSat);
+            this.tblWeekclock.Controls.Add(this.lblEmpty9);
+            this.tblWeekclock.Controls.Add(this.lblSun);
+            this.tblWeekclock.Controls.Add(this.tbKeylockcontrolweekschedWeekscheduleSun);
+            this.tblWeekclock.Controls.Add(this.lblEmpty10);
+            this.tblWeekclock.Controls.Add(this.btnSetAllToDay);
+            this.tblWeekclock.Controls.Add(this.btnSetAllToNight);
+            this.Controls.Add(this.table);
+            this.Name = "tabPageKeylockWeekclock";
+            this.Size = new System.Drawing.Size(600, 450);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private System.Windows.Forms.FlowLayoutPanel table;
+        private System.Windows.Forms.GroupBox grpWeekclock;
+        private System.Windows.Forms.TableLayoutPanel tblWeekclock;
+        private System.Windows.Forms.Label txtCurrentTime;
+        private System.Windows.Forms.Label lblCurrentTime;
+        private System.Windows.Forms.Label lblEmpty1;
+        private System.Windows.Forms.Label txtCurrentStatus;
+        private System.Windows.Forms.Label lblCurrentStatus;
+        private System.Windows.Forms.Label lblEmpty2;
+        private System.Windows.Forms.Label txtDay;
+        private System.Windows.Forms.Label txtNight;
+        private System.Windows.Forms.Label lblEmpty3;
+        private System.Windows.Forms.Label lblMon;
+        private System.Windows.Forms.TextBox tbKeylockcontrolweekschedWeekscheduleMon;
+        private System.Windows.Forms.Label lblEmpty4;
+        private System.Windows.Forms.Label lblTue;
+        private System.Windows.Forms.TextBox tbKeylockcontrolweekschedWeekscheduleTue;
+        private System.Windows.Forms.Label lblEmpty5;
+        private System.Windows.Forms.Label lblWed;
+        private System.Windows.Forms.TextBox tbKeylockcontrolweekschedWeekscheduleWed;
+        private System.Windows.Forms.Label lblEmpty6;
+        private System.Windows.Forms.Label lblThu;
+        private System.Windows.Forms.TextBox tbKeylockcontrolweekschedWeekscheduleThu;
+        private System.Windows.Forms.Label lblEmpty7;
+        private System.Windows.Forms.Label lblFri;
+        private System.Windows.Forms.TextBox tbKeylockcontrolweekschedWeekscheduleFri;
+        private System.Windows.Forms.Label lblEmpty8;
+        private System.Windows.Forms.Label lblSat;
+        private System.Windows.Forms.TextBox tbKeylockcontrolweekschedWeekscheduleSat;
+        private System.Windows.Forms.Label lblEmpty9;
+        private System.Windows.Forms.Label lblSun;
+        private System.Windows.Forms.TextBox tbKeylockcontrolweekschedWeekscheduleSun;
+        private System.Windows.Forms.Label lblEmpty10;
+        private System.Windows.Forms.Button btnSetAllToDay;
+        private System.Windows.Forms.Button btnSetAllToNight;
+    }
+}

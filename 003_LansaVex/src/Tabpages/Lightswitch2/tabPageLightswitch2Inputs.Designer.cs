@@ -1,0 +1,233 @@
+namespace LansaVex.Tabpages.Lightswitch2
+{
+    partial class tabPageLightswitch2Inputs
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.table = new System.Windows.Forms.FlowLayoutPanel();
+            this.grpInput = new System.Windows.Forms.GroupBox();
+            this.tblInput = new System.Windows.Forms.TableLayoutPanel();
+            this.txtName = new System.Windows.Forms.Label();
+            this.txtType = new System.Windows.Forms.Label();
+            this.txtInputStatus = new System.Windows.Forms.Label();
+            this.lblLightcontrolnameOutput01name00 = new System.Windows.Forms.Label();
+            this.cmbLightcontrolcfgInput01type = new System.Windows.Forms.ComboBox();
+            this.lblInput1Status = new System.Windows.Forms.Label();
+            this.lblEmpty1 = new System.Windows.Forms.Label();
+            this.btnTest1On = new System.Windows.Forms.Button();
+            this.btnTest1Off = new System.Windows.Forms.Button();
+            this.lblLightcontrolnameOutput02name00 = new System.Windows.Forms.Label();
+            this.cmbLightcontrolcfgInput02type = new System.Windows.Forms.ComboBox();
+            this.lblInput2Status = new System.Windows.Forms.Label();
+            this.lblEmpty2 = new System.Windows.Forms.Label();
+            this.btnTest2On = new System.Windows.Forms.Button();
+            this.btnTest2Off = new System.Windows.Forms.Button();
+            this.lblLightcontrolnameOutput03name00 = new System.Windows.Forms.Label();
+            this.cmbLightcontrolcfgInput03type = new System.Windows.Forms.ComboBox();
+            this.lblInput3Status = new System.Windows.Forms.Label();
+            this.lblEmpty3 = new System.Windows.Forms.Label();
+            this.btnTest3On = new System.Windows.Forms.Button();
+            this.btnTest3Off = new System.Windows.Forms.Button();
+            this.lblLightcontrolnameOutput04name00 = new System.Windows.Forms.Label();
+            this.cmbLightcontrolcfgInput04type = new System.Windows.Forms.ComboBox();
+            this.lblInput4Status = new System.Windows.Forms.Label();
+            this.lblEmpty4 = new System.Windows.Forms.Label();
+            this.btnTest4On = new System.Windows.Forms.Button();
+            this.btnTest4Off = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            this.table.AutoScroll = true;
+            this.table.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.table.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.table.WrapContents = false;
+            this.table.Name = "table";
+            this.grpInput.AutoSize = true;
+            this.grpInput.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.grpInput.Text = "Inputs";
+            this.grpInput.Name = "grpInput";
+            this.tblInput.AutoSize = true;
+            this.tblInput.ColumnCount = 3;
+            this.tblInput.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblInput.Name = "tblInput";
+            this.grpInput.Controls.Add(this.tblInput);
+            this.txtName.AutoSize = true;
+            this.txtName.Text = "Name";
+            this.txtName.Name = "txtName";
+            this.txtType.AutoSize = true;
+            this.txtType.Text = "Type";
+            this.txtType.Name = "txtType";
+            this.txtInputStatus.AutoSize = true;
+            this.txtInputStatus.Text = "Status";
+            this.txtInputStatus.Name = "txtInputStatus";
+            this.lblLightcontrolnameOutput01name00.Tag = "STATUS_LIGHTCONTROLNAME_OUTPUT01NAME___00";
+            this.lblLightcontrolnameOutput01name00.AutoSize = true;
+            this.lblLightcontrolnameOutput01name00.Text = "-";
+            this.lblLightcontrolnameOutput01name00.Name = "lblLightcontrolnameOutput01name00";
+            this.cmbLightcontrolcfgInput01type.Tag = "LINK_LIGHTCONTROLCFG_INPUT01TYPE";
+            this.cmbLightcontrolcfgInput01type.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbLightcontrolcfgInput01type.Name = "cmbLightcontrolcfgInput01type";
+            this.lblInput1Status.AutoSize = true;
+            this.lblInput1Status.Tag = "STATUS";
+            this.lblInput1Status.Text = "-";
+            this.lblInput1Status.Name = "lblInput1Status";
+            this.lblEmpty1.AutoSize = true;
+            this.lblEmpty1.Name = "lblEmpty1";
+            this.btnTest1On.AutoSize = true;
+            this.btnTest1On.Text = "Test on";
+            this.btnTest1On.UseVisualStyleBackColor = true;
+            this.btnTest1On.Click += new System.EventHandler(this.btnTest1On_Click);
+            this.btnTest1On.Name = "btnTest1On";
+            this.btnTest1Off.AutoSize = true;
+            this.btnTest1Off.Text = "Test off";
+            this.btnTest1Off.UseVisualStyleBackColor = true;
+            this.btnTest1Off.Click += new System.EventHandler(this.btnTest1Off_Click);
+            this.btnTest1Off.Name = "btnTest1Off";
+            this.lblLightcontrolnameOutput02name00.Tag = "STATUS_LIGHTCONTROLNAME_OUTPUT02NAME___00";
+            this.lblLightcontrolnameOutput02name00.AutoSize = true;
+            this.lblLightcontrolnameOutput02name00.Text = "-";
+            this.lblLightcontrolnameOutput02name00.Name = "lblLightcontrolnameOutput02name00";
+            this.cmbLightcontrolcfgInput02type.Tag = "LINK_LIGHTCONTROLCFG_INPUT02TYPE";
+            this.cmbLightcontrolcfgInput02type.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbLightcontrolcfgInput02type.Name = "cmbLightcontrolcfgInput02type";
+            this.lblInput2Status.AutoSize = true;
+            this.lblInput2Status.Tag = "STATUS";
+            this.lblInput2Status.Text = "-";
+            this.lblInput2Status.Name = "lblInput2Status";
+            this.lblEmpty2.AutoSize = true;
+            this.lblEmpty2.Name = "lblEmpty2";
+            this.btnTest2On.AutoSize = true;
+            this.btnTest2On.Text = "Test on";
+            this.btnTest2On.UseVisualStyleBackColor = true;
+            this.btnTest2On.Click += new System.EventHandler(this.btnTest2On_Click);
+            this.btnTest2On.Name = "btnTest2On";
+            this.btnTest2Off.AutoSize = true;
+            this.btnTest2Off.Text = "Test off";
+            this.btnTest2Off.UseVisualStyleBackColor = true;
+            this.btnTest2Off.Click += new System.EventHandler(this.btnTest2Off_Click);
+            this.btnTest2Off.Name = "btnTest2Off";
+            this.lblLightcontrolnameOutput03name00.Tag = "STATUS_LIGHTCONTROLNAME_OUTPUT03NAME___00";
+            this.lblLightcontrolnameOutput03name00.AutoSize = true;
+            this.lblLightcontrolnameOutput03name00.Text = "-";
+            this.lblLightcontrolnameOutput03name00.Name = "lblLightcontrolnameOutput03name00";
+            this.cmbLightcontrolcfgInput03type.Tag = "LINK_LIGHTCONTROLCFG_INPUT03TYPE";
+            this.cmbLightcontrolcfgInput03type.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbLightcontrolcfgInput03type.Name = "cmbLightcontrolcfgInput03type";
+            this.lblInput3Status.AutoSize = true;
+            this.lblInput3Status.Tag = "STATUS";
+            this.lblInput3Status.Text = "-";
+            this.lblInput3Status.Name = "lblInput3Status";
+            this.lblEmpty3.AutoSize = true;
+            this.lblEmpty3.Name = "lblEmpty3";
+            this.btnTest3On.AutoSize = true;
+            this.btnTest3On.Text = "Test on";
+            this.btnTest3On.UseVisualStyleBackColor = true;
+            this.btnTest3On.Click += new System.EventHandler(this.btnTest3On_Click);
+            this.btnTest3On.Name = "btnTest3On";
+            this.btnTest3Off.AutoSize = true;
+            this.btnTest3Off.Text = "Test off";
+            this.btnTest3Off.UseVisualStyleBackColor = true;
+            this.btnTest3Off.Click += new System.EventHandler(this.btnTest3Off_Click);
+            this.btnTest3Off.Name = "btnTest3Off";
+            this.lblLightcontrolnameOutput04name00.Tag = "STATUS_LIGHTCONTROLNAME_OUTPUT04NAME___00";
+            this.lblLightcontrolnameOutput04name00.AutoSize = true;
+            this.lblLightcontrolnameOutput04name00.Text = "-";
+            this.lblLightcontrolnameOutput04name00.Name = "lblLightcontrolnameOutput04name00";
+            this.cmbLightcontrolcfgInput04type.Tag = "LINK_LIGHTCONTROLCFG_INPUT04TYPE";
+            this.cmbLightcontrolcfgInput04type.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbLightcontrolcfgInput04type.Name = "cmbLightcontrolcfgInput04type";
+            this.lblInput4Status.AutoSize = true;
+            this.lblInput4Status.Tag = "STATUS";
+            this.lblInput4Status.Text = "-";
+            this.lblInput4Status.Name = "lblInput4Status";
+            this.lblEmpty4.AutoSize = true;
+            this.lblEmpty4.Name = "lblEmpty4";
+            this.btnTest4On.AutoSize = true;
+            this.btnTest4On.Text = "Test on";
+            this.btnTest4On.UseVisualStyleBackColor = true;
+            this.btnTest4On.Click += new System.EventHandler(this.btnTest4On_Click);
+            this.btnTest4On.Name = "btnTest4On";
+            this.btnTest4Off.AutoSize = true;
+            this.btnTest4Off.Text = "Test off";
+            this.btnTest4Off.UseVisualStyleBackColor = true;
+            this.btnTest4Off.Click += new System.EventHandler(this.btnTest4Off_Click);
+            this.btnTest4Off.Name = "btnTest4Off";
+            this.table.Controls.Add(this.grpInput);
+            this.tblInput.Controls.Add(this.txtName);
+            this.tblInput.Controls.Add(this.txtType);
+            this.tblInput.Controls.Add(this.txtInputStatus);
+            this.tblInput.Controls.Add(this.lblLightcontrolnameOutput01name00);
+            this.tblInput.Controls.Add(this.cmbLightcontrolcfgInput01type);
+            this.tblInput.Controls.Add(this.lblInput1Status);
+            this.tblInput.Controls.Add(this.lblEmpty1);
+            this.tblInput.Controls.Add(this.btnTest1On);
+            this.tblInput.Controls.Add(this.btnTest1Off);
+            this.tblInput.Controls.Add(this.lblLightcontrolnameOutput02name00);
+            this.tblInput.Controls.Add(this.cmbLightcontrolcfgInput02type);
+            this.tblInput.Controls.Add(this.lblInput2Status);
+            this.tblInput.Controls.Add(this.lblEmpty2);
+            this.tblInput.Controls.Add(this.btnTest2On);
+            this.tblInput.Controls.Add(this.btnTest2Off);
+            this.tblInput.Controls.Add(this.lblLightcontrolnameOutput03name00);
+            this.tblInput.Controls.Add(this.cmbLightcontrolcfgInput03type);
+            this.tblInput.Controls.Add(this.lblInput3Status);
+            this.tblInput.Controls.Add(this.lblEmpty3);
+            this.tblInput.Controls.Add(this.btnTest3On);
+            this.tblInput.Controls.Add(this.btnTest3Off);
+            this.tblInput.Controls.Add(this.lblLightcontrolnameOutput04name00);
+            this.tblInput.Controls.Add(this.cmbLightcontrolcfgInput04type);
+            this.tblInput.Controls.Add(this.lblInput4Status);
+            this.tblInput.Controls.Add(this.lblEmpty4);
+            this.tblInput.Controls.Add(this.btnTest4On);
+            this.tblInput.Controls.Add(this.btnTest4Off);
+            this.Controls.Add(this.table);
+            this.Name = "tabPageLightswitch2Inputs";
+            this.Size = new System.Drawing.Size(600, 450);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private System.Windows.Forms.FlowLayoutPanel table;
+        private System.Windows.Forms.GroupBox grpInput;
+        private System.Windows.Forms.TableLayoutPanel tblInput;
+        private System.Windows.Forms.Label txtName;
+        private System.Windows.Forms.Label txtType;
+        private System.Windows.Forms.Label txtInputStatus;
+        private System.Windows.Forms.Label lblLightcontrolnameOutput01name00;
+        private System.Windows.Forms.ComboBox cmbLightcontrolcfgInput01type;
+        private System.Windows.Forms.Label lblInput1Status;
+        private System.Windows.Forms.Label lblEmpty1;
+        private System.Windows.Forms.Button btnTest1On;
+        private System.Windows.Forms.Button btnTest1Off;
+        private System.Windows.Forms.Label lblLightcontrolnameOutput02name00;
+        private System.Windows.Forms.ComboBox cmbLightcontrolcfgInput02type;
+        private System.Windows.Forms.Label lblInput2Status;
+        private System.Windows.Forms.Label lblEmpty2;
+        private System.Windows.Forms.Button btnTest2On;
+        private System.Windows.Forms.Button btnTest2Off;
+        private System.Windows.Forms.Label lblLightcontrolnameOutput03name00;
+        private System.Windows.Forms.ComboBox cmbLightcontrolcfgInput03type;
+        private System.Windows.Forms.Label lblInput3Status;
+        private System.Windows.Forms.Label lblEmpty3;
+        private System.Windows.Forms.Button btnTest3On;
+        private System.Windows.Forms.Button btnTest3Off;
+        private System.Windows.Forms.Label lblLightcontrolnameOutput04name00;
+        private System.Windows.Forms.ComboBox cmbLightcontrolcfgInput04type;
+        private System.Windows.Forms.Label lblInput4Status;
+        private System.Windows.Forms.Label lblEmpty4;
+        private System.Windows.Forms.Button btnTest4On;
+        private System.Windows.Forms.Button btnTest4Off;
+    }
+}

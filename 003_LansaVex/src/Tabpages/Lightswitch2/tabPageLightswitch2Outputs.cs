@@ -1,0 +1,15 @@
+using System;
+using System.Windows.Forms;
+using BelriNia.Tabpages;
+using BelriNia.Tools.Controls;
+
+namespace LansaVex.Tabpages.Lightswitch2
+{
+    public partial class tabPageLightswitch2Outputs : GarrevexUserControl
+    {
+        public tabPageLightswitch2Outputs()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using BelriNia.Communication;
+
+namespace LansaVex.Tabpages.Multicom4
+{
+    public partial class tabPageMulticom4Weekclock
+    {
+        /// <summary>Writes the same 6-byte schedule to every day, then reads the page back.</summary>
+        private void SetAll(LansaVex.Devices.Multicom4 dev, byte value)
+        {
+            foreach (string day in new[] { "MON", "TUE", "WED", "THU", "FRI", "SAT", "SUN" })
+                NetworkInterface.Send(new GarrevexMessage(dev, dev.GetLinkId("LINK_MULTICOMCONTROLWEEKSCHED_WEEKSCHEDULE_" + day), new byte[] { value, value, value, value, value, value }));
+            Read();
+        }
+    }
+}

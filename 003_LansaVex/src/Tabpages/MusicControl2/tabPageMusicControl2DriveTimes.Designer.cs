@@ -1,0 +1,238 @@
+namespace LansaVex.Tabpages.MusicControl2
+{
+    partial class tabPageMusicControl2DriveTimes
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.table = new System.Windows.Forms.FlowLayoutPanel();
+            this.grpDrivetimes = new System.Windows.Forms.GroupBox();
+            this.tblDrivetimes = new System.Windows.Forms.TableLayoutPanel();
+            this.txtDrivetimeMelody1 = new System.Windows.Forms.Label();
+            this.tbMusicctrlcfgAlarm1time = new System.Windows.Forms.TextBox();
+            this.lblUnitMusicctrlcfgAlarm1time = new System.Windows.Forms.Label();
+            this.txtDrivetimeMelody2 = new System.Windows.Forms.Label();
+            this.tbMusicctrlcfgAlarm2time = new System.Windows.Forms.TextBox();
+            this.lblUnitMusicctrlcfgAlarm2time = new System.Windows.Forms.Label();
+            this.txtDrivetimeMelody3 = new System.Windows.Forms.Label();
+            this.tbMusicctrlcfgAlarm3time = new System.Windows.Forms.TextBox();
+            this.lblUnitMusicctrlcfgAlarm3time = new System.Windows.Forms.Label();
+            this.txtDrivetimeMelody4 = new System.Windows.Forms.Label();
+            this.tbMusicctrlcfgAlarm4time = new System.Windows.Forms.TextBox();
+            this.lblUnitMusicctrlcfgAlarm4time = new System.Windows.Forms.Label();
+            this.txtDrivetimeMelody5 = new System.Windows.Forms.Label();
+            this.tbMusicctrlcfgAlarm5time = new System.Windows.Forms.TextBox();
+            this.lblUnitMusicctrlcfgAlarm5time = new System.Windows.Forms.Label();
+            this.txtPulseLengthRelais1 = new System.Windows.Forms.Label();
+            this.tbMusicctrlcfgRel1time = new System.Windows.Forms.TextBox();
+            this.lblUnitMusicctrlcfgRel1time = new System.Windows.Forms.Label();
+            this.txtPulseLengthRelais2 = new System.Windows.Forms.Label();
+            this.tbMusicctrlcfgRel2time = new System.Windows.Forms.TextBox();
+            this.lblUnitMusicctrlcfgRel2time = new System.Windows.Forms.Label();
+            this.txtMuteTimeMusic = new System.Windows.Forms.Label();
+            this.tbMusicctrlcfgMutetimemusic = new System.Windows.Forms.TextBox();
+            this.lblUnitMusicctrlcfgMutetimemusic = new System.Windows.Forms.Label();
+            this.txtMuteTimeAlarms = new System.Windows.Forms.Label();
+            this.tbMusicctrlcfgMutetimealarm = new System.Windows.Forms.TextBox();
+            this.lblUnitMusicctrlcfgMutetimealarm = new System.Windows.Forms.Label();
+            this.txtSpeakTimeIntercom = new System.Windows.Forms.Label();
+            this.tbMusicctrlcfgSpeaktime = new System.Windows.Forms.TextBox();
+            this.lblUnitMusicctrlcfgSpeaktime = new System.Windows.Forms.Label();
+            this.txtIntercomReportTime = new System.Windows.Forms.Label();
+            this.tbMusicctrlcfgIntercommtime = new System.Windows.Forms.TextBox();
+            this.lblUnitMusicctrlcfgIntercommtime = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            this.table.AutoScroll = true;
+            this.table.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.table.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.table.WrapContents = false;
+            this.table.Name = "table";
+            this.grpDrivetimes.AutoSize = true;
+            this.grpDrivetimes.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.grpDrivetimes.Text = "Drive times";
+            this.grpDrivetimes.Name = "grpDrivetimes";
+            this.tblDrivetimes.AutoSize = true;
+            this.tblDrivetimes.ColumnCount = 3;
+            this.tblDrivetimes.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblDrivetimes.Name = "tblDrivetimes";
+            this.grpDrivetimes.Controls.Add(this.tblDrivetimes);
+            this.txtDrivetimeMelody1.AutoSize = true;
+            this.txtDrivetimeMelody1.Text = "Drivetime Melody 1";
+            this.txtDrivetimeMelody1.Name = "txtDrivetimeMelody1";
+            this.tbMusicctrlcfgAlarm1time.Tag = "LINK_MUSICCTRLCFG_ALARM1TIME";
+            this.tbMusicctrlcfgAlarm1time.Name = "tbMusicctrlcfgAlarm1time";
+            this.lblUnitMusicctrlcfgAlarm1time.Tag = "UNIT_MUSICCTRLCFG_ALARM1TIME";
+            this.lblUnitMusicctrlcfgAlarm1time.AutoSize = true;
+            this.lblUnitMusicctrlcfgAlarm1time.Name = "lblUnitMusicctrlcfgAlarm1time";
+            this.txtDrivetimeMelody2.AutoSize = true;
+            this.txtDrivetimeMelody2.Text = "Drivetime Melody 2";
+            this.txtDrivetimeMelody2.Name = "txtDrivetimeMelody2";
+            this.tbMusicctrlcfgAlarm2time.Tag = "LINK_MUSICCTRLCFG_ALARM2TIME";
+            this.tbMusicctrlcfgAlarm2time.Name = "tbMusicctrlcfgAlarm2time";
+            this.lblUnitMusicctrlcfgAlarm2time.Tag = "UNIT_MUSICCTRLCFG_ALARM2TIME";
+            this.lblUnitMusicctrlcfgAlarm2time.AutoSize = true;
+            this.lblUnitMusicctrlcfgAlarm2time.Name = "lblUnitMusicctrlcfgAlarm2time";
+            this.txtDrivetimeMelody3.AutoSize = true;
+            this.txtDrivetimeMelody3.Text = "Drivetime Melody 3";
+            this.txtDrivetimeMelody3.Name = "txtDrivetimeMelody3";
+            this.tbMusicctrlcfgAlarm3time.Tag = "LINK_MUSICCTRLCFG_ALARM3TIME";
+            this.tbMusicctrlcfgAlarm3time.Name = "tbMusicctrlcfgAlarm3time";
+            this.lblUnitMusicctrlcfgAlarm3time.Tag = "UNIT_MUSICCTRLCFG_ALARM3TIME";
+            this.lblUnitMusicctrlcfgAlarm3time.AutoSize = true;
+            this.lblUnitMusicctrlcfgAlarm3time.Name = "lblUnitMusicctrlcfgAlarm3time";
+            this.txtDrivetimeMelody4.AutoSize = true;
+            this.txtDrivetimeMelody4.Text = "Drivetime Melody 4";
+            this.txtDrivetimeMelody4.Name = "txtDrivetimeMelody4";
+            this.tbMusicctrlcfgAlarm4time.Tag = "LINK_MUSICCTRLCFG_ALARM4TIME";
+            this.tbMusicctrlcfgAlarm4time.Name = "tbMusicctrlcfgAlarm4time";
+            this.lblUnitMusicctrlcfgAlarm4time.Tag = "UNIT_MUSICCTRLCFG_ALARM4TIME";
+            this.lblUnitMusicctrlcfgAlarm4time.AutoSize = true;
+            this.lblUnitMusicctrlcfgAlarm4time.Name = "lblUnitMusicctrlcfgAlarm4time";
+            this.txtDrivetimeMelody5.AutoSize = true;
+            this.txtDrivetimeMelody5.Text = "Drivetime Melody 5";
+            this.txtDrivetimeMelody5.Name = "txtDrivetimeMelody5";
+            this.tbMusicctrlcfgAlarm5time.Tag = "LINK_MUSICCTRLCFG_ALARM5TIME";
+            this.tbMusicctrlcfgAlarm5time.Name = "tbMusicctrlcfgAlarm5time";
+            this.lblUnitMusicctrlcfgAlarm5time.Tag = "UNIT_MUSICCTRLCFG_ALARM5TIME";
+            this.lblUnitMusicctrlcfgAlarm5time.AutoSize = true;
+            this.lblUnitMusicctrlcfgAlarm5time.Name = "lblUnitMusicctrlcfgAlarm5time";
+            this.txtPulseLengthRelais1.AutoSize = true;
+            this.txtPulseLengthRelais1.Text = "Pulse Length Relais 1";
+            this.txtPulseLengthRelais1.Name = "txtPulseLengthRelais1";
+            this.tbMusicctrlcfgRel1time.Tag = "LINK_MUSICCTRLCFG_REL1TIME";
+            this.tbMusicctrlcfgRel1time.Name = "tbMusicctrlcfgRel1time";
+            this.lblUnitMusicctrlcfgRel1time.Tag = "UNIT_MUSICCTRLCFG_REL1TIME";
+            this.lblUnitMusicctrlcfgRel1time.AutoSize = true;
+            this.lblUnitMusicctrlcfgRel1time.Name = "lblUnitMusicctrlcfgRel1time";
+            this.txtPulseLengthRelais2.AutoSize = true;
+            this.txtPulseLengthRelais2.Text = "Pulse Length Relais 2";
+            this.txtPulseLengthRelais2.Name = "txtPulseLengthRelais2";
+            this.tbMusicctrlcfgRel2time.Tag = "LINK_MUSICCTRLCFG_REL2TIME";
+            this.tbMusicctrlcfgRel2time.Name = "tbMusicctrlcfgRel2time";
+            this.lblUnitMusicctrlcfgRel2time.Tag = "UNIT_MUSICCTRLCFG_REL2TIME";
+            this.lblUnitMusicctrlcfgRel2time.AutoSize = true;
+            this.lblUnitMusicctrlcfgRel2time.Name = "lblUnitMusicctrlcfgRel2time";
+            this.txtMuteTimeMusic.AutoSize = true;
+            this.txtMuteTimeMusic.Text = "Mute Time Music";
+            this.txtMuteTimeMusic.Name = "txtMuteTimeMusic";
+            this.tbMusicctrlcfgMutetimemusic.Tag = "LINK_MUSICCTRLCFG_MUTETIMEMUSIC";
+            this.tbMusicctrlcfgMutetimemusic.Name = "tbMusicctrlcfgMutetimemusic";
+            this.lblUnitMusicctrlcfgMutetimemusic.Tag = "UNIT_MUSICCTRLCFG_MUTETIMEMUSIC";
+            this.lblUnitMusicctrlcfgMutetimemusic.AutoSize = true;
+            this.lblUnitMusicctrlcfgMutetimemusic.Name = "lblUnitMusicctrlcfgMutetimemusic";
+            this.txtMuteTimeAlarms.AutoSize = true;
+            this.txtMuteTimeAlarms.Text = "Mute Time Alarms";
+            this.txtMuteTimeAlarms.Name = "txtMuteTimeAlarms";
+            this.tbMusicctrlcfgMutetimealarm.Tag = "LINK_MUSICCTRLCFG_MUTETIMEALARM";
+            this.tbMusicctrlcfgMutetimealarm.Name = "tbMusicctrlcfgMutetimealarm";
+            this.lblUnitMusicctrlcfgMutetimealarm.Tag = "UNIT_MUSICCTRLCFG_MUTETIMEALARM";
+            this.lblUnitMusicctrlcfgMutetimealarm.AutoSize = true;
+            this.lblUnitMusicctrlcfgMutetimealarm.Name = "lblUnitMusicctrlcfgMutetimealarm";
+            this.txtSpeakTimeIntercom.AutoSize = true;
+            this.txtSpeakTimeIntercom.Text = "Speak Time Intercom";
+            this.txtSpeakTimeIntercom.Name = "txtSpeakTimeIntercom";
+            this.tbMusicctrlcfgSpeaktime.Tag = "LINK_MUSICCTRLCFG_SPEAKTIME";
+            this.tbMusicctrlcfgSpeaktime.Name = "tbMusicctrlcfgSpeaktime";
+            this.lblUnitMusicctrlcfgSpeaktime.Tag = "UNIT_MUSICCTRLCFG_SPEAKTIME";
+            this.lblUnitMusicctrlcfgSpeaktime.AutoSize = true;
+            this.lblUnitMusicctrlcfgSpeaktime.Name = "lblUnitMusicctrlcfgSpeaktime";
+            this.txtIntercomReportTime.AutoSize = true;
+            this.txtIntercomReportTime.Text = "Intercom Report Time";
+            this.txtIntercomReportTime.Name = "txtIntercomReportTime";
+            this.tbMusicctrlcfgIntercommtime.Tag = "LINK_MUSICCTRLCFG_INTERCOMMTIME";
+            this.tbMusicctrlcfgIntercommtime.Name = "tbMusicctrlcfgIntercommtime";
+            this.lblUnitMusicctrlcfgIntercommtime.Tag = "UNIT_MUSICCTRLCFG_INTERCOMMTIME";
+            this.lblUnitMusicctrlcfgIntercommtime.AutoSize = true;
+            this.lblUnitMusicctrlcfgIntercommtime.Name = "lblUnitMusicctrlcfgIntercommtime";
+            this.table.Controls.Add(this.grpDrivetimes);
+            this.tblDrivetimes.Controls.Add(this.txtDrivetimeMelody1);
+            this.tblDrivetimes.Controls.Add(this.tbMusicctrlcfgAlarm1time);
+            this.tblDrivetimes.Controls.Add(this.lblUnitMusicctrlcfgAlarm1time);
+            this.tblDrivetimes.Controls.Add(this.txtDrivetimeMelody2);
+            this.tblDrivetimes.Controls.Add(this.tbMusicctrlcfgAlarm2time);
+            this.tblDrivetimes.Controls.Add(this.lblUnitMusicctrlcfgAlarm2time);
+            this.tblDrivetimes.Controls.Add(this.txtDrivetimeMelody3);
+            this.tblDrivetimes.Controls.Add(this.tbMusicctrlcfgAlarm3time);
+            this.tblDrivetimes.Controls.Add(this.lblUnitMusicctrlcfgAlarm3time);
+            this.tblDrivetimes.Controls.Add(this.txtDrivetimeMelody4);
+            this.tblDrivetimes.Controls.Add(this.tbMusicctrlcfgAlarm4time);
+            this.tblDrivetimes.Controls.Add(this.lblUnitMusicctrlcfgAlarm4time);
+            this.tblDrivetimes.Controls.Add(this.txtDrivetimeMelody5);
+            this.tblDrivetimes.Controls.Add(this.tbMusicctrlcfgAlarm5time);
+            this.tblDrivetimes.Controls.Add(this.lblUnitMusicctrlcfgAlarm5time);
+            this.tblDrivetimes.Controls.Add(this.txtPulseLengthRelais1);
+            this.tblDrivetimes.Controls.Add(this.tbMusicctrlcfgRel1time);
+            this.tblDrivetimes.Controls.Add(this.lblUnitMusicctrlcfgRel1time);
+            this.tblDrivetimes.Controls.Add(this.txtPulseLengthRelais2);
+            this.tblDrivetimes.Controls.Add(this.tbMusicctrlcfgRel2time);
+            this.tblDrivetimes.Controls.Add(this.lblUnitMusicctrlcfgRel2time);
+            this.tblDrivetimes.Controls.Add(this.txtMuteTimeMusic);
+            this.tblDrivetimes.Controls.Add(this.tbMusicctrlcfgMutetimemusic);
+            this.tblDrivetimes.Controls.Add(this.lblUnitMusicctrlcfgMutetimemusic);
+            this.tblDrivetimes.Controls.Add(this.txtMuteTimeAlarms);
+            this.tblDrivetimes.Controls.Add(this.tbMusicctrlcfgMutetimealarm);
+            this.tblDrivetimes.Controls.Add(this.lblUnitMusicctrlcfgMutetimealarm);
+            this.tblDrivetimes.Controls.Add(this.txtSpeakTimeIntercom);
+            this.tblDrivetimes.Controls.Add(this.tbMusicctrlcfgSpeaktime);
+            this.tblDrivetimes.Controls.Add(this.lblUnitMusicctrlcfgSpeaktime);
+            this.tblDrivetimes.Controls.Add(this.txtIntercomReportTime);
+            this.tblDrivetimes.Controls.Add(this.tbMusicctrlcfgIntercommtime);
+            this.tblDrivetimes.Controls.Add(this.lblUnitMusicctrlcfgIntercommtime);
+            this.Controls.Add(this.table);
+            this.Name = "tabPageMusicControl2DriveTimes";
+            this.Size = new System.Drawing.Size(600, 450);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private System.Windows.Forms.FlowLayoutPanel table;
+        private System.Windows.Forms.GroupBox grpDrivetimes;
+        private System.Windows.Forms.TableLayoutPanel tblDrivetimes;
+        private System.Windows.Forms.Label txtDrivetimeMelody1;
+        private System.Windows.Forms.TextBox tbMusicctrlcfgAlarm1time;
+        private System.Windows.Forms.Label lblUnitMusicctrlcfgAlarm1time;
+        private System.Windows.Forms.Label txtDrivetimeMelody2;
+        private System.Windows.Forms.TextBox tbMusicctrlcfgAlarm2time;
+        private System.Windows.Forms.Label lblUnitMusicctrlcfgAlarm2time;
+        private System.Windows.Forms.Label txtDrivetimeMelody3;
+        private System.Windows.Forms.TextBox tbMusicctrlcfgAlarm3time;
+        private System.Windows.Forms.Label lblUnitMusicctrlcfgAlarm3time;
+        private System.Windows.Forms.Label txtDrivetimeMelody4;
+        private System.Windows.Forms.TextBox tbMusicctrlcfgAlarm4time;
+        private System.Windows.Forms.Label lblUnitMusicctrlcfgAlarm4time;
+        private System.Windows.Forms.Label txtDrivetimeMelody5;
+        private System.Windows.Forms.TextBox tbMusicctrlcfgAlarm5time;
+        private System.Windows.Forms.Label lblUnitMusicctrlcfgAlarm5time;
+        private System.Windows.Forms.Label txtPulseLengthRelais1;
+        private System.Windows.Forms.TextBox tbMusicctrlcfgRel1time;
+        private System.Windows.Forms.Label lblUnitMusicctrlcfgRel1time;
+        private System.Windows.Forms.Label txtPulseLengthRelais2;
+        private System.Windows.Forms.TextBox tbMusicctrlcfgRel2time;
+        private System.Windows.Forms.Label lblUnitMusicctrlcfgRel2time;
+        private System.Windows.Forms.Label txtMuteTimeMusic;
+        private System.Windows.Forms.TextBox tbMusicctrlcfgMutetimemusic;
+        private System.Windows.Forms.Label lblUnitMusicctrlcfgMutetimemusic;
+        private System.Windows.Forms.Label txtMuteTimeAlarms;
+        private System.Windows.Forms.TextBox tbMusicctrlcfgMutetimealarm;
+        private System.Windows.Forms.Label lblUnitMusicctrlcfgMutetimealarm;
+        private System.Windows.Forms.Label txtSpeakTimeIntercom;
+        private System.Windows.Forms.TextBox tbMusicctrlcfgSpeaktime;
+        private System.Windows.Forms.Label lblUnitMusicctrlcfgSpeaktime;
+        private System.Windows.Forms.Label txtIntercomReportTime;
+        private System.Windows.Forms.TextBox tbMusicctrlcfgIntercommtime;
+        private System.Windows.Forms.Label lblUnitMusicctrlcfgIntercommtime;
+    }
+}

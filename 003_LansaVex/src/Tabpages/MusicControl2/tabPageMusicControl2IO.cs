@@ -1,0 +1,15 @@
+using System;
+using System.Windows.Forms;
+using BelriNia.Tabpages;
+using BelriNia.Tools.Controls;
+
+namespace LansaVex.Tabpages.MusicControl2
+{
+    public partial class tabPageMusicControl2IO : GarrevexUserControl
+    {
+        public tabPageMusicControl2IO()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Windows.Forms;
+using BelriNia.Tabpages;
+using BelriNia.Tools.Controls;
+
+namespace LansaVex.Tabpages.MusicControl3
+{
+    public partial class tabPageMusicControl3Radio : GarrevexUserControl
+    {
+        public tabPageMusicControl3Radio()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Windows.Forms;
+using BelriNia.Tabpages;
+using BelriNia.Tools.Controls;
+
+namespace LansaVex.Tabpages.MusicControl4
+{
+    public partial class tabPageMusicControl4Factory : GarrevexUserControl
+    {
+        public tabPageMusicControl4Factory()
+        {
+            InitializeComponent();
+        }
+
+        private void btnReset_Click(object sender, EventArgs e)
+        {
+            BelriNia.Devices.GarrevexDevice dev = (BelriNia.Devices.GarrevexDevice)SelectedDevice;
+            dev.ResetToFactory(BelriNia.Devices.GarrevexDevice.enmFactoryResetType.Direct);
+        }
+
+        private void btnResetPrint_Click(object sender, EventArgs e)
+        {
+            BelriNia.Devices.GarrevexDevice dev = (BelriNia.Devices.GarrevexDevice)SelectedDevice;
+            BelriNia.Communication.NetworkInterface.Send(new BelriNia.Communication.GarrevexMessage(dev, dev.GetLinkId("LINK_MUSICCONTROL4ACT_REBOOT")));
+        }
+    }
+}

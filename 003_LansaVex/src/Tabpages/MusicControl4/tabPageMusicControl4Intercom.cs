@@ -1,0 +1,15 @@
+using System;
+using System.Windows.Forms;
+using BelriNia.Tabpages;
+using BelriNia.Tools.Controls;
+
+namespace LansaVex.Tabpages.MusicControl4
+{
+    public partial class tabPageMusicControl4Intercom : GarrevexUserControl
+    {
+        public tabPageMusicControl4Intercom()
+        {
+            InitializeComponent();
+        }
+    }
+}
