@@ -93,7 +93,6 @@ namespace BelriNia.Devices
             LastReceived = DateTime.Now;
             Alive = true;
             lock (received) received[link] = Tuple.Create(DateTime.Now, message);
-            completeWaiters(message);
             List<GarrevexMessage> answered;
             lock (sent)
             {
@@ -120,7 +119,9 @@ namespace BelriNia.Devices
                 }
                 if (all != null) ProcessMessages(all);
             }
-            return ProcessMessages(new List<GarrevexMessage> { message }, false);
+            ControlData value = ProcessMessages(new List<GarrevexMessage> { message }, false);
+            completeWaiters(message);
+            return value;
         }
 
         public ControlData ProcessMessages(List<GarrevexMessage> recMessages)

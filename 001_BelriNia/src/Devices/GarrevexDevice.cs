@@ -58,6 +58,7 @@ namespace BelriNia.Devices
 
         public static IComparer<GarrevexDevice> SortByDeviceNr { get; } =
             Comparer<GarrevexDevice>.Create((a, b) => a.DeviceNr.CompareTo(b.DeviceNr));
+        public static int CompareByDevNr(GarrevexDevice a, GarrevexDevice b) { return SortByDeviceNr.Compare(a, b); }
 
         #region factory
         private static Dictionary<int, Type> typesById;
@@ -167,6 +168,7 @@ namespace BelriNia.Devices
         {
             DeviceNrUsed = true;
             Valid = true;
+            if (this is Functions.ILicenseCodesDevice) LicenseMngr.Add((Functions.ILicenseCodesDevice)this);
         }
 
         public string Name { get { return name; } set { name = value ?? ""; } }

@@ -220,7 +220,7 @@ namespace LansaVex.Devices
                         if (msg.Data.Length >= 1)
                         {
                             ControlData cdRet = new ControlData(msg.Data);
-                            cdRet.Options = GetOptions(Multicom2.Links.LINK_MULTICOMCFG_TRANSMITTERMODE);
+                            cdRet.Options = GetOptions(msg.Link);
                             cdRet.Value = msg.Data[0];
                             cdRet.RawValue = msg.Data;
                             if (cdRet.Options != null)
@@ -233,39 +233,6 @@ namespace LansaVex.Devices
                         }
                     }
                         break;
-                    case Multicom2.Links.LINK_MULTICOMCFG_TRANSMITTERMODE:
-                        {
-                            if (msg.Data.Length >= 1)
-                            {
-                                ControlData cdRet = new ControlData(msg.Data);
-                                cdRet.Options = GetOptions(msg.Link);
-                                cdRet.Value = msg.Data[0];
-                                cdRet.RawValue = msg.Data;
-
-                                switch (cdRet.Value)
-                                {
-                                    case 0:
-                                        cdRet.Value = 0;
-                                        break;
-                                    case 1:
-                                        cdRet.Value = 1;
-                                        break;
-                                    case 21:
-                                        cdRet.Value = 2;
-                                        break;
-                                    case 22:
-                                        cdRet.Value = 3;
-                                        break;
-                                    case 50:
-                                        cdRet.Value = 4;
-                                        break;
-                                }
-
-                                cdRet.StringValue = cdRet.Options[(int)cdRet.Value];
-                                return cdRet;
-                            }
-                        }
-                        break;
                     case (int)Multicom3.Links.LINK_MULTICOMCONTROLRAM_KEYLOCKCODELENGTH:
                     {
                         if (msg.Data.Length >= 1)
@@ -275,25 +242,6 @@ namespace LansaVex.Devices
                         }
                     }
                         break;
-                    case Multicom2.Links.LINK_MULTICOMCFG_DIALACKM1:
-                    case Multicom2.Links.LINK_MULTICOMCFG_DIALACKM2:
-                    case Multicom2.Links.LINK_MULTICOMCFG_DIALACKM3:
-                    case Multicom2.Links.LINK_MULTICOMCFG_DIALACKM4:
-                    case Multicom2.Links.LINK_MULTICOMCFG_DIALACKM5:
-                    case Multicom2.Links.LINK_MULTICOMCFG_DIALACKM6:
-                    case Multicom2.Links.LINK_MULTICOMCFG_DIALACKM7:
-                    case Multicom2.Links.LINK_MULTICOMCFG_DIALACKSTANDALONE:
-                    {
-                        ControlData cd = base.ProcessMessages(messages, unit);
-                        if (cd.RawValue != null)
-                            if (codeLength == 4 && cd.RawValue != null)
-                            {
-                                cd.RawValue[4] = 0;
-                                cd.RawValue[5] = 0;
-                            }
-
-                        return cd;
-                    }
                     case (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_GETPHONENR__00:
                     case (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_GETPHONENR__01:
                     case (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_GETPHONENR__02:

@@ -140,7 +140,7 @@ namespace LansaVex.Devices
             // An empty list throws here, because the first message is read before any signal is
             // checked. No signal is handled locally, so everything goes to the base.
             GarrevexMessage garrevexMessage = recMessages[0];
-            switch (garrevexMessage.Signal)
+            switch (garrevexMessage.Link)
             {
                 default:
                     break;
