@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Runs the xunit tests under Mono (in Xvfb, since WinForms needs a display) and prints "N passed, N failed".
 set -uo pipefail
+BUILDTAG=${BUILDTAG:-}
 cd "$(dirname "$0")/.."
 dotnet build tests/Tests.csproj -nologo -v q >/dev/null || { echo "build of tests failed"; dotnet build tests/Tests.csproj -nologo -v q | grep -E "error" | sort -u; exit 1; }
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
