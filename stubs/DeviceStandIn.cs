@@ -12,12 +12,17 @@
  * -u  also answer the XPort search (UDP 127.0.0.1:30718) and serve http://127.0.0.1/DeviceInfo.xml
  *     naming the first -d device behind this gateway (one stand-in at a time)
  * -d  a bus device: type id, device number, serial number, name, firmware version
+ * -c  nr,code: the confirm code device nr takes to set a licence code
+ * -l  nr,readLink,removeLink,item,...: that device's log memory (SimDevice.SetLog); last item = empty log
+ * -j  nr,link,part,...: that link answers the parts' bytes joined; -v nr,link,hex: preset a link
+ * -k  nr,read,parts,fill,delete,write,...: that device's indexed records (SimDevice.Records)
  * It prints "ready" once it listens, then runs until it is killed.
  */
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -37,6 +42,7 @@ namespace DeviceStandIn
 
             int port = 0;
             string password = null, tty = null;
+            string[] f;
             bool udp = false;
             Bus bus = new Bus();
             try
@@ -50,8 +56,28 @@ namespace DeviceStandIn
                         case "-s": tty = args[++i]; break;
                         case "-u": udp = true; break;
                         case "-d":
-                            string[] f = args[++i].Split(',');
+                            f = args[++i].Split(',');
                             bus.Devices.Add(new SimDevice(Number(f[0]), Number(f[1]), Number(f[2]), f.Length > 3 ? f[3] : "", f.Length > 4 ? f[4] : "v1.0a"));
+                            break;
+                        case "-c":
+                            f = args[++i].Split(',');
+                            bus.Devices.Find(d => d.Nr == Number(f[0])).ConfirmCode = Number(f[1]);
+                            break;
+                        case "-l":
+                            f = args[++i].Split(',');
+                            bus.Devices.Find(d => d.Nr == Number(f[0])).SetLog(Number(f[1]), Number(f[2]), f.Skip(3));
+                            break;
+                        case "-j":
+                            f = args[++i].Split(',');
+                            bus.Devices.Find(d => d.Nr == Number(f[0])).Join(Number(f[1]), f.Skip(2).Select(Number).ToArray());
+                            break;
+                        case "-k":
+                            f = args[++i].Split(',');
+                            bus.Devices.Find(d => d.Nr == Number(f[0])).Records(f.Skip(1).Select(Number).ToArray());
+                            break;
+                        case "-v":
+                            f = args[++i].Split(',');
+                            bus.Devices.Find(d => d.Nr == Number(f[0])).Preset(Number(f[1]), Enumerable.Range(0, f[2].Length / 2).Select(k => Convert.ToByte(f[2].Substring(k * 2, 2), 16)).ToArray());
                             break;
                         default: throw new ArgumentException("unknown argument " + args[i]);
                     }
@@ -100,9 +126,9 @@ namespace DeviceStandIn
             {
                 foreach (SimDevice d in Devices)
                 {
-                    GarrevexMessage r = d.Handle(m);
-                    if (r != null)
-                        replies.Add(r);
+                    if (m.DestinationNr == SimDevice.GATEWAY_NR && d != Devices[0])
+                        continue; // 1002: only the first device is at the end of the line
+                    replies.AddRange(d.HandleAll(m));
                 }
             }
             return replies;
@@ -127,6 +153,8 @@ namespace DeviceStandIn
             this.bus = bus;
             this.port = port;
             gateway = new SimDevice(port);
+            foreach (SimDevice d in bus.Devices)
+                d.Via(BelriNia.Communication.Connections.TCPConnection.GetConnection("127.0.0.1:" + port));
             if (password != null)
             {
                 this.password = new byte[6];

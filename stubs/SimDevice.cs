@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using BelriNia.Communication;
+using BelriNia.Communication.Connections;
 using BelriNia.Data;
 using BelriNia.Devices;
+using BelriNia.Tools.Converters;
 using BelriNia.Tools.Types;
 
 namespace DeviceStandIn
@@ -27,7 +29,9 @@ namespace DeviceStandIn
         private readonly Dictionary<int, byte[]> store = new Dictionary<int, byte[]>();
         private readonly GarrevexDevice device;
         private readonly List<int> nameLinks = new List<int>();
-        private int nrLink;
+        private int nrLink, masterLink;
+        /// <summary>Write links the device class pairs with another read link (GetWriteLink): a write there changes the read link.</summary>
+        private readonly Dictionary<int, int> readOf = new Dictionary<int, int>();
 
         public SimDevice(int typeId, int nr, int serial, string name, string version)
         {
@@ -44,6 +48,12 @@ namespace DeviceStandIn
                 if (!store.ContainsKey(l) || store[l].Length == 0)
                     store[l] = new byte[6];
             nrLink = device.GetLinkId(device.LinkNameGetDeviceNr);
+            foreach (int l in store.Keys)
+                if (device.GetWriteLink(l) != l)
+                    readOf[device.GetWriteLink(l)] = l;
+            foreach (int l in store.Keys)
+                if (device.GetLinkName(l).EndsWith("CFG_MASTERCODE") && store[l].Length >= 6)
+                    masterLink = l;
             Put(device.GetLinkId(device.LinkNameGetSerialNr), BitConverter.GetBytes(serial));
             SetNr(nr);
             byte[] n = new byte[Name.Length];
@@ -107,6 +117,13 @@ namespace DeviceStandIn
             Put(nrLink, BitConverter.GetBytes((ushort)nr));
         }
 
+        /// <summary>Reached over this connection (the number it answers to may follow it: an SNI answers on 1001 over TCP).</summary>
+        public void Via(Connection con)
+        {
+            device.Connection = con;
+            SetNr(Nr);
+        }
+
         /// <summary>Writes into an existing store entry, keeping its width.</summary>
         private void Put(int link, byte[] value)
         {
@@ -122,6 +139,126 @@ namespace DeviceStandIn
             return r;
         }
 
+        /// <summary>
+        /// A log memory: read link answers the first item, each item the frames "[link:]hex" joined
+        /// by '+' (no link: on the read link); remove link drops it. The last item answers an empty log and stays.
+        /// </summary>
+        private int logRead, logRemove;
+        private readonly List<string> logItems = new List<string>();
+        /// <summary>Links that answer the bytes of other links one after the other.</summary>
+        private readonly Dictionary<int, int[]> joined = new Dictionary<int, int[]>();
+
+        public void SetLog(int read, int remove, IEnumerable<string> items)
+        {
+            logRead = read;
+            logRemove = remove;
+            logItems.AddRange(items);
+        }
+
+        public void Join(int link, int[] parts)
+        {
+            joined[link] = parts;
+        }
+
+        /// <summary>Sets a link's bytes (added when the device's tables don't hold it).</summary>
+        public void Preset(int link, byte[] value)
+        {
+            store[link] = value;
+        }
+
+        /// <summary>
+        /// Indexed records (keys, group days): a request on read (first two data bytes the index) answers
+        /// links read..read+parts-1 with the frames last written for that index on w..w+parts-1 of any writer
+        /// (unwritten: the index and fill bytes); writes are echoed; a request on delete clears the index.
+        /// </summary>
+        private readonly List<int[]> records = new List<int[]>();
+        private readonly Dictionary<string, byte[]> recordStore = new Dictionary<string, byte[]>();
+
+        public void Records(int[] spec)
+        {
+            records.Add(spec);
+        }
+
+        private List<GarrevexMessage> Record(GarrevexMessage m, int link)
+        {
+            if (device == null || m.Data == null || m.Data.Length < 2 || !IsFor(m.DestinationNr))
+                return null;
+            string ix = m.Data[0] + "." + m.Data[1] + ".";
+            foreach (int[] k in records)
+            {
+                int read = k[0], parts = k[1];
+                bool hit = link == k[3];
+                if (hit)
+                    for (int i = 0; i < parts; i++)
+                        recordStore.Remove(ix + (read + i));
+                for (int w = 4; w < k.Length; w++)
+                    if (link >= k[w] && link < k[w] + parts && (hit = true))
+                        recordStore[ix + (read + link - k[w])] = (byte[])m.Data.Clone();
+                if (link == read)
+                {
+                    List<GarrevexMessage> r = new List<GarrevexMessage>();
+                    for (int i = 0; i < parts; i++)
+                    {
+                        byte[] d;
+                        if (!recordStore.TryGetValue(ix + (read + i), out d))
+                        {
+                            d = new byte[6];
+                            for (int j = 2; j < 6; j++) d[j] = (byte)k[2];
+                            d[0] = m.Data[0]; d[1] = m.Data[1];
+                        }
+                        r.Add(Reply(new GarrevexMessage(m.SourceNr, read + i, null), Address, d));
+                    }
+                    return r;
+                }
+                if (hit)
+                    return new List<GarrevexMessage> { Reply(m, Address, m.Data) };
+            }
+            return null;
+        }
+
+        /// <summary>Every answer to one request frame: the log memory's frames, else Handle's one.</summary>
+        public List<GarrevexMessage> HandleAll(GarrevexMessage m)
+        {
+            List<GarrevexMessage> r = new List<GarrevexMessage>();
+            int link = m.Link & 0x7FFF;
+            if (records.Count > 0 && (r = Record(m, link)) != null)
+                return r;
+            r = new List<GarrevexMessage>();
+            if (device != null && IsFor(m.DestinationNr) && logItems.Count > 0 && (link == logRead || link == logRemove))
+            {
+                if (link == logRemove)
+                {
+                    if (logItems.Count > 1)
+                        logItems.RemoveAt(0);
+                    r.Add(Reply(m, Address, m.Data));
+                }
+                else
+                    foreach (string f in logItems[0].Split('+'))
+                    {
+                        int c = f.IndexOf(':');
+                        string hex = f.Substring(c + 1);
+                        byte[] data = new byte[hex.Length / 2];
+                        for (int i = 0; i < data.Length; i++)
+                            data[i] = Convert.ToByte(hex.Substring(i * 2, 2), 16);
+                        r.Add(Reply(new GarrevexMessage(m.SourceNr, c < 0 ? link : int.Parse(f.Substring(0, c)), null), Address, data));
+                    }
+                return r;
+            }
+            int[] parts;
+            if (device != null && IsFor(m.DestinationNr) && joined.TryGetValue(link, out parts))
+            {
+                List<byte> data = new List<byte>();
+                foreach (int p in parts)
+                    data.AddRange(store[p]);
+                r.Add(Reply(m, Address, data.ToArray()));
+                return r;
+            }
+            GarrevexMessage one = Handle(m);
+            if (one != null)
+                r.Add(one);
+            return r;
+        }
+
         public bool IsFor(int dest)
         {
             if (device == null)
@@ -132,16 +269,19 @@ namespace DeviceStandIn
         /// <summary>The answer to one request frame, or null.</summary>
         public GarrevexMessage Handle(GarrevexMessage m)
         {
-            if (!IsFor(m.DestinationNr))
-                return null;
             bool write = (m.Link & 0x8000) != 0;
             int link = m.Link & 0x7FFF;
+            // 1002 also reaches the device at the end of the line: identify and its number link (frmTestConnection)
+            if (!IsFor(m.DestinationNr) && !(device != null && m.DestinationNr == GATEWAY_NR && !write && (link == 0x98 || link == nrLink)))
+                return null;
             int source = Address;
             byte[] data;
             switch (link)
             {
                 case 0x98:
                 case 0x92:
+                    if (device == null)
+                        return null;
                     data = new byte[] { (byte)Serial, (byte)(Serial >> 8), (byte)(Serial >> 16), (byte)TypeId, (byte)(TypeId >> 8) };
                     source = Nr;
                     break;
@@ -169,8 +309,15 @@ namespace DeviceStandIn
                     data = Sub(name, from, len);
                     break;
                 default:
+                    if (device != null && m.Data != null && m.Data.Length >= 4 && DeviceCode(link, m.Data))
+                        return Reply(m, source, (byte[])m.Data.Clone());
+                    string ln = masterLink != 0 ? device.GetLinkName(link) : "";
+                    if (ln.EndsWith("ACT_CHECKMASTERCODE") || (ln.Contains("ACT_GET") || ln.Contains("ACT_SET")) && m.Data != null && m.Data.Length >= 3)
+                        return Coded(m, ln, source);
                     if (Address == GATEWAY_NR && link >= 0x7CE0 && link <= 0x7CE3)
                         link += 5;
+                    if (write && readOf.ContainsKey(link))
+                        link = readOf[link];
                     if (!store.ContainsKey(link) || (write && m.DestinationNr == GarrevexMessage.BROADCASTID))
                         return null;
                     if (write && m.Data != null)
@@ -178,7 +325,7 @@ namespace DeviceStandIn
                         byte[] old = store[link];
                         store[link] = old.Length == 0 ? (byte[])m.Data.Clone() : Sub(Pad(m.Data, old.Length), 0, old.Length);
                     }
-                    data = (byte[])store[link].Clone();
+                    data = store[link].Length > 0 ? (byte[])store[link].Clone() : new byte[6]; // a link of unknown width: a full frame of zeros until written
                     if (write && link == nrLink)
                     {
                         GarrevexMessage r = Reply(m, source, data);
@@ -188,6 +335,54 @@ namespace DeviceStandIn
                     break;
             }
             return Reply(m, source, data);
+        }
+
+        /// <summary>The confirm code this device takes to set a licence code (-c nr,code); none: it takes none.</summary>
+        public int ConfirmCode { get; set; } = -1;
+
+        /// <summary>
+        /// ...ACT_DEVICECODEn carries a confirm code and a licence code (two UI): the code goes to the
+        /// n-th licence slot (...CFG_LICENCECODEn / LICENSECODE_0n) only if the confirm code is this
+        /// device's. The data is echoed either way.
+        /// </summary>
+        private bool DeviceCode(int link, byte[] d)
+        {
+            string ln = device.GetLinkName(link);
+            int i = ln.IndexOf("ACT_DEVICECODE");
+            if (i < 0)
+                return false;
+            int n = int.Parse(ln.Substring(i + 14));
+            List<int> slots = new List<int>();
+            foreach (int l in store.Keys)
+                if (System.Text.RegularExpressions.Regex.IsMatch(device.GetLinkName(l), "CFG_LICEN[CS]ECODE_?[0-9]+$"))
+                    slots.Add(l);
+            slots.Sort();
+            if (ConfirmCode >= 0 && (d[0] | d[1] << 8) == ConfirmCode && n < slots.Count)
+                Put(slots[n], new byte[] { d[2], d[3] });
+            return true;
+        }
+
+        /// <summary>
+        /// Code actions carry the encoded master code (KeycodeConverter) first; the master code is
+        /// the six digits at ...CFG_MASTERCODE. A wrong one gets a reply without data. ...ACT_SETx
+        /// keeps the rest (three BCD bytes as six digits) for ...ACT_GETx, which returns it.
+        /// </summary>
+        private GarrevexMessage Coded(GarrevexMessage m, string name, int source)
+        {
+            byte[] sent = KeycodeConverter.DecodeMastercode(Sub(m.Data ?? new byte[3], 0, 3)), mc = store[masterLink];
+            for (int i = 0; i < 6; i++)
+                if (mc[i] != (i % 2 == 0 ? sent[i / 2] >> 4 : sent[i / 2] & 15))
+                    return Reply(m, source, null);
+            if (name.EndsWith("CHECKMASTERCODE"))
+                return Reply(m, source, new byte[] { 1 });
+            int get = device.GetLinkId(name.Replace("ACT_SET", "ACT_GET"));
+            byte[] v;
+            if (name.Contains("ACT_SET") && store.ContainsKey(get))
+            {
+                v = Sub(m.Data, 3, m.Data.Length - 3);
+                store[get] = v.Length != 3 ? v : new byte[] { (byte)(v[0] >> 4), (byte)(v[0] & 15), (byte)(v[1] >> 4), (byte)(v[1] & 15), (byte)(v[2] >> 4), (byte)(v[2] & 15) };
+            }
+            return Reply(m, source, store.TryGetValue(get, out v) && v.Length > 0 ? (byte[])v.Clone() : null);
         }
 
         private static byte[] Pad(byte[] a, int len)

@@ -30,6 +30,9 @@ namespace SolroBex
             this.importToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.languageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginMenuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.hourRegistrationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.scankeysToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.periodToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loginToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.logoutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
@@ -52,6 +55,7 @@ namespace SolroBex
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
             this.extraToolStripMenuItem,
+            this.hourRegistrationToolStripMenuItem,
             this.loginMenuToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -90,6 +94,17 @@ namespace SolroBex
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Text = "&Exit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            this.hourRegistrationToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.scankeysToolStripMenuItem,
+            this.periodToolStripMenuItem});
+            this.hourRegistrationToolStripMenuItem.Name = "hourRegistrationToolStripMenuItem";
+            this.hourRegistrationToolStripMenuItem.Text = "Hour Registration";
+            this.scankeysToolStripMenuItem.Name = "scankeysToolStripMenuItem";
+            this.scankeysToolStripMenuItem.Text = "Scan keys";
+            this.scankeysToolStripMenuItem.Click += new System.EventHandler(this.scankeysToolStripMenuItem_Click);
+            this.periodToolStripMenuItem.Name = "periodToolStripMenuItem";
+            this.periodToolStripMenuItem.Text = "Period";
+            this.periodToolStripMenuItem.Click += new System.EventHandler(this.periodToolStripMenuItem_Click);
             // 
             // extraToolStripMenuItem
             // 
@@ -208,6 +223,9 @@ namespace SolroBex
         private System.Windows.Forms.ToolStripMenuItem importToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem languageToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem loginMenuToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem hourRegistrationToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem scankeysToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem periodToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem loginToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem logoutToolStripMenuItem;
         private System.Windows.Forms.SplitContainer splitContainer1;

@@ -1,6 +1,8 @@
 using BelriNia.Communication;
 using BelriNia.Communication.Connections;
 using BelriNia.Devices;
+using BelriNia.Devices.Functions;
+using BelriNia.Devices.Tools;
 using BelriNia.Errors;
 using BelriNia.Forms;
 using BelriNia.Login;
@@ -11,10 +13,13 @@ using BelriNia.Tools;
 using BelriNia.Translation;
 using log4net;
 using SolroBex.Forms;
+using SolroBex.HourRegistration;
+using SolroBex.HourRegistration.Forms;
 using SolroBex.Settings;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -36,6 +41,7 @@ namespace SolroBex
         private LoginSystem loginSystem;
         private TabManager tabManager;
         private ProgramReporter programReporter;
+        private LogCollector logCollector;
         private bool initDone = false;
         private bool exited = false;
         private int tickCount = 0;
@@ -132,6 +138,8 @@ namespace SolroBex
                 log.Error("[frmMain] Program search not answered", ex);
             }
 
+            LogCollector.SetDatabaseSettings(settings.DatabaseSettings);
+            logCollector = new LogCollector();
             SolroBexProject loaded = null;
             string path = ProjectPath != "" ? ProjectPath : settings.LastProjectOpened;
             if (!string.IsNullOrEmpty(path) && File.Exists(path))
@@ -139,6 +147,7 @@ namespace SolroBex
                 loaded = loadProject(path);
             }
             setProject(loaded ?? new SolroBexProject());
+            logCollector.Start();
             if (settings.AutoDetectComPorts)
             {
                 startAutoDetect();
@@ -208,12 +217,17 @@ namespace SolroBex
             tabManager.Clear();
             NetworkInterface.UnRegisterAllDevices();
             project = p;
+            foreach (GarrevexDevice d in project.Devices)
+                if (d.Connection == null && !string.IsNullOrEmpty(d.ConnectedVia))
+                    d.Connection = Connection.GetConnection(d.ConnectedVia);
             NetworkInterface.RegisterDevices(project.Devices);
             ErrorCollector.Instance.Subscribe(project.Devices);
             IpChecker.Devices = project.Devices;
             tabManager.AllDevices = project.Devices;
             tabManager.TabDefinitions = loginSystem.CurrentUser.TabDefinitions;
             tabManager.SetDevices(project.Devices);
+            if (logCollector != null)
+                logCollector.SetDevices(project.Devices.OfType<ILogableDevice>());
             fillTree();
             updateStatus();
         }
@@ -224,11 +238,16 @@ namespace SolroBex
             treeDevices.Nodes.Clear();
             foreach (GarrevexDevice d in project.Devices)
             {
-                TreeNode node = new TreeNode(d.DeviceNr + ". " + d.Name + " [" + (d.Connection != null ? d.Connection.Name : "") + "]");
+                TreeNode node = new TreeNode(nodeText(d));
                 node.Tag = d;
                 treeDevices.Nodes.Add(node);
             }
             treeDevices.EndUpdate();
+        }
+
+        private static string nodeText(GarrevexDevice d)
+        {
+            return d.DeviceNr + ". " + d.TreeName + " [" + (d.Connection != null ? d.Connection.Name : "") + "]";
         }
 
         private void updateStatus()
@@ -480,6 +499,38 @@ namespace SolroBex
 
         #endregion
 
+        #region hour registration
+
+        private void scankeysToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (frmScankey frm = new frmScankey())
+            {
+                frm.Icon = Icon;
+                frm.ShowDialog(this);
+            }
+        }
+
+        /// <summary>A new work period: the check-in and check-out the user enters for an employee.</summary>
+        private void periodToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (frmPeriod frm = new frmPeriod())
+            {
+                frm.Icon = Icon;
+                frm.Employees = HourRegistrationManager.GetEmployees();
+                frm.EmployeeSet = false;
+                frm.StartDate = frm.StopDate = DateTime.Today;
+                frm.AllDevices = project.Devices;
+                if (frm.ShowDialog(this) != DialogResult.OK)
+                    return;
+                if (frm.StartChanged && frm.Start != null)
+                    HourRegistrationManager.SaveEntry(frm.Start);
+                if (frm.StopChanged && frm.Stop != null)
+                    HourRegistrationManager.SaveEntry(frm.Stop);
+            }
+        }
+
+        #endregion
+
         #region devices and pages
 
         private void treeDevices_AfterSelect(object sender, TreeViewEventArgs e)
@@ -564,6 +615,9 @@ namespace SolroBex
                         uc.RequestStatus();
                     }
                     ErrorCollector.Instance.RequestErrorLinks();
+                    foreach (TreeNode node in treeDevices.Nodes)
+                        if (node.Tag is GarrevexDevice d && node.Text != nodeText(d))
+                            node.Text = nodeText(d);
                     if (settings.IntervalIpCheck > 0)
                     {
                         IpChecker.TimerTick();
@@ -643,6 +697,8 @@ namespace SolroBex
                 if (loginSystem != null)
                     loginSystem.Save();
                 Translator.SaveMissing();
+                if (logCollector != null)
+                    logCollector.Stop();
                 NetworkInterface.Stop();
                 AutoDetectConnection.Stop();
             }

@@ -58,8 +58,8 @@ namespace BelriNia.Communication
                 m.DestinationNr = frame[2] | ((frame[3] & 0x0F) << 8);
                 m.SourceNr = (frame[3] >> 4) | (frame[4] << 4);
                 m.Link = frame[5] | (frame[6] << 8);
-                m.Data = new byte[len - 8];
-                Array.Copy(frame, 7, m.Data, 0, m.Data.Length);
+                m.Data = len > 8 ? new byte[len - 8] : null;
+                if (m.Data != null) Array.Copy(frame, 7, m.Data, 0, m.Data.Length);
 
                 if (EventMessageDecoded != null)
                     EventMessageDecoded(m);

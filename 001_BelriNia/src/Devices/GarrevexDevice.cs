@@ -207,7 +207,7 @@ namespace BelriNia.Devices
         [XmlIgnore] public virtual int DeviceId => staticValue(GetType(), "DeviceID") as int? ?? 0;
         [XmlIgnore] public virtual string DeviceType => staticValue(GetType(), "GarrevexName") as string ?? GetType().Name;
         [XmlIgnore] public abstract string DeviceTypeName { get; }
-        [XmlIgnore] public virtual string DisplayName => Translation.Interpreter.GetTranslation(DeviceTypeName);
+        [XmlIgnore] public virtual string DisplayName => Translation.Interpreter.GetTranslation(DeviceTypeName) is string t && t != "" ? t : DeviceType;
         [XmlIgnore] public virtual string TreeName => Name.Trim() == "" ? DisplayName : Name.Trim();
         [XmlIgnore] public virtual Image Image => SystemIcons.Application.ToBitmap();
         [XmlIgnore] public virtual string ExtraDeleteMessage => "";
@@ -312,10 +312,10 @@ namespace BelriNia.Devices
                 {
                     Type links = t.GetNestedType("Links", BindingFlags.Public | BindingFlags.NonPublic);
                     if (links == null || !links.IsEnum) continue;
-                    foreach (object v in Enum.GetValues(links))
+                    // By name: names that share a value (aliases) each keep their number.
+                    foreach (string n in Enum.GetNames(links))
                     {
-                        string n = v.ToString();
-                        int id = Convert.ToInt32(v);
+                        int id = Convert.ToInt32(Enum.Parse(links, n));
                         if (!ids.ContainsKey(n)) ids[n] = id;
                         if (!names.ContainsKey(id)) names[id] = n;
                     }

@@ -51,15 +51,19 @@ namespace BelriNia.Devices
                     {
                         if (gen != stopCount)
                             return;
-                        GarrevexNetworkDevice dev = xp.getDeviceFromXml() as GarrevexNetworkDevice;
-                        if (dev == null)
+                        GarrevexDevice bd = xp.getDeviceFromXml();
+                        if (!(bd is INetworkDevice))
                             continue;
-                        dev.IpAddress = xp.IpAddress;
-                        dev.MacAddress = xp.MacAddress;
-                        if (dev.Connection is TCPConnection)
-                            dev.TcpPort = ((TCPConnection)dev.Connection).Port;
-                        dev.ConnectedVia = dev.Connection?.Name;
-                        found.Add(dev);
+                        // Devices that keep their network data in their own Xport (Sni) take it from their connection.
+                        if (bd is GarrevexNetworkDevice dev)
+                        {
+                            dev.IpAddress = xp.IpAddress;
+                            dev.MacAddress = xp.MacAddress;
+                            if (dev.Connection is TCPConnection)
+                                dev.TcpPort = ((TCPConnection)dev.Connection).Port;
+                        }
+                        bd.ConnectedVia = bd.Connection?.Name;
+                        found.Add((INetworkDevice)bd);
                         searchCallback(new INetworkDeviceSearchResult(INetworkDeviceSearchResult.enmStatus.SEARCHING, new List<INetworkDevice>(found)));
                     }
                 }

@@ -925,7 +925,7 @@ namespace BelriNia.Devices
 			try
 			{
 				// Broadcast-Suche
-				IPEndPoint setupEp = new IPEndPoint(IPAddress.Parse("255.255.255.255"), 30718);
+				IPEndPoint setupEp = new IPEndPoint(BelriNia.Communication.BroadcastAddress.Address, 30718);
 
 				if (!onMac)
 					setupEp = new IPEndPoint(IPAddress.Parse(ipAddress), 30718);
@@ -1245,7 +1245,7 @@ namespace BelriNia.Devices
             try
             {
                 // Broadcast-Suche
-                IPEndPoint setupEp = new IPEndPoint(IPAddress.Parse("255.255.255.255"), 30718);
+                IPEndPoint setupEp = new IPEndPoint(BelriNia.Communication.BroadcastAddress.Address, 30718);
 
                 SetupRecord sr = null;
 
@@ -1407,7 +1407,7 @@ namespace BelriNia.Devices
 			{
 				// DNS
 				IPEndPoint ep = new IPEndPoint(IPAddress.Parse(strIP), 30718);
-				List<SetupRecord> list = SetupRecord.GetXportSetupRecord(new IPEndPoint(IPAddress.Parse("255.255.255.255"), 30718), SetupRecord.XportCmd.GetCommand(SetupRecord.XportCmd.enmXportCmd.GET_SETUPRECORD_3));
+				List<SetupRecord> list = SetupRecord.GetXportSetupRecord(new IPEndPoint(BelriNia.Communication.BroadcastAddress.Address, 30718), SetupRecord.XportCmd.GetCommand(SetupRecord.XportCmd.enmXportCmd.GET_SETUPRECORD_3));
 				SetupRecord sr = null;
 
 				if (list.Count >= 1)

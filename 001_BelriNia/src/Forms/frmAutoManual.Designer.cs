@@ -37,8 +37,8 @@ namespace BelriNia.Forms
             this.grpAddConnection.Name = "grpAddConnection";
             this.tblAddConnection = new System.Windows.Forms.TableLayoutPanel();
             this.tblAddConnection.AutoSize = true;
+            this.tblAddConnection.Location = new System.Drawing.Point(6, 19);
             this.tblAddConnection.ColumnCount = 2;
-            this.tblAddConnection.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAddConnection.Name = "tblAddConnection";
             this.radioAuto = new System.Windows.Forms.RadioButton();
             this.radioAuto.AutoSize = true;

@@ -37,8 +37,8 @@ namespace BelriNia.Forms
             this.grpAutoSetDeviceNrs.Name = "grpAutoSetDeviceNrs";
             this.tblAutoSetDeviceNrs = new System.Windows.Forms.TableLayoutPanel();
             this.tblAutoSetDeviceNrs.AutoSize = true;
+            this.tblAutoSetDeviceNrs.Location = new System.Drawing.Point(6, 19);
             this.tblAutoSetDeviceNrs.ColumnCount = 2;
-            this.tblAutoSetDeviceNrs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAutoSetDeviceNrs.Name = "tblAutoSetDeviceNrs";
             this.txtNoOfUnsetDevices = new System.Windows.Forms.Label();
             this.txtNoOfUnsetDevices.AutoSize = true;

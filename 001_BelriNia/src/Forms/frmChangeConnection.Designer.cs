@@ -37,8 +37,8 @@ namespace BelriNia.Forms
             this.grpChangeConnection.Name = "grpChangeConnection";
             this.tblChangeConnection = new System.Windows.Forms.TableLayoutPanel();
             this.tblChangeConnection.AutoSize = true;
+            this.tblChangeConnection.Location = new System.Drawing.Point(6, 19);
             this.tblChangeConnection.ColumnCount = 2;
-            this.tblChangeConnection.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblChangeConnection.Name = "tblChangeConnection";
             this.txtConnection = new System.Windows.Forms.Label();
             this.txtConnection.AutoSize = true;

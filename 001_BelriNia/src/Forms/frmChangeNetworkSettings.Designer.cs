@@ -37,8 +37,8 @@ namespace BelriNia.Forms
             this.grpNetworkSettings.Name = "grpNetworkSettings";
             this.tblNetworkSettings = new System.Windows.Forms.TableLayoutPanel();
             this.tblNetworkSettings.AutoSize = true;
+            this.tblNetworkSettings.Location = new System.Drawing.Point(6, 19);
             this.tblNetworkSettings.ColumnCount = 2;
-            this.tblNetworkSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblNetworkSettings.Name = "tblNetworkSettings";
             this.txtName = new System.Windows.Forms.Label();
             this.txtName.AutoSize = true;
@@ -84,8 +84,8 @@ namespace BelriNia.Forms
             this.grpSniSettings.Name = "grpSniSettings";
             this.tblSniSettings = new System.Windows.Forms.TableLayoutPanel();
             this.tblSniSettings.AutoSize = true;
+            this.tblSniSettings.Location = new System.Drawing.Point(6, 19);
             this.tblSniSettings.ColumnCount = 2;
-            this.tblSniSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSniSettings.Name = "tblSniSettings";
             this.radioAuto = new System.Windows.Forms.RadioButton();
             this.radioAuto.AutoSize = true;

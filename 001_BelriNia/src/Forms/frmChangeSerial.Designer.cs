@@ -37,8 +37,8 @@ namespace BelriNia.Forms
             this.grpChangeSerialNr.Name = "grpChangeSerialNr";
             this.tblChangeSerialNr = new System.Windows.Forms.TableLayoutPanel();
             this.tblChangeSerialNr.AutoSize = true;
+            this.tblChangeSerialNr.Location = new System.Drawing.Point(6, 19);
             this.tblChangeSerialNr.ColumnCount = 2;
-            this.tblChangeSerialNr.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblChangeSerialNr.Name = "tblChangeSerialNr";
             this.txtExplainChangeSerial = new System.Windows.Forms.Label();
             this.txtExplainChangeSerial.AutoSize = true;

@@ -37,8 +37,8 @@ namespace BelriNia.Forms
             this.grpConnectedWithPCvia.Name = "grpConnectedWithPCvia";
             this.tblConnectedWithPCvia = new System.Windows.Forms.TableLayoutPanel();
             this.tblConnectedWithPCvia.AutoSize = true;
+            this.tblConnectedWithPCvia.Location = new System.Drawing.Point(6, 19);
             this.tblConnectedWithPCvia.ColumnCount = 2;
-            this.tblConnectedWithPCvia.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblConnectedWithPCvia.Name = "tblConnectedWithPCvia";
             this.radioUSB = new System.Windows.Forms.RadioButton();
             this.radioUSB.AutoSize = true;

@@ -37,8 +37,8 @@ namespace BelriNia.Forms
             this.grpEditDevice.Name = "grpEditDevice";
             this.tblEditDevice = new System.Windows.Forms.TableLayoutPanel();
             this.tblEditDevice.AutoSize = true;
+            this.tblEditDevice.Location = new System.Drawing.Point(6, 19);
             this.tblEditDevice.ColumnCount = 2;
-            this.tblEditDevice.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblEditDevice.Name = "tblEditDevice";
             this.txtName = new System.Windows.Forms.Label();
             this.txtName.AutoSize = true;

@@ -65,7 +65,7 @@ namespace BelriNia.Projects
                         hash = hash * 31 + (d.Name ?? "").GetHashCode();
                         hash = hash * 31 + d.DeviceNr;
                         hash = hash * 31 + d.SerialNr.GetHashCode();
-                        hash = hash * 31 + (d.ConnectedVia ?? "").GetHashCode();
+                        hash = hash * 31 + (d.Connection?.Name ?? d.ConnectedVia ?? "").GetHashCode();
                     }
                 }
                 if (AutoDetectSettings != null)
@@ -92,6 +92,9 @@ namespace BelriNia.Projects
 
         public bool Save(string file)
         {
+            foreach (GarrevexDevice d in Devices)
+                if (d.Connection != null)
+                    d.ConnectedVia = d.Connection.Name;
             try
             {
                 using (StreamWriter writer = new StreamWriter(file, false))

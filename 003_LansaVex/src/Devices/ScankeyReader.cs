@@ -18,7 +18,7 @@ namespace LansaVex.Devices
     /// <summary>
     /// ScankeyReader Text:"DEVICE_GARREVEX_SCANKEYREADER"
     /// </summary>
-    public class ScankeyReader : GarrevexDevice, IScankeyKeyContainer, IScankeyGroupNameContainer
+    public partial class ScankeyReader : GarrevexDevice, IScankeyKeyContainer, IScankeyGroupNameContainer
     {
         /// <summary>
         /// ScankeyReader errorcodes
@@ -1343,9 +1343,8 @@ namespace LansaVex.Devices
         public override void TimerTick()
         {
             base.TimerTick();
-            // This iterates the field, not the Keys property, so it assumes every slot is already
-            // filled. A null entry throws NullReferenceException here.
-            foreach (Key key in keys)
+            // The Keys property fills empty slots first.
+            foreach (Key key in Keys)
             {
                 key.TimerTick(this);
             }

@@ -896,6 +896,8 @@ namespace SNI.Devices
 
 		public override bool Equals(object obj)
 		{
+			if (ReferenceEquals(this, obj))
+				return true;
 			if (obj is Sni)
 			{
 				Sni sni = (Sni)obj;

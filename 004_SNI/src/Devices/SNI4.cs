@@ -707,6 +707,7 @@ namespace SNI.Devices
                 dataSettingsTables.Add(table);
             }
 
+            DataSettingsTables.AddRange(dataSettingsTables);
             base.loadDataSettings();
         }
         public override DataSetting GetDataSetting(string linkName)

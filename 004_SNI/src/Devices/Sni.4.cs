@@ -302,6 +302,7 @@ namespace SNI.Devices
 			}
 			// This runs on every call, whether or not the table was built just now. The table must
 			// already be in the list when it runs, which is why it comes last.
+			DataSettingsTables.AddRange(dataSettingsTables);
 			base.loadDataSettings();
 		}
 	}

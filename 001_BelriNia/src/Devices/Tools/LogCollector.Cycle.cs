@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
+using BelriNia.Communication;
 using BelriNia.Communication.Connections;
 using BelriNia.Database;
 using BelriNia.Devices.Functions;
@@ -78,13 +79,21 @@ namespace BelriNia.Devices.Tools
 			Connection.EventMessageDelegate handler = (conn, message) =>
 			{
 				if (message != null && (gd == null || gd.CheckDeviceNr(message.SourceNr)))
-					device.ProcessLogMessage(message);
+				{
+					// the devices' log code compares the read link (a reply carries bit 15)
+					GarrevexMessage m = message.Clone();
+					m.Link &= 0x7FFF;
+					device.ProcessLogMessage(m);
+				}
 			};
 			if (connection != null)
 				connection.EventMessageReceived += handler;
 			try
 			{
 				device.GetLogEnabled();
+				// a device may take the answer through ProcessLogMessage, just after its request returned
+				for (int i = 0; i < 20 && !device.LogEnabled; i++)
+					Thread.Sleep(50);
 				if (!device.LogEnabled)
 					return false;
 				device.LogState = enmLogState.PREPARE;

@@ -43,8 +43,8 @@ namespace BelriNia.Tabpages.General
             this.grpClock.Text = "Clock";
             this.grpClock.Name = "grpClock";
             this.tblClock.AutoSize = true;
+            this.tblClock.Location = new System.Drawing.Point(6, 19);
             this.tblClock.ColumnCount = 3;
-            this.tblClock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblClock.Name = "tblClock";
             this.grpClock.Controls.Add(this.tblClock);
             this.lblEmpty1.AutoSize = true;

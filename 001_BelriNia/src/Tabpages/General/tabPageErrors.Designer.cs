@@ -48,8 +48,8 @@ namespace BelriNia.Tabpages.General
             this.grpErrors.Text = "Errors";
             this.grpErrors.Name = "grpErrors";
             this.tblErrors.AutoSize = true;
+            this.tblErrors.Location = new System.Drawing.Point(6, 19);
             this.tblErrors.ColumnCount = 3;
-            this.tblErrors.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblErrors.Name = "tblErrors";
             this.grpErrors.Controls.Add(this.tblErrors);
             this.dataGridView1.AllowUserToAddRows = false;
@@ -69,8 +69,8 @@ namespace BelriNia.Tabpages.General
             this.grpErrorLevels.Text = "Error levels";
             this.grpErrorLevels.Name = "grpErrorLevels";
             this.tblErrorLevels.AutoSize = true;
+            this.tblErrorLevels.Location = new System.Drawing.Point(6, 19);
             this.tblErrorLevels.ColumnCount = 3;
-            this.tblErrorLevels.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblErrorLevels.Name = "tblErrorLevels";
             this.grpErrorLevels.Controls.Add(this.tblErrorLevels);
             this.txtErrorLevel1.AutoSize = true;

@@ -17,6 +17,9 @@ namespace BelriNia.Tabpages.General
             base.TimerTick();
             if (SelectedDevice is BelriNia.Devices.GarrevexDevice dev)
             {
+                dev.GetName();
+                if (dev.SerialNr <= 0)
+                    dev.GetInfo();
                 ControlFunctions.SetText(this.lblName, dev.Name);
                 ControlFunctions.SetText(this.lblDeviceType, dev.DisplayName);
                 ControlFunctions.SetText(this.lblDeviceNr, dev.DeviceNr);

@@ -79,8 +79,8 @@ namespace BelriNia.Tabpages.General
             this.grpLicenseCodes.Text = "License codes";
             this.grpLicenseCodes.Name = "grpLicenseCodes";
             this.tblLicenseCodes.AutoSize = true;
+            this.tblLicenseCodes.Location = new System.Drawing.Point(6, 19);
             this.tblLicenseCodes.ColumnCount = 3;
-            this.tblLicenseCodes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblLicenseCodes.Name = "tblLicenseCodes";
             this.grpLicenseCodes.Controls.Add(this.tblLicenseCodes);
             this.txtLicenseCode1.AutoSize = true;

@@ -66,8 +66,8 @@ namespace BelriNia.Tabpages.General
             this.grpNetworkInfo.Text = "Network info";
             this.grpNetworkInfo.Name = "grpNetworkInfo";
             this.tblNetworkInfo.AutoSize = true;
+            this.tblNetworkInfo.Location = new System.Drawing.Point(6, 19);
             this.tblNetworkInfo.ColumnCount = 3;
-            this.tblNetworkInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblNetworkInfo.Name = "tblNetworkInfo";
             this.grpNetworkInfo.Controls.Add(this.tblNetworkInfo);
             this.txtMacAddress.AutoSize = true;
@@ -96,8 +96,8 @@ namespace BelriNia.Tabpages.General
             this.grpNetworkSettings.Text = "Network settings";
             this.grpNetworkSettings.Name = "grpNetworkSettings";
             this.tblNetworkSettings.AutoSize = true;
+            this.tblNetworkSettings.Location = new System.Drawing.Point(6, 19);
             this.tblNetworkSettings.ColumnCount = 3;
-            this.tblNetworkSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblNetworkSettings.Name = "tblNetworkSettings";
             this.grpNetworkSettings.Controls.Add(this.tblNetworkSettings);
             this.radioAutoIp.AutoSize = true;

@@ -60,8 +60,8 @@ namespace BelriNia.Tabpages.Standard
             this.grpBackupMake.Text = "Make backup";
             this.grpBackupMake.Name = "grpBackupMake";
             this.tblBackupMake.AutoSize = true;
+            this.tblBackupMake.Location = new System.Drawing.Point(6, 19);
             this.tblBackupMake.ColumnCount = 3;
-            this.tblBackupMake.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblBackupMake.Name = "tblBackupMake";
             this.grpBackupMake.Controls.Add(this.tblBackupMake);
             this.txtWriteSettingsToXml.AutoSize = true;
@@ -99,8 +99,8 @@ namespace BelriNia.Tabpages.Standard
             this.grpBackupRestore.Text = "Restore backup";
             this.grpBackupRestore.Name = "grpBackupRestore";
             this.tblBackupRestore.AutoSize = true;
+            this.tblBackupRestore.Location = new System.Drawing.Point(6, 19);
             this.tblBackupRestore.ColumnCount = 3;
-            this.tblBackupRestore.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblBackupRestore.Name = "tblBackupRestore";
             this.grpBackupRestore.Controls.Add(this.tblBackupRestore);
             this.txtRestoreSettingFromXml.AutoSize = true;
@@ -138,8 +138,8 @@ namespace BelriNia.Tabpages.Standard
             this.grpBackupLog.Text = "Log";
             this.grpBackupLog.Name = "grpBackupLog";
             this.tblBackupLog.AutoSize = true;
+            this.tblBackupLog.Location = new System.Drawing.Point(6, 19);
             this.tblBackupLog.ColumnCount = 3;
-            this.tblBackupLog.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblBackupLog.Name = "tblBackupLog";
             this.grpBackupLog.Controls.Add(this.tblBackupLog);
             this.dgvBackupLog.AllowUserToAddRows = false;

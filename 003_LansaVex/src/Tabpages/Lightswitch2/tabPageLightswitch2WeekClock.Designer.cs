@@ -31,7 +31,10 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.tabWeekclock4 = new System.Windows.Forms.TabPage();
             this.flwtabWeekclock4 = new System.Windows.Forms.FlowLayoutPanel();
             this.ucWeekClock4 = new LansaVex.Tabpages.Lightswitch2.ucLightswitch2WeekClock();
+            this.networkComm = new BelriNia.Tabpages.NetworkCommReadWrite();
             this.SuspendLayout();
+            this.networkComm.Dock = System.Windows.Forms.DockStyle.Top;
+            this.networkComm.Name = "networkComm";
             this.table.AutoScroll = true;
             this.table.Dock = System.Windows.Forms.DockStyle.Fill;
             this.table.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
@@ -98,6 +101,7 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.flwtabWeekclock3.Controls.Add(this.ucWeekClock3);
             this.flwtabWeekclock4.Controls.Add(this.ucWeekClock4);
             this.Controls.Add(this.table);
+            this.Controls.Add(this.networkComm);
             this.Name = "tabPageLightswitch2WeekClock";
             this.Size = new System.Drawing.Size(600, 450);
             this.ResumeLayout(false);
@@ -106,6 +110,7 @@ namespace LansaVex.Tabpages.Lightswitch2
         #endregion
 
         private System.Windows.Forms.FlowLayoutPanel table;
+        private BelriNia.Tabpages.NetworkCommReadWrite networkComm;
         private System.Windows.Forms.TabControl tabWeekclocks;
         private System.Windows.Forms.TabPage tabWeekclock1;
         private System.Windows.Forms.FlowLayoutPanel flwtabWeekclock1;

@@ -294,7 +294,7 @@ namespace LansaVex.Tabpages.Multicom
             this.txtBellButton1_2.AutoSize = true;
             this.txtBellButton1_2.Text = "Bell Button 1 2";
             this.txtBellButton1_2.Name = "txtBellButton1_2";
-            this.nudMulticomcontrolcfgWaittimenextnr1.Tag = "LINK_MULTICOMCONTROLCFG_WAITTIMENEXTNR1";
+            this.nudMulticomcontrolcfgWaittimenextnr1.Tag = "LINK_MULTICOMCONTROLCFG_OLDWAITTIMENEXTNR1";
             this.nudMulticomcontrolcfgWaittimenextnr1.Minimum = new decimal(0);
             this.nudMulticomcontrolcfgWaittimenextnr1.Maximum = new decimal(65535);
             this.nudMulticomcontrolcfgWaittimenextnr1.Name = "nudMulticomcontrolcfgWaittimenextnr1";
@@ -303,7 +303,7 @@ namespace LansaVex.Tabpages.Multicom
             this.txtBellButton2_2.AutoSize = true;
             this.txtBellButton2_2.Text = "Bell Button 2 2";
             this.txtBellButton2_2.Name = "txtBellButton2_2";
-            this.nudMulticomcontrolcfgWaittimenextnr2.Tag = "LINK_MULTICOMCONTROLCFG_WAITTIMENEXTNR2";
+            this.nudMulticomcontrolcfgWaittimenextnr2.Tag = "LINK_MULTICOMCONTROLCFG_OLDWAITTIMENEXTNR2";
             this.nudMulticomcontrolcfgWaittimenextnr2.Minimum = new decimal(0);
             this.nudMulticomcontrolcfgWaittimenextnr2.Maximum = new decimal(65535);
             this.nudMulticomcontrolcfgWaittimenextnr2.Name = "nudMulticomcontrolcfgWaittimenextnr2";
@@ -312,7 +312,7 @@ namespace LansaVex.Tabpages.Multicom
             this.txtBellButton3_2.AutoSize = true;
             this.txtBellButton3_2.Text = "Bell Button 3 2";
             this.txtBellButton3_2.Name = "txtBellButton3_2";
-            this.nudMulticomcontrolcfgWaittimenextnr3.Tag = "LINK_MULTICOMCONTROLCFG_WAITTIMENEXTNR3";
+            this.nudMulticomcontrolcfgWaittimenextnr3.Tag = "LINK_MULTICOMCONTROLCFG_OLDWAITTIMENEXTNR3";
             this.nudMulticomcontrolcfgWaittimenextnr3.Minimum = new decimal(0);
             this.nudMulticomcontrolcfgWaittimenextnr3.Maximum = new decimal(65535);
             this.nudMulticomcontrolcfgWaittimenextnr3.Name = "nudMulticomcontrolcfgWaittimenextnr3";
@@ -321,7 +321,7 @@ namespace LansaVex.Tabpages.Multicom
             this.txtBellButton4_2.AutoSize = true;
             this.txtBellButton4_2.Text = "Bell Button 4 2";
             this.txtBellButton4_2.Name = "txtBellButton4_2";
-            this.nudMulticomcontrolcfgWaittimenextnr4.Tag = "LINK_MULTICOMCONTROLCFG_WAITTIMENEXTNR4";
+            this.nudMulticomcontrolcfgWaittimenextnr4.Tag = "LINK_MULTICOMCONTROLCFG_OLDWAITTIMENEXTNR4";
             this.nudMulticomcontrolcfgWaittimenextnr4.Minimum = new decimal(0);
             this.nudMulticomcontrolcfgWaittimenextnr4.Maximum = new decimal(65535);
             this.nudMulticomcontrolcfgWaittimenextnr4.Name = "nudMulticomcontrolcfgWaittimenextnr4";
@@ -330,7 +330,7 @@ namespace LansaVex.Tabpages.Multicom
             this.txtBellButton5_2.AutoSize = true;
             this.txtBellButton5_2.Text = "Bell Button 5 2";
             this.txtBellButton5_2.Name = "txtBellButton5_2";
-            this.nudMulticomcontrolcfgWaittimenextnr5.Tag = "LINK_MULTICOMCONTROLCFG_WAITTIMENEXTNR5";
+            this.nudMulticomcontrolcfgWaittimenextnr5.Tag = "LINK_MULTICOMCONTROLCFG_OLDWAITTIMENEXTNR5";
             this.nudMulticomcontrolcfgWaittimenextnr5.Minimum = new decimal(0);
             this.nudMulticomcontrolcfgWaittimenextnr5.Maximum = new decimal(65535);
             this.nudMulticomcontrolcfgWaittimenextnr5.Name = "nudMulticomcontrolcfgWaittimenextnr5";
@@ -339,7 +339,7 @@ namespace LansaVex.Tabpages.Multicom
             this.txtBellButton6_2.AutoSize = true;
             this.txtBellButton6_2.Text = "Bell Button 6 2";
             this.txtBellButton6_2.Name = "txtBellButton6_2";
-            this.nudMulticomcontrolcfgWaittimenextnr6.Tag = "LINK_MULTICOMCONTROLCFG_WAITTIMENEXTNR6";
+            this.nudMulticomcontrolcfgWaittimenextnr6.Tag = "LINK_MULTICOMCONTROLCFG_OLDWAITTIMENEXTNR6";
             this.nudMulticomcontrolcfgWaittimenextnr6.Minimum = new decimal(0);
             this.nudMulticomcontrolcfgWaittimenextnr6.Maximum = new decimal(65535);
             this.nudMulticomcontrolcfgWaittimenextnr6.Name = "nudMulticomcontrolcfgWaittimenextnr6";
@@ -348,7 +348,7 @@ namespace LansaVex.Tabpages.Multicom
             this.txtBellButton7_2.AutoSize = true;
             this.txtBellButton7_2.Text = "Bell Button 7 2";
             this.txtBellButton7_2.Name = "txtBellButton7_2";
-            this.nudMulticomcontrolcfgWaittimenextnr7.Tag = "LINK_MULTICOMCONTROLCFG_WAITTIMENEXTNR7";
+            this.nudMulticomcontrolcfgWaittimenextnr7.Tag = "LINK_MULTICOMCONTROLCFG_OLDWAITTIMENEXTNR7";
             this.nudMulticomcontrolcfgWaittimenextnr7.Minimum = new decimal(0);
             this.nudMulticomcontrolcfgWaittimenextnr7.Maximum = new decimal(65535);
             this.nudMulticomcontrolcfgWaittimenextnr7.Name = "nudMulticomcontrolcfgWaittimenextnr7";
@@ -357,7 +357,7 @@ namespace LansaVex.Tabpages.Multicom
             this.txtBellButton8_2.AutoSize = true;
             this.txtBellButton8_2.Text = "Bell Button 8 2";
             this.txtBellButton8_2.Name = "txtBellButton8_2";
-            this.nudMulticomcontrolcfgWaittimenextnr8.Tag = "LINK_MULTICOMCONTROLCFG_WAITTIMENEXTNR8";
+            this.nudMulticomcontrolcfgWaittimenextnr8.Tag = "LINK_MULTICOMCONTROLCFG_OLDWAITTIMENEXTNR8";
             this.nudMulticomcontrolcfgWaittimenextnr8.Minimum = new decimal(0);
             this.nudMulticomcontrolcfgWaittimenextnr8.Maximum = new decimal(65535);
             this.nudMulticomcontrolcfgWaittimenextnr8.Name = "nudMulticomcontrolcfgWaittimenextnr8";

@@ -1,0 +1,144 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BelriNia.Communication;
+using BelriNia.Communication.Connections;
+using BelriNia.Devices;
+using BelriNia.Forms.DeviceOverview;
+using BelriNia.Tabpages;
+using BelriNia.Tabpages.ControlLinks;
+using BelriNia.Translation;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The tab-page framework (ControlManager, ControlLinks) on a first-commit page against the stand-in; translation of a form.</summary>
+    [Collection("Devices")]
+    public class FrameworkTests
+    {
+        const int MC2O = 0x4209;
+
+        static FrameworkTests()
+        {
+            BroadcastAddress.Address = IPAddress.Loopback;
+            NetworkInterface.Start();
+        }
+
+        internal static bool Wait(Func<bool> done, int ms = 8000)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (sw.ElapsedMilliseconds > ms) return false;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        internal static GarrevexDevice Device(StandIn s, int typeId, int nr)
+        {
+            Connection con = TCPConnection.GetConnection(s.Address);
+            con.Connect();
+            Assert.True(Wait(() => con.Connected));
+            GarrevexDevice dev = GarrevexDevice.CreateDevice(typeId);
+            dev.DeviceNr = nr;
+            dev.Connection = con;
+            NetworkInterface.RegisterDevice(dev);
+            return dev;
+        }
+
+        static GarrevexUserControl Open(Type page, GarrevexDevice dev, Form form)
+        {
+            var uc = (GarrevexUserControl)Activator.CreateInstance(page);
+            form.Controls.Add(uc);
+            uc.TabManager = new TabManager(new TabControl());
+            uc.ReadOnEnter = true;
+            uc.Ready = true;
+            uc.SelectedDevice = dev;
+            uc.Open();
+            return uc;
+        }
+
+        static ControlLink Link(GarrevexUserControl uc, string name, out Control c)
+        {
+            c = uc.Controls.Find(name, true).Single();
+            return uc.ControlManager.GetControlLink(c);
+        }
+
+        static bool Tick(GarrevexUserControl uc, Func<bool> done) => Wait(() => { uc.TimerTick(); return done(); });
+
+        [Fact]
+        public void LinkedTextBoxShowsDeviceValueRefusesOutOfRangeAndWritesValid()
+        {
+            using (var s = new StandIn(null, false, MC2O + ",3,4711,Hall,v5.0h"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device(s, MC2O, 3);
+                int link = dev.GetLinkId("LINK_MUSICCTRLCFG_VOLUMEMUSIC");
+                Assert.NotNull(dev.Request(new GarrevexMessage(dev, link, new byte[] { 5 }) { Write = true }));
+
+                GarrevexUserControl uc = Open(typeof(LansaVex.Tabpages.MusicControl2.tabPageMusicControl2Volume), dev, form);
+                ControlLink l = Link(uc, "tbMusicctrlcfgVolumemusic", out Control tb);
+                Assert.True(Tick(uc, () => l.State == ControlLink.enmControlState.AVAILABLE));
+                Assert.Equal("5", tb.Text);
+
+                tb.Text = "9999";
+                uc.Write();
+                Assert.True(Tick(uc, () => l.State == ControlLink.enmControlState.INPUT_INVALID));
+                var ep = (ErrorProvider)typeof(GarrevexUserControl).GetField("errorProvider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(uc);
+                Assert.True(Tick(uc, () => ep.GetError(tb).Contains(dev.GetValidRange(dev.GetDataSetting(link)))), ep.GetError(tb));
+                dev.Remove((ushort)link);
+                Assert.Equal(5, dev.Request(link).Data[0]);
+
+                tb.Text = "8";
+                uc.Write();
+                Assert.True(Tick(uc, () => l.State == ControlLink.enmControlState.AVAILABLE && ep.GetError(tb) == ""));
+                Assert.False(uc.ControlManager.Changed());
+                dev.Remove((ushort)link);
+                Assert.Equal(8, dev.Request(link).Data[0]);
+                uc.Close();
+            }
+        }
+
+        [Fact]
+        public void StatusLabelRefreshesOnRequestStatus()
+        {
+            using (var s = new StandIn(null, false, "0x4287,3,4711,Hall,v5.0h"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device(s, 0x4287, 3);
+                GarrevexUserControl uc = Open(typeof(LansaVex.Tabpages.MusicControl5.tabPageMusicControl5DeviceInfo), dev, form);
+                ControlLink l = Link(uc, "lblMusiccontrol5cfgDevicenr", out Control lbl);
+                Assert.Equal(ControlLink.enmType.STATUS, l.Type);
+                Assert.True(Tick(uc, () => l.State == ControlLink.enmControlState.AVAILABLE));
+                lbl.Text = "?";
+                uc.RequestStatus();
+                Assert.True(Tick(uc, () => lbl.Text == "3"), "status not refreshed: " + lbl.Text + " " + l.State);
+                uc.Close();
+            }
+        }
+
+        [Fact]
+        public void FormControlsGetTheirTextsByKey()
+        {
+            using (var f = new frmTestConnection())
+            {
+                Control grp = f.Controls.Find("grpDevice", true).Single();
+                grp.Text = f.Text = "x";
+                Interpreter.TranslateSubControls(f, f);
+                Assert.Equal(Interpreter.GetTranslation("frmTestConnection_title"), f.Text);
+                Assert.Equal(Interpreter.GetTranslation("frmTestConnection_grpDevice"), grp.Text);
+                Assert.NotEqual("x", grp.Text);
+                Assert.Equal("", Interpreter.GetTranslation("txtNoSuchKeyAnywhere"));
+                Assert.Equal("Done", Interpreter.GetTranslation("txtDone"));
+            }
+        }
+    }
+}

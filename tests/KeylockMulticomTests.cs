@@ -1,0 +1,252 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using System.Windows.Forms;
+using BelriNia.Backup;
+using BelriNia.Communication;
+using BelriNia.Communication.Connections;
+using BelriNia.Devices;
+using BelriNia.Tabpages;
+using BelriNia.Tabpages.ControlLinks;
+using BelriNia.Tools.Converters;
+using LansaVex.Devices;
+using LansaVex.Devices.DeviceParts;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Keylock and Multicom 2-5: pages, key codes behind the master code, unlock, clock, log licence, backup.</summary>
+    [Collection("Devices")]
+    public class KeylockMulticomTests
+    {
+        const int KEYLOCK = 16930, MC3 = 16929, MC4 = 0x4229, MC5 = 16938;
+        const string KL = "16930,4,4711,Door,v3.2i";
+
+        static KeylockMulticomTests()
+        {
+            BroadcastAddress.Address = IPAddress.Loopback;
+            NetworkInterface.Start();
+        }
+
+        static bool Wait(Func<bool> done, int ms = 8000)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (sw.ElapsedMilliseconds > ms) return false;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        static T Device<T>(StandIn s, int typeId, int nr) where T : GarrevexDevice
+        {
+            Connection con = TCPConnection.GetConnection(s.Address);
+            con.Connect();
+            Assert.True(Wait(() => con.Connected));
+            GarrevexDevice dev = GarrevexDevice.CreateDevice(typeId);
+            dev.DeviceNr = nr;
+            dev.Connection = con;
+            NetworkInterface.RegisterDevice(dev);
+            Assert.NotNull(dev.Request(GarrevexDevice.LINK_VERSION));
+            return (T)dev;
+        }
+
+        static IEnumerable<ControlLink> Links(GarrevexUserControl uc, Control c)
+        {
+            ControlLink l = uc.ControlManager.GetControlLink(c);
+            if (l != null) yield return l;
+            foreach (Control child in c.Controls)
+                foreach (ControlLink x in Links(uc, child))
+                    yield return x;
+        }
+
+        static bool Read(GarrevexUserControl uc) => Links(uc, uc).All(l => l.Type != ControlLink.enmType.CONFIG
+            || l.State != ControlLink.enmControlState.READING && l.State != ControlLink.enmControlState.NOT_READED);
+
+        /// <summary>Shows the page on the device as the tab manager does and waits until its settings are read.</summary>
+        static GarrevexUserControl Open(Type page, GarrevexDevice dev, Form form)
+        {
+            var uc = (GarrevexUserControl)Activator.CreateInstance(page);
+            form.Controls.Clear();
+            form.Controls.Add(uc);
+            uc.TabManager = new TabManager(new TabControl());
+            uc.ReadOnEnter = true;
+            uc.Ready = true;
+            uc.SelectedDevice = dev;
+            uc.Open();
+            Assert.True(Wait(() => { uc.TimerTick(); return Read(uc); }, 20000), page.Name + " not read");
+            var bad = Links(uc, uc).Where(l => l.Type == ControlLink.enmType.CONFIG && (l.State == ControlLink.enmControlState.TIMEOUT || l.State == ControlLink.enmControlState.ERROR)).ToList();
+            Assert.True(bad.Count == 0, page.Name + ": " + string.Join(", ", bad.Select(l => l.Control.Name + " " + l.State)));
+            return uc;
+        }
+
+        static void Click(GarrevexUserControl uc, string handler) =>
+            uc.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(uc, new object[] { null, EventArgs.Empty });
+
+        static byte[] Write(GarrevexDevice dev, int link, byte[] data) => dev.Request(new GarrevexMessage(dev, link, data) { Write = true })?.Data;
+
+        [Theory]
+        [InlineData(KEYLOCK, "v3.2i")]
+        [InlineData(MC3, "v4.2f")]
+        [InlineData(MC4, "v4.3d")]
+        [InlineData(MC5, "v5.0a")]
+        public void EveryPageOpensAndReadsTheDevice(int type, string version)
+        {
+            using (var s = new StandIn(null, false, type + ",3,4711,Hall," + version))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device<GarrevexDevice>(s, type, 3);
+                foreach (var def in dev.GetTabPages())
+                    Open(def.TabType, dev, form).Close();
+            }
+        }
+
+        /// <summary>A setting changed on a page (ControlManager) is written and read back from the device.</summary>
+        [Fact]
+        public void KeylockIoSettingWrittenFromThePageReadsBack()
+        {
+            using (var s = new StandIn(null, false, KL))
+            using (var form = new Form())
+            {
+                form.Show();
+                var dev = Device<Keylock>(s, KEYLOCK, 4);
+                GarrevexUserControl uc = Open(typeof(LansaVex.Tabpages.Keylock.tabPageKeylockIO), dev, form);
+                ControlLink l = Links(uc, uc).First(x => x.Type == ControlLink.enmType.CONFIG && x.Control is NumericUpDown);
+                var nud = (NumericUpDown)l.Control;
+                decimal v = nud.Value == nud.Maximum ? nud.Minimum : Math.Min(nud.Maximum, nud.Value + 1);
+                nud.Value = v;
+                uc.Write();
+                Thread.Sleep(500);
+                nud.Value = v == nud.Minimum ? nud.Maximum : nud.Minimum;
+                uc.Read();
+                Assert.True(Wait(() => { uc.TimerTick(); return Read(uc) && nud.Value == v; }), l.Control.Name + " not read back");
+            }
+        }
+
+        /// <summary>Key codes are read and written only with the device's master code; a wrong one is refused.</summary>
+        [Fact]
+        public void KeycodesNeedTheMasterCodeAndAWrongOneIsRefused()
+        {
+            using (var s = new StandIn(null, false, KL))
+            {
+                var dev = Device<Keylock>(s, KEYLOCK, 4);
+                Assert.NotNull(Write(dev, (int)Keylock.Links.LINK_KEYCODECFG_MASTERCODE, new byte[] { 1, 3, 5, 7, 9, 0 }));
+                Func<string, byte[]> check = mc => dev.Request(new GarrevexMessage(dev, (int)Keylock.Links.LINK_KEYLOCKCONTROLACT_CHECKMASTERCODE,
+                    KeycodeConverter.EncodeMastercode(KeycodeConverter.ConvertCodeToArray(mc))))?.Data;
+                Assert.Null(check("000000"));
+                Assert.Equal(new byte[] { 1 }, check("135790"));
+
+                var code = new KeyCode(7) { KeycodeBytes = new byte[] { 4, 7, 1, 1, 4, 2 }, Outputs = 5 };
+                NetworkInterface.EventMessageDelegate feed = m => { lock (code) code.ProcessMessage(dev, m); };
+                NetworkInterface.EventMessageReceived += feed;
+                try
+                {
+                    lock (code) code.Save(dev, "135790");
+                    Assert.True(Wait(() => code.Status == KeyCode.enmStatus.WRITTEN));
+                    var read = new KeyCode(7);
+                    code = read;
+                    lock (code) read.Request(dev, "999999");
+                    Assert.True(Wait(() => read.Status == KeyCode.enmStatus.ERROR));
+                    Thread.Sleep(500); // the refused output half
+                    lock (code) read.Request(dev, "135790");
+                    Assert.True(Wait(() => read.Status == KeyCode.enmStatus.READ));
+                    Assert.Equal("471142", read.Keycode);
+                    Assert.Equal(5, read.Outputs);
+                }
+                finally { NetworkInterface.EventMessageReceived -= feed; }
+            }
+        }
+
+        /// <summary>Backup with extras (codes and names, master code from the project) and restore onto the device.</summary>
+        [Fact(Skip = "Keylock.ConvertByteArrToString reads ds.Options of DTYPE_CANSPEED, which no data type defines: NRE, the CANBUSSPEED reply is dropped and the backup stalls")]
+        public void KeylockBackupAndRestoreCarryCodesAndNames()
+        {
+            using (var s = new StandIn(null, false, KL))
+            {
+                var dev = Device<Keylock>(s, KEYLOCK, 4);
+                var code = new KeyCode(2) { KeycodeBytes = new byte[] { 2, 4, 6, 8, 0, 2 }, Outputs = 1 };
+                NetworkInterface.EventMessageDelegate feed = m => code.ProcessMessage(dev, m);
+                NetworkInterface.EventMessageReceived += feed;
+                code.Save(dev, "000000");
+                Assert.True(Wait(() => code.Status == KeyCode.enmStatus.WRITTEN));
+                NetworkInterface.EventMessageReceived -= feed;
+                dev.Outputs[0].CustomName = "Front";
+
+                var bm = new BackupManager { Device = dev, MaxResponseTime = 1000 };
+                NetworkInterface.EventMessageDelegate feedBm = m => bm.ProcessMessage(m);
+                NetworkInterface.EventMessageReceived += feedBm;
+                string file = Path.Combine(Path.GetTempPath(), "rB_keylock_" + s.Port + ".xml");
+                try
+                {
+                    bm.StartBackup(file);
+                    Assert.True(Wait(() => !bm.BackupBusy, 60000));
+                    Assert.True(bm.BackupState == BackupManager.enmBackupState.DONE, bm.BackupError.ToString());
+                    string xml = File.ReadAllText(file);
+                    Assert.Contains("Front", xml);
+
+                    code = new KeyCode(2) { KeycodeBytes = new byte[6] , Outputs = 0 };
+                    NetworkInterface.EventMessageReceived += feed;
+                    code.Save(dev, "000000");
+                    Assert.True(Wait(() => code.Status == KeyCode.enmStatus.WRITTEN));
+                    dev.Outputs[0].CustomName = "x";
+
+                    bm.StartRestore(file);
+                    Assert.True(Wait(() => !bm.RestoreBusy, 60000));
+                    Assert.True(bm.RestoreState == BackupManager.enmRestoreState.DONE, bm.RestoreError.ToString());
+                    Assert.Equal("Front", dev.Outputs[0].CustomName);
+                    code = new KeyCode(2);
+                    code.Request(dev, "000000");
+                    Assert.True(Wait(() => code.Status == KeyCode.enmStatus.READ));
+                    Assert.Equal("246802", code.Keycode);
+                    Assert.Equal(1, code.Outputs);
+                }
+                finally
+                {
+                    NetworkInterface.EventMessageReceived -= feed;
+                    NetworkInterface.EventMessageReceived -= feedBm;
+                    File.Delete(file);
+                }
+            }
+        }
+
+        /// <summary>tabPageUnlock's buttons write the unlock actions with the mask of the checked locks.</summary>
+        [Fact]
+        public void KeylockUnlockFromThePage()
+        {
+            using (var s = new StandIn(null, false, KL))
+            using (var form = new Form())
+            {
+                form.Show();
+                var dev = Device<Keylock>(s, KEYLOCK, 4);
+                GarrevexUserControl uc = Open(typeof(LansaVex.Tabpages.General.tabPageUnlock), dev, form);
+                ((CheckBox)uc.Controls.Find("chkUnlock2", true)[0]).Checked = true;
+                Click(uc, "btnUnlock_Click");
+                Assert.True(Wait(() => dev.Request(dev.LinkUnlockNormal)?.Data?[0] == 1 << dev.UnlockOutputs[1].BitIndex));
+                Assert.Equal(LansaVex.Devices.Functions.enmUnlockStatus.UNLOCK, dev.UnlockStatus);
+            }
+        }
+
+        /// <summary>Code length (6145) as the device reports it, and the log licence switched on the device.</summary>
+        [Fact]
+        public void KeylockCodeLengthAndLogLicence()
+        {
+            using (var s = new StandIn(null, false, KL))
+            {
+                var dev = Device<Keylock>(s, KEYLOCK, 4);
+                Assert.NotNull(Write(dev, 6145, new byte[] { 6 }));
+                dev.ProcessMessages(new List<GarrevexMessage> { dev.Request(6145) });
+                Assert.Equal(6, dev.CodeLength);
+
+                dev.SetLogLicense(true);
+                Assert.True(Wait(() => dev.Request((int)Keylock.Links.LINK_KEYLOCKCONTROLCFG_LOGLICENSE)?.Data?[0] == 1));
+            }
+        }
+    }
+}

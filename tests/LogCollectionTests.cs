@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using System.Windows.Forms;
+using BelriNia.Communication;
+using BelriNia.Communication.Connections;
+using BelriNia.Database;
+using BelriNia.Devices;
+using BelriNia.Devices.Functions;
+using BelriNia.Devices.Tools;
+using LansaVex.Devices;
+using LansaVex.Tabpages.Scankey;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Log collection as the program runs it (LogCollector over each ILogableDevice) from the
+    /// stand-in's log memory into PostgreSQL, and the log pages and device methods reading it.
+    /// </summary>
+    [Collection("Database")]
+    public class LogCollectionTests
+    {
+        static LogCollectionTests()
+        {
+            BroadcastAddress.Address = IPAddress.Loopback;
+            NetworkInterface.Start();
+            System.Reflection.Assembly.Load("SNI");
+        }
+
+        public LogCollectionTests()
+        {
+            using (MSSQL_Database db = DatabaseTests.Open())
+                db.NonQuery("DROP SCHEMA IF EXISTS dbo CASCADE", null);
+        }
+
+        /// <summary>The stand-in with one device; its -l/-j/-v options ride in the device argument.</summary>
+        static StandIn Start(string device, params string[] options)
+        {
+            return new StandIn(null, false, device + string.Concat(options.Select(o => "\" " + o.Replace(" ", " \""))));
+        }
+
+        static bool Wait(Func<bool> done, int ms = 10000)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (sw.ElapsedMilliseconds > ms) return false;
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            return true;
+        }
+
+        static GarrevexDevice Device(StandIn s, int typeId, int nr)
+        {
+            Connection con = TCPConnection.GetConnection(s.Address);
+            con.Connect();
+            Assert.True(Wait(() => con.Connected));
+            GarrevexDevice dev = GarrevexDevice.CreateDevice(typeId);
+            dev.DeviceNr = nr;
+            dev.Connection = con;
+            NetworkInterface.RegisterDevice(dev);
+            Assert.NotNull(dev.Request(GarrevexDevice.LINK_VERSION));
+            return dev;
+        }
+
+        static void Write(GarrevexDevice dev, int link, byte value)
+        {
+            Assert.NotNull(dev.Request(new GarrevexMessage(dev, link, new byte[] { value }) { Write = true }));
+            Thread.Sleep(GarrevexDevice.CacheTime);
+        }
+
+        static List<DatabaseRow> Rows(string sql)
+        {
+            using (MSSQL_Database db = DatabaseTests.Open())
+                return db.Query(sql);
+        }
+
+        [Fact]
+        public void ScankeyLogIsCollectedWhenEnabledPageNeedsLicenceAndRangeIsDeleted()
+        {
+            // two items (power up 2024-05-03 08:16, button ok 2024-05-04 09:21), then the empty log
+            using (StandIn s = Start("16903,5,4711,Door,v4.1a", "-d 16918,800,4712,Gate,v4.0a", "-v 800,24800,0e00",
+                "-l 5,11301,11303,11301:01010000+11302:011805030810,11301:02400000+11302:021805040915,11301:00000000+11302:000000000000"))
+            {
+                GarrevexDevice sk = Device(s, 16903, 5);
+                ILicenseCodesDevice sni = (ILicenseCodesDevice)Device(s, 16918, 800);
+                LogCollector collector = new LogCollector();
+                Assert.False(collector.Collect((ILogableDevice)sk));
+                Assert.Empty(Rows("SELECT * FROM information_schema.tables WHERE table_schema = 'dbo'"));
+
+                Write(sk, 8473, 1);
+                Assert.True(collector.Collect((ILogableDevice)sk));
+                List<DatabaseRow> log = Rows("SELECT * FROM Log ORDER BY LogIdCtrl");
+                Assert.Equal(new[] { 1, 64 }, log.Select(r => (int)r["LogStatusId"]));
+                Assert.Equal(new DateTime(2024, 5, 4, 9, 21, 0), log[1]["LogTimestampCtrl"]);
+                Assert.Single(Rows("SELECT * FROM Scankey WHERE ScankeyDevNr = 5"));
+
+                using (Form f = new Form())
+                using (tabPageScankeyLog page = new tabPageScankeyLog())
+                {
+                    f.Controls.Add(page);
+                    f.Show();
+                    page.TabManager = new BelriNia.Tabpages.TabManager(new TabControl());
+                    page.AllDevices = new List<GarrevexDevice> { sk, (GarrevexDevice)sni };
+                    page.SelectedDevice = sk;
+                    page.Open();
+                    page.UpdateUI();
+                    Button show = (Button)page.Controls.Find("btnShowLog", true)[0];
+                    Assert.False(show.Enabled); // licence codes not read yet
+
+                    sni.GetLicenseCodes();
+                    Assert.True(Wait(() => sni.LicenseCodePresent(License.Code.ScankeyLogUnlimited)));
+                    page.UpdateUI();
+                    // listing (btnShowLog) stops in MaskedTextBox.ValidateText, which Mono does not implement
+                    Assert.True(Wait(() => show.Enabled));
+                }
+
+                ((ILogableDevice)sk).DeleteLog(new DateTime(2024, 5, 3), new DateTime(2024, 5, 3, 23, 59, 0));
+                Assert.Equal(2, (int)Assert.Single(Rows("SELECT * FROM Log"))["LogIdCtrl"]);
+            }
+        }
+
+        [Fact]
+        public void KeylockLogIsCollectedOnlyWithTheDevicesLicence()
+        {
+            // items: code 5 at 2024-05-03 08:16, code 10 at 2024-05-04 09:21; code 0xFF = empty
+            using (StandIn s = Start("16930,3,4713,Entry,v3.3a", "-l 3,6889,6890,180503081005,18050409150A,0000000000FF",
+                "-j 3,7426,4120,4121", "-v 3,4120,01"))
+            {
+                Keylock kl = (Keylock)Device(s, 16930, 3);
+                LogCollector collector = new LogCollector();
+                Assert.False(collector.Collect(kl));
+                Assert.False(kl.LogEnabled);
+
+                Write(kl, 0x8000 | 4121, 1);
+                Assert.True(collector.Collect(kl));
+                Assert.Equal(new[] { 5, 10 }, Rows("SELECT * FROM KeylockLog ORDER BY Id").Select(r => (int)r["LogId"]));
+                Assert.Equal(new DateTime(2024, 5, 3, 8, 16, 0), kl.OldestLogDateTime);
+            }
+        }
+
+        [Fact]
+        public void Multicom4LogIsCollectedListedAndDeletedByRange()
+        {
+            // packed words: id 5 at 2024-05-03 08:16, id 9 at 2024-05-04 09:21; all ones = empty
+            using (StandIn s = Start("0x4229,7,4714,Hall,v4.4a", "-l 7,15427,15428,0542a330,a94aa430,ffffffff",
+                "-j 7,15639,12720,12721", "-v 7,12720,01", "-v 7,12721,01"))
+            {
+                Multicom4 mc = (Multicom4)Device(s, 0x4229, 7);
+                Assert.True(new LogCollector().Collect(mc));
+                List<Multicom4.LogMessage> list = mc.GetLogMessages(0, 50);
+                Assert.Equal(new DateTime(2024, 5, 4, 9, 21, 0), list[0].DateTime);
+                Assert.Equal(2, list.Count);
+
+                mc.DeleteLog(new DateTime(2024, 5, 4), new DateTime(2024, 5, 5));
+                Assert.Equal(5, (int)Assert.Single(mc.GetLogMessages(0, 50)).LogId);
+            }
+        }
+    }
+}

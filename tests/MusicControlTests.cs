@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using System.Windows.Forms;
+using System.IO;
+using BelriNia.Backup;
+using BelriNia.Communication;
+using BelriNia.Communication.Connections;
+using BelriNia.Devices;
+using BelriNia.Tabpages;
+using BelriNia.Tabpages.ControlLinks;
+using LansaVex.Devices;
+using License = BelriNia.Devices.Functions.License;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>MusicControl 2/3/4/5/5LE: pages and jobs through the device classes against the stand-in.</summary>
+    [Collection("Devices")]
+    public class MusicControlTests
+    {
+        const int MC2O = 0x4209, MC2OR = 0x4201, MC2R = 0x4208, MC3 = 16932, MC4 = 16934, MC5 = 0x4287, MC5LE = 17033;
+
+        static MusicControlTests()
+        {
+            BroadcastAddress.Address = IPAddress.Loopback;
+            NetworkInterface.Start();
+        }
+
+        static bool Wait(Func<bool> done, int ms = 8000)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (sw.ElapsedMilliseconds > ms) return false;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        static GarrevexDevice Device(StandIn s, int typeId, int nr)
+        {
+            Connection con = TCPConnection.GetConnection(s.Address);
+            con.Connect();
+            Assert.True(Wait(() => con.Connected));
+            GarrevexDevice dev = GarrevexDevice.CreateDevice(typeId);
+            dev.DeviceNr = nr;
+            dev.Connection = con;
+            NetworkInterface.RegisterDevice(dev);
+            return dev;
+        }
+
+        static IEnumerable<ControlLink> Links(GarrevexUserControl uc, Control c)
+        {
+            ControlLink l = uc.ControlManager.GetControlLink(c);
+            if (l != null) yield return l;
+            foreach (Control child in c.Controls)
+                foreach (ControlLink x in Links(uc, child))
+                    yield return x;
+        }
+
+        /// <summary>Shows the page on the device as the tab manager does and waits until its settings are read.</summary>
+        static GarrevexUserControl Open(Type page, GarrevexDevice dev, Form form)
+        {
+            var uc = (GarrevexUserControl)Activator.CreateInstance(page);
+            uc.Dock = DockStyle.Fill;
+            form.Controls.Clear();
+            form.Controls.Add(uc);
+            uc.TabManager = new TabManager(new TabControl());
+            uc.ReadOnEnter = true;
+            uc.Ready = true;
+            uc.SelectedDevice = dev;
+            uc.Open();
+            Assert.True(Wait(() =>
+            {
+                uc.TimerTick();
+                return Links(uc, uc).All(l => l.Type != ControlLink.enmType.CONFIG || l.State != ControlLink.enmControlState.READING && l.State != ControlLink.enmControlState.NOT_READED);
+            }, 20000), page.Name + " not read");
+            var bad = Links(uc, uc).Where(l => l.Type == ControlLink.enmType.CONFIG && (l.State == ControlLink.enmControlState.TIMEOUT || l.State == ControlLink.enmControlState.ERROR)).ToList();
+            Assert.True(bad.Count == 0, page.Name + ": " + string.Join(", ", bad.Select(l => l.Control.Name + " " + l.State)));
+            return uc;
+        }
+
+        [Theory]
+        [InlineData(MC2O)]
+        [InlineData(MC2OR)]
+        [InlineData(MC2R)]
+        [InlineData(MC3)]
+        [InlineData(MC4)]
+        [InlineData(MC5)]
+        [InlineData(MC5LE)]
+        public void EveryPageOpensAndReadsTheDevice(int type)
+        {
+            using (var s = new StandIn(null, false, type + ",3,4711,Hall,v5.0h"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device(s, type, 3);
+                foreach (var def in dev.GetTabPages())
+                {
+                    GarrevexUserControl uc = Open(def.TabType, dev, form);
+                    uc.Close();
+                }
+            }
+        }
+            /// <summary>The frame the program sends to the link while act runs.</summary>
+        static GarrevexMessage Sent(int link, Action act)
+        {
+            GarrevexMessage sent = null;
+            NetworkInterface.EventMessageDelegate h = m => { if ((m.Link & 0x7FFF) == link) sent = m; };
+            NetworkInterface.EventMessageSend += h;
+            try
+            {
+                act();
+                Assert.True(Wait(() => sent != null), "nothing sent to " + link);
+            }
+            finally { NetworkInterface.EventMessageSend -= h; }
+            return sent;
+        }
+
+        static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
+
+        /// <summary>A setting changed on its page is written and read back from the device.</summary>
+        [Fact]
+        public void VolumeWrittenOnThePageReadsBack()
+        {
+            using (var s = new StandIn(null, false, MC2O + ",3,4711,Hall,v5.0h"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device(s, MC2O, 3);
+                GarrevexUserControl uc = Open(typeof(LansaVex.Tabpages.MusicControl2.tabPageMusicControl2Volume), dev, form);
+                var tb = Find<TextBox>(uc, "tbMusicctrlcfgVolumemusic");
+                tb.Text = "7";
+                uc.Write();
+                ControlLink l = uc.ControlManager.GetControlLink(tb);
+                Assert.True(Wait(() => { uc.TimerTick(); return l.State == ControlLink.enmControlState.AVAILABLE; }));
+                int link = dev.GetLinkId("LINK_MUSICCTRLCFG_VOLUMEMUSIC");
+                dev.Remove((ushort)link);
+                Assert.Equal(7, dev.Request(link).Data[0]);
+            }
+        }
+
+        /// <summary>The typed confirm code goes to the device with the code; the device, not the program, decides: the slot stays.</summary>
+        [Fact]
+        public void LicenceCodeIsSentWithTheTypedConfirmCodeAndTheDeviceKeepsItsSlot()
+        {
+            using (var s = new StandIn(null, false, MC5 + ",3,4711,Hall,v5.0h"))
+            using (var form = new Form())
+            {
+                form.Show();
+                var dev = (MusicControl5)Device(s, MC5, 3);
+                GarrevexUserControl uc = Open(typeof(BelriNia.Tabpages.General.tabPageLicenseCodes), dev, form);
+                Find<ComboBox>(uc, "cmbLicenseCode1").SelectedItem = License.Code.SPECIAL;
+                Find<TextBox>(uc, "tbConfirmCode1").Text = "4321";
+                GarrevexMessage sent = Sent((int)MusicControl5.Links.LINK_MUSICCONTROL5ACT_SETLICENSE00, Find<Button>(uc, "btnSetCode1").PerformClick);
+                Assert.Equal(4321, sent.GetDataUI(0));
+                Assert.Equal((int)License.Code.SPECIAL, sent.GetDataUI(1));
+                uc.Read();
+                Wait(() => { uc.TimerTick(); return false; }, 1500);
+                Assert.NotEqual(License.Code.SPECIAL, dev.LicenseCodes[0]);
+                Assert.Equal(License.GetLicenceCode(dev.LicenseCodes[0]).Name, Find<Label>(uc, "lblLicenseCode1").Text);
+            }
+        }
+
+        /// <summary>A MusicControl5 backup restores onto a MusicControl5LE (and the LE takes it as its own).</summary>
+        [Fact]
+        public void Mc5BackupRestoresOntoMc5LE()
+        {
+            using (var s = new StandIn(null, false, MC5 + ",3,4711,Hall,v5.0h", MC5LE + ",4,4712,Yard,v5.0h"))
+            {
+                GarrevexDevice mc5 = Device(s, MC5, 3), le = Device(s, MC5LE, 4);
+                int link = mc5.GetLinkId("LINK_MUSICCONTROL5CACFG00_VOLUME");
+                Assert.Equal(link, le.GetLinkId("LINK_MUSICCONTROL5CACFG00_VOLUME"));
+                Assert.NotNull(mc5.Request(new GarrevexMessage(mc5, link, new byte[] { 0x34, 0x12 }) { Write = true }));
+                var bm = new BackupManager { Device = mc5, MaxResponseTime = 1000 };
+                NetworkInterface.EventMessageDelegate feed = m => bm.ProcessMessage(m);
+                NetworkInterface.EventMessageReceived += feed;
+                string file = Path.Combine(Path.GetTempPath(), "rC_mc5_" + s.Port + ".xml");
+                try
+                {
+                    bm.StartBackup(file);
+                    Assert.True(Wait(() => !bm.BackupBusy, 300000));
+                    Assert.True(bm.BackupState == BackupManager.enmBackupState.DONE, bm.BackupError.ToString());
+                    Assert.True(le.RestoreIdCheck("0x" + MC5.ToString("X4")) && mc5.RestoreIdCheck("0x" + MC5LE.ToString("X4")));
+                    bm.Device = le;
+                    bm.StartRestore(file);
+                    Assert.True(Wait(() => !bm.RestoreBusy, 300000));
+                    Assert.True(bm.RestoreState == BackupManager.enmRestoreState.DONE, bm.RestoreError.ToString());
+                    le.Remove((ushort)link);
+                    Assert.Equal(new byte[] { 0x34, 0x12 }, le.Request(link)?.Data);
+                    Assert.Equal(4, le.DeviceNr);
+                }
+                finally
+                {
+                    NetworkInterface.EventMessageReceived -= feed;
+                    File.Delete(file);
+                }
+            }
+        }
+
+        /// <summary>Factory reset: the device's echo within 5 s confirms it; the clock frame packs the weekday into the day byte.</summary>
+        [Fact]
+        public void FactoryResetIsConfirmedAndClockIsSetInDeviceFormat()
+        {
+            using (var s = new StandIn(null, false, MC5 + ",3,4711,Hall,v5.0h"))
+            {
+                var dev = (MusicControl5)Device(s, MC5, 3);
+                bool done = false;
+                dev.EventFactoryResetDone += d => done = true;
+                dev.ResetToFactory(GarrevexDevice.enmFactoryResetType.Direct);
+                Assert.True(Wait(() => done, 5000));
+
+                GarrevexMessage clock = Sent((int)MusicControl5.Links.LINK_MUSICCONTROL5ACT_SETTIME, () => dev.SetDateTime(new DateTime(2024, 7, 17, 13, 45, 30)));
+                Assert.Equal(new byte[] { 13, 45, 30, 17 | 2 << 5, 7, 24 }, clock.Data);
+            }
+        }
+    }
+}

@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BelriNia.Communication.Connections;
+using BelriNia.Devices;
+using BelriNia.Forms.DeviceOverview;
+using BelriNia.Login;
+using BelriNia.Tabpages;
+using SolroBex;
+using SolroBex.Forms;
+using SolroBex.Settings;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>frmMain's project and login jobs through its own code; the device list's connection test against the stand-in.</summary>
+    [Collection("Devices")]
+    public class ProgramTests
+    {
+        const int MC3 = 16932;
+        const BindingFlags ANY = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, ANY).Invoke(o, args);
+        static void Set(object o, string field, object value) => o.GetType().GetField(field, ANY).SetValue(o, value);
+
+        static frmMain Main()
+        {
+            var f = new frmMain();
+            Set(f, "settings", new SolroBexSettings());
+            return f;
+        }
+
+        static string Temp(string text = null)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "rM_" + Guid.NewGuid().ToString("N") + ".sbp");
+            if (text != null) File.WriteAllText(file, text);
+            return file;
+        }
+
+        [Fact]
+        public void ProjectSavedAsOpensWithItsDevicesAndConnections()
+        {
+            var p = new SolroBexProject();
+            GarrevexDevice d = GarrevexDevice.CreateDevice(MC3);
+            d.DeviceNr = 5;
+            d.Name = "Hall";
+            d.Connection = TCPConnection.GetConnection("127.0.0.1:18099");
+            p.Devices.Add(d);
+            Assert.True(p.Changed);
+            string file = Temp();
+            try
+            {
+                Assert.True(p.Save(file));
+                Assert.False(p.Changed);
+                using (frmMain f = Main())
+                {
+                    var back = (SolroBexProject)Call(f, "loadProject", file);
+                    Assert.Equal(file, back.Filename);
+                    Assert.False(back.Changed);
+                    GarrevexDevice b = back.Devices.Single();
+                    Assert.Equal(d.GetType(), b.GetType());
+                    Assert.Equal(new object[] { 5, "Hall", "TCP: 127.0.0.1:18099" }, new object[] { b.DeviceNr, b.Name, b.ConnectedVia });
+                    Assert.Equal(file, ((SolroBexSettings)f.GetType().GetField("settings", ANY).GetValue(f)).LastProjectOpened);
+                    b.DeviceNr = 6;
+                    Assert.True(back.Changed);
+                }
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void OldFormatProjectOpensThroughTheConverter()
+        {
+            string file = Temp("<?xml version=\"1.0\"?><Project xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"><Name>old</Name><Devices>" +
+                "<GarrevexDevice xsi:type=\"MusicControl3\"><Name>Hall</Name><DeviceNr>5</DeviceNr>" +
+                "<Connection xsi:type=\"TCPConnection\"><Host>127.0.0.1</Host><Port>18098</Port></Connection></GarrevexDevice></Devices></Project>");
+            try
+            {
+                using (frmMain f = Main())
+                {
+                    var p = (SolroBexProject)Call(f, "loadProject", file);
+                    GarrevexDevice d = p.Devices.Single();
+                    Assert.Equal(MC3, d.DeviceId);
+                    Assert.Equal(5, d.DeviceNr);
+                    Assert.Equal("TCP: 127.0.0.1:18098", d.Connection.Name);
+                    Assert.Equal("", p.Filename);
+                }
+            }
+            finally { File.Delete(file); }
+        }
+
+        /// <summary>Login from the menu: a wrong password is refused (user unchanged), the right one logs in.</summary>
+        [Fact]
+        public void LoginRefusesWrongPassword()
+        {
+            using (frmMain f = Main())
+            {
+                var ls = new LoginSystem();
+                var admin = new User("admin", "secret", enmLoginLevel.LEVEL3);
+                ls.Users.Add(admin);
+                Set(f, "loginSystem", ls);
+                Set(f, "project", new SolroBexProject());
+                Set(f, "tabManager", new TabManager(new TabControl()));
+                var closed = new List<string>();
+                string typed = null;
+                var t = new Timer { Interval = 200 };
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form o in Application.OpenForms.Cast<Form>().ToList())
+                        if (o is frmLogin l)
+                        {
+                            l.Controls.Find("tbUsername", true)[0].Text = "admin";
+                            l.Controls.Find("tbPassword", true)[0].Text = typed;
+                            ((Button)l.Controls.Find("btnLogin", true)[0]).PerformClick();
+                        }
+                        else if (o != f && o.Modal)
+                        {
+                            closed.Add(o.GetType().Name);
+                            o.Close();
+                        }
+                };
+                t.Start();
+                typed = "wrong";
+                Call(f, "loginToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Same(ls.StandardUser, ls.CurrentUser);
+                Assert.NotEmpty(closed);
+                typed = "secret";
+                Call(f, "loginToolStripMenuItem_Click", null, EventArgs.Empty);
+                t.Stop();
+                Assert.Same(admin, ls.CurrentUser);
+            }
+        }
+
+        /// <summary>The device list's test of a device added by hand: the device at the end of the connection answers and fills in name and serial.</summary>
+        [Fact]
+        public void ManualAddTestFindsTheDevice()
+        {
+            using (var s = new StandIn(null, false, MC3 + ",5,4711,Hall,v2.1a"))
+            {
+                GarrevexDevice d = GarrevexDevice.CreateDevice(MC3);
+                d.DeviceNr = 5;
+                d.Connection = TCPConnection.GetConnection(s.Address);
+                using (var t = new frmTestConnection { Connections = new List<Connection> { d.Connection }, CompareDevice = d })
+                {
+                    t.Show();
+                    Assert.True(FrameworkTests.Wait(() => d.Name.Trim() == "Hall" && d.SerialNr == 4711, 20000), "not found: " + d.Name + " " + d.SerialNr);
+                    ((Button)t.Controls.Find("btnClose", true)[0]).PerformClick();
+                    Assert.Equal(DialogResult.OK, t.DialogResult);
+                }
+            }
+        }
+    }
+}

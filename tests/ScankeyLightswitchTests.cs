@@ -1,0 +1,252 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using System.Windows.Forms;
+using BelriNia.Communication;
+using BelriNia.Communication.Connections;
+using BelriNia.Devices;
+using BelriNia.Tabpages;
+using BelriNia.Tabpages.ControlLinks;
+using LansaVex.Devices;
+using LansaVex.Devices.ScankeyPart;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Scankey2/3, ScankeyReader and LightSwitch2: pages and jobs through the device classes against the stand-in.</summary>
+    [Collection("Devices")]
+    public class ScankeyLightswitchTests
+    {
+        const int SK2 = 16903, SK3 = 0x4223, SKR = 16933, LS2 = 16928;
+
+        static ScankeyLightswitchTests()
+        {
+            BroadcastAddress.Address = IPAddress.Loopback;
+            NetworkInterface.Start();
+        }
+
+        static bool Wait(Func<bool> done, int ms = 8000)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (sw.ElapsedMilliseconds > ms) return false;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        static GarrevexDevice Device(StandIn s, int typeId, int nr)
+        {
+            Connection con = TCPConnection.GetConnection(s.Address);
+            con.Connect();
+            Assert.True(Wait(() => con.Connected));
+            GarrevexDevice dev = GarrevexDevice.CreateDevice(typeId);
+            dev.DeviceNr = nr;
+            dev.Connection = con;
+            NetworkInterface.RegisterDevice(dev);
+            return dev;
+        }
+
+        static IEnumerable<ControlLink> Links(GarrevexUserControl uc, Control c)
+        {
+            ControlLink l = uc.ControlManager.GetControlLink(c);
+            if (l != null) yield return l;
+            foreach (Control child in c.Controls)
+                foreach (ControlLink x in Links(uc, child))
+                    yield return x;
+        }
+
+        static GarrevexUserControl Open(Type page, GarrevexDevice dev, Form form)
+        {
+            var uc = (GarrevexUserControl)Activator.CreateInstance(page);
+            uc.Dock = DockStyle.Fill;
+            form.Controls.Clear();
+            form.Controls.Add(uc);
+            uc.TabManager = new TabManager(new TabControl());
+            uc.ReadOnEnter = true;
+            uc.Ready = true;
+            uc.SelectedDevice = dev;
+            uc.Open();
+            Assert.True(Wait(() =>
+            {
+                uc.TimerTick();
+                return Links(uc, uc).All(l => l.Type != ControlLink.enmType.CONFIG || l.State != ControlLink.enmControlState.READING && l.State != ControlLink.enmControlState.NOT_READED);
+            }, 20000), page.Name + " not read");
+            var bad = Links(uc, uc).Where(l => l.Type == ControlLink.enmType.CONFIG && (l.State == ControlLink.enmControlState.TIMEOUT || l.State == ControlLink.enmControlState.ERROR)).ToList();
+            Assert.True(bad.Count == 0, page.Name + ": " + string.Join(", ", bad.Select(l => l.Control.Name + " " + l.State)));
+            return uc;
+        }
+
+        [Theory]
+        [InlineData(SK2)]
+        [InlineData(SK3)]
+        [InlineData(SKR)]
+        [InlineData(LS2)]
+        public void EveryPageOpensAndReadsTheDevice(int type)
+        {
+            using (var s = new StandIn(null, false, type + ",3,4711,Door,v4.1a"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device(s, type, 3);
+                foreach (var def in dev.GetTabPages())
+                {
+                    GarrevexUserControl uc = Open(def.TabType, dev, form);
+                    for (int i = 0; i < 20; i++) { uc.TimerTick(); Application.DoEvents(); Thread.Sleep(20); }
+                    uc.Close();
+                }
+            }
+        }
+
+        /// <summary>The stand-in with Scankey2 key and group records (Scankey.cs link numbers) on each device number.</summary>
+        static StandIn Scankeys(params int[] nrs)
+        {
+            return new StandIn(null, false, string.Join("\" -d \"", nrs.Select(n => SK2 + "," + n + ",47" + n + ",Door" + n + ",v4.1a\" -k \"" + n + ",11294,3,255,11298,11291,11315\" -k \"" + n + ",11311,2,0,0,11309")));
+        }
+
+        /// <summary>The device as a new session sees it: nothing known but what it reads.</summary>
+        static Scankey Fresh(StandIn s, GarrevexDevice dev)
+        {
+            NetworkInterface.UnRegisterDevice(dev);
+            return (Scankey)Device(s, dev.DeviceId, dev.DeviceNr);
+        }
+
+        static bool Settle(Key k, Scankey dev, Key.keyState want)
+        {
+            return Wait(() => { k.TimerTick(dev); return k.State == want; });
+        }
+
+        /// <summary>Keys page jobs: add, read back, edit, delete a key (code, group) as tabPageScankeyKeys drives Key.</summary>
+        [Fact]
+        public void KeyAddReadEditDeleteRoundTrip()
+        {
+            using (var s = Scankeys(3))
+            {
+                var dev = (Scankey)Device(s, SK2, 3);
+                Key k = dev.GetKey(5);
+                k.Read(dev);
+                Assert.True(Settle(k, dev, Key.keyState.READ));
+                Assert.Equal(Key.keyStatus.NOT_USED, k.Status);
+
+                k.KeyCode = new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 };
+                k.GroupNr = 2;
+                k.Add(dev);
+                Assert.True(Settle(k, dev, Key.keyState.ADDED));
+                var reader = Fresh(s, dev);
+                Key back = reader.GetKey(5);
+                back.Read(reader);
+                Assert.True(Settle(back, reader, Key.keyState.READ));
+                Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, back.KeyCode);
+                Assert.Equal(2, back.GroupNr);
+                Assert.Equal(Key.keyStatus.USED, back.Status);
+
+                back.GroupNr = 7;
+                back.Edit(reader);
+                Assert.True(Settle(back, reader, Key.keyState.EDITED));
+                back.Delete(reader);
+                Assert.True(Settle(back, reader, Key.keyState.DELETED));
+                Key gone = (reader = Fresh(s, reader)).GetKey(5);
+                gone.Read(reader);
+                Assert.True(Settle(gone, reader, Key.keyState.READ));
+                Assert.Equal(Key.keyStatus.NOT_USED, gone.Status);
+            }
+        }
+
+        /// <summary>Groups page: a group's day times and output mask written and read back.</summary>
+        [Fact]
+        public void GroupTimesAndOutputsWriteAndReadBack()
+        {
+            using (var s = Scankeys(3))
+            {
+                var dev = (Scankey)Device(s, SK2, 3);
+                Group g = dev.GetGroupByNr(2);
+                for (int d = 0; d < 7; d++)
+                    g.GroupTimes.DayTimes[d].DayBytes = new[] { 8, 0, 17, 30, d, 1 };
+                g.Outputs = 2;
+                g.Save(dev);
+                Assert.True(Wait(() => { g.TimerTick(dev); return g.State == Group.groupState.WRITTEN; }, 15000), "not written: " + g.State);
+
+                var other = Fresh(s, dev);
+                Group r = other.GetGroupByNr(2);
+                r.Request(other);
+                Assert.True(Wait(() => { r.TimerTick(other); return r.State == Group.groupState.READ; }, 15000), "not read: " + r.State);
+                Assert.Equal(2, r.Outputs);
+                Assert.Equal(new[] { 8, 0, 17, 30, 6, 1 }, r.GroupTimes.DayTimes[6].DayBytes);
+            }
+        }
+
+        /// <summary>Copy keys to another device (Scankey.CopyKeysAsync as the keys page runs it), then a cancelled copy.</summary>
+        [Fact]
+        public void CopyKeysToOtherDeviceAndCancel()
+        {
+            using (var s = Scankeys(3, 4))
+            {
+                var src = (Scankey)Device(s, SK2, 3);
+                var dst = (Scankey)Device(s, SK2, 4);
+                Key k = src.GetKey(9);
+                k.KeyCode = new byte[] { 9, 8, 7, 6, 5, 4, 3, 2 };
+                k.GroupNr = 3;
+                k.Add(src);
+                Assert.True(Settle(k, src, Key.keyState.ADDED));
+
+                var results = new List<Scankey.CopyKeysAsyncResult>();
+                Scankey.CopyKeysAsync(new List<Key> { k }, src, dst, r => { lock (results) results.Add(r); });
+                Assert.True(Wait(() => { lock (results) return results.Count > 0 && results.Last().CopyIndex == 1 && results.Last().State == Scankey.enmCopyState.DONE; }, 30000),
+                    string.Join(",", results.Select(r => r.State + "/" + r.Error)));
+                Assert.DoesNotContain(results, r => r.State == Scankey.enmCopyState.ERROR);
+                Key copied = dst.GetKey(9);
+                copied.Read(dst);
+                Assert.True(Wait(() => { copied.TimerTick(dst); return copied.Status == Key.keyStatus.USED; }));
+                Assert.Equal(k.KeyCode, copied.KeyCode);
+
+                results.Clear();
+                Scankey.CopyKeysAsync(src.Keys.Take(50).ToList(), src, dst, r => { lock (results) results.Add(r); });
+                Assert.True(Wait(() => { lock (results) return results.Count > 0; }));
+                Scankey.CancelCopyKeys();
+                Assert.True(Wait(() => { lock (results) return results.Any(r => r.State == Scankey.enmCopyState.CANCELED); }, 10000));
+            }
+        }
+
+        static List<T> Find<T>(Control c) where T : Control
+        {
+            var r = new List<T>();
+            foreach (Control x in c.Controls) { if (x is T t) r.Add(t); r.AddRange(Find<T>(x)); }
+            return r;
+        }
+
+        /// <summary>Week clock page: a half hour clicked to day on the fourth clock is written and read back by a new page.</summary>
+        [Fact]
+        public void WeekClockHalfHourWrittenAndReadBack()
+        {
+            using (var s = new StandIn(null, false, LS2 + ",3,4711,Hall,v2.1a"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device(s, LS2, 3);
+                Type page = typeof(LansaVex.Tabpages.Lightswitch2.tabPageLightswitch2WeekClock);
+                GarrevexUserControl uc = Open(page, dev, form);
+                var plan = Find<WeekPlanningControl.WeekPlanningControl>(uc)[3];
+                Assert.True(Wait(() => { uc.TimerTick(); return plan.WeekPlan.DayPlans.All(d => d.HalfHours.All(h => h == 0)); }));
+                var seen = new List<string>();
+                NetworkInterface.EventMessageReceived += m => { lock (seen) if (m.Link >= 13828 && m.Link < 14100) seen.Add(m.Link + ":" + BitConverter.ToString(m.Data ?? new byte[0])); };
+                plan.WeekPlan.DayPlans[2].HalfHours[17] = -1;
+                uc.Write();
+                Wait(() => { uc.TimerTick(); return false; }, 1500);
+                uc.Close();
+
+                uc = Open(page, dev, form);
+                plan = Find<WeekPlanningControl.WeekPlanningControl>(uc)[3];
+                Find<TabControl>(uc)[0].SelectedIndex = 3;
+                uc.Read();
+                Assert.True(Wait(() => { uc.TimerTick(); return plan.WeekPlan.DayPlans[2].HalfHours[17] == -1; }), "not read back " + string.Join(" ", seen));
+                Assert.Equal(1, plan.WeekPlan.DayPlans.Sum(d => d.HalfHours.Count(h => h != 0)));
+                Assert.All(Find<WeekPlanningControl.WeekPlanningControl>(uc).Take(3), p => Assert.All(p.WeekPlan.DayPlans, d => Assert.DoesNotContain(-1, d.HalfHours)));
+            }
+        }
+    }
+}
