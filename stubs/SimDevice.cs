@@ -43,6 +43,15 @@ namespace DeviceStandIn
             foreach (DataSettingTable t in device.DataSettingsTables)
                 foreach (DataSetting ds in t.DataSettings)
                     store[ds.Link] = new byte[ds.DataBytes];
+            // links of the class's Links enums without a data setting (INFO, ACT): unknown width
+            for (Type t = device.GetType(); t != null; t = t.BaseType)
+            {
+                Type e = t.GetNestedType("Links");
+                if (e != null && e.IsEnum)
+                    foreach (object v in Enum.GetValues(e))
+                        if (!store.ContainsKey(Convert.ToInt32(v) & 0x7FFF))
+                            store[Convert.ToInt32(v) & 0x7FFF] = new byte[0];
+            }
             nameLinks.AddRange(device.GetNameLinks());
             foreach (int l in nameLinks)
                 if (!store.ContainsKey(l) || store[l].Length == 0)

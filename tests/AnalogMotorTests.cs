@@ -51,6 +51,7 @@ namespace Tests
             dev.DeviceNr = nr;
             dev.Connection = con;
             NetworkInterface.RegisterDevice(dev);
+            Assert.True(Wait(() => { dev.GetDefaultData(); return dev.SoftwareVersionReceived; }), "no version");
             return dev;
         }
 

@@ -29,7 +29,7 @@ namespace Tests
         static KeylockMulticomTests()
         {
             BroadcastAddress.Address = IPAddress.Loopback;
-            NetworkInterface.Start();
+            NetworkInterface.Start(); log4net.Config.BasicConfigurator.Configure(); /*RB2DEBUG*/
         }
 
         static bool Wait(Func<bool> done, int ms = 8000)
@@ -165,7 +165,7 @@ namespace Tests
         }
 
         /// <summary>Backup with extras (codes and names, master code from the project) and restore onto the device.</summary>
-        [Fact(Skip = "Keylock.ConvertByteArrToString reads ds.Options of DTYPE_CANSPEED, which no data type defines: NRE, the CANBUSSPEED reply is dropped and the backup stalls")]
+        [Fact]
         public void KeylockBackupAndRestoreCarryCodesAndNames()
         {
             using (var s = new StandIn(null, false, KL))

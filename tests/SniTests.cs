@@ -136,7 +136,6 @@ namespace Tests
                 Assert.Equal("192.168.1.10", Find<TextBox>(uc, "txtBoxIpAddress").Text);
                 Assert.Equal("192.168.1.10 255.255.255.0 192.168.1.1 192.168.1.2", xport());
 
-
                 Find<RadioButton>(uc, "radioManual").Checked = true;
                 Find<TextBox>(uc, "txtBoxIpAddress").Text = "10.0.0.20";
                 Find<TextBox>(uc, "txtBoxSubnet").Text = "255.0.0.0";

@@ -57,6 +57,15 @@ namespace BelriNia.Data.DataTypes
         protected override string[] options => new[] { "NO", "NC" };
     }
 
+    /// <summary>
+    /// CAN-bus speed setting; its choices are the speed codes the device stores (0 and 2), as no
+    /// speed names are given.
+    /// </summary>
+    public class DTYPE_CANSPEED : DTYPE_BOOL
+    {
+        protected override string[] options => new[] { "0", "2" };
+    }
+
     public class DTYPE_BOOL_MINSEC : DTYPE_BOOL
     {
         protected override string[] options => new[] { tr("txtSecondShort", "s"), tr("txtMinuteShort", "min") };

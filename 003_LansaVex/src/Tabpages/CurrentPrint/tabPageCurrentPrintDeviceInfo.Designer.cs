@@ -69,8 +69,8 @@ namespace LansaVex.Tabpages.CurrentPrint
             this.grpInputs.Text = "Inputs";
             this.grpInputs.Name = "grpInputs";
             this.tblInputs.AutoSize = true;
+            this.tblInputs.Location = new System.Drawing.Point(6, 19);
             this.tblInputs.ColumnCount = 3;
-            this.tblInputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputs.Name = "tblInputs";
             this.grpInputs.Controls.Add(this.tblInputs);
             this.lblOpen1.AutoSize = true;
@@ -114,8 +114,8 @@ namespace LansaVex.Tabpages.CurrentPrint
             this.grpSettings.Text = "Settings";
             this.grpSettings.Name = "grpSettings";
             this.tblSettings.AutoSize = true;
+            this.tblSettings.Location = new System.Drawing.Point(6, 19);
             this.tblSettings.ColumnCount = 3;
-            this.tblSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSettings.Name = "tblSettings";
             this.grpSettings.Controls.Add(this.tblSettings);
             this.lblEmpty5.AutoSize = true;

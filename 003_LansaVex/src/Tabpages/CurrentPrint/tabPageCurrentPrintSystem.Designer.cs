@@ -44,8 +44,8 @@ namespace LansaVex.Tabpages.CurrentPrint
             this.grpCalibration.Text = "Calibration";
             this.grpCalibration.Name = "grpCalibration";
             this.tblCalibration.AutoSize = true;
+            this.tblCalibration.Location = new System.Drawing.Point(6, 19);
             this.tblCalibration.ColumnCount = 3;
-            this.tblCalibration.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblCalibration.Name = "tblCalibration";
             this.grpCalibration.Controls.Add(this.tblCalibration);
             this.txtCurrent4mA.AutoSize = true;

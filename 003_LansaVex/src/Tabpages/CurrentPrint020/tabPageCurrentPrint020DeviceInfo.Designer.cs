@@ -70,8 +70,8 @@ namespace LansaVex.Tabpages.CurrentPrint020
             this.grpIoInfo.Text = "IO info";
             this.grpIoInfo.Name = "grpIoInfo";
             this.tblIoInfo.AutoSize = true;
+            this.tblIoInfo.Location = new System.Drawing.Point(6, 19);
             this.tblIoInfo.ColumnCount = 3;
-            this.tblIoInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblIoInfo.Name = "tblIoInfo";
             this.grpIoInfo.Controls.Add(this.tblIoInfo);
             this.txtButton.AutoSize = true;
@@ -115,8 +115,8 @@ namespace LansaVex.Tabpages.CurrentPrint020
             this.grpSettings.Text = "Settings";
             this.grpSettings.Name = "grpSettings";
             this.tblSettings.AutoSize = true;
+            this.tblSettings.Location = new System.Drawing.Point(6, 19);
             this.tblSettings.ColumnCount = 3;
-            this.tblSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSettings.Name = "tblSettings";
             this.grpSettings.Controls.Add(this.tblSettings);
             this.lblEmpty5.AutoSize = true;

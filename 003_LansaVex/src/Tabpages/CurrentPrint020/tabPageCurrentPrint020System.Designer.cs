@@ -54,8 +54,8 @@ namespace LansaVex.Tabpages.CurrentPrint020
             this.grpCalibration.Text = "Calibration";
             this.grpCalibration.Name = "grpCalibration";
             this.tblCalibration.AutoSize = true;
+            this.tblCalibration.Location = new System.Drawing.Point(6, 19);
             this.tblCalibration.ColumnCount = 3;
-            this.tblCalibration.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblCalibration.Name = "tblCalibration";
             this.grpCalibration.Controls.Add(this.tblCalibration);
             this.txtCurrent0mA.AutoSize = true;

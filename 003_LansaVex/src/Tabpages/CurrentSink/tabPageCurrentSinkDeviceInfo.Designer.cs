@@ -65,8 +65,8 @@ namespace LansaVex.Tabpages.CurrentSink
             this.grpInputInfo.Text = "Input info";
             this.grpInputInfo.Name = "grpInputInfo";
             this.tblInputInfo.AutoSize = true;
+            this.tblInputInfo.Location = new System.Drawing.Point(6, 19);
             this.tblInputInfo.ColumnCount = 3;
-            this.tblInputInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputInfo.Name = "tblInputInfo";
             this.grpInputInfo.Controls.Add(this.tblInputInfo);
             this.txtCurrentIn.AutoSize = true;
@@ -101,8 +101,8 @@ namespace LansaVex.Tabpages.CurrentSink
             this.grpOutputInfo.Text = "Output info";
             this.grpOutputInfo.Name = "grpOutputInfo";
             this.tblOutputInfo.AutoSize = true;
+            this.tblOutputInfo.Location = new System.Drawing.Point(6, 19);
             this.tblOutputInfo.ColumnCount = 3;
-            this.tblOutputInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputInfo.Name = "tblOutputInfo";
             this.grpOutputInfo.Controls.Add(this.tblOutputInfo);
             this.txtDesired.AutoSize = true;
@@ -128,8 +128,8 @@ namespace LansaVex.Tabpages.CurrentSink
             this.grpSettings.Text = "Settings";
             this.grpSettings.Name = "grpSettings";
             this.tblSettings.AutoSize = true;
+            this.tblSettings.Location = new System.Drawing.Point(6, 19);
             this.tblSettings.ColumnCount = 3;
-            this.tblSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSettings.Name = "tblSettings";
             this.grpSettings.Controls.Add(this.tblSettings);
             this.txtDrivetimeInc.AutoSize = true;

@@ -72,8 +72,8 @@ namespace LansaVex.Tabpages.CurrentSplitter
             this.grpInputInfo.Text = "Input info";
             this.grpInputInfo.Name = "grpInputInfo";
             this.tblInputInfo.AutoSize = true;
+            this.tblInputInfo.Location = new System.Drawing.Point(6, 19);
             this.tblInputInfo.ColumnCount = 3;
-            this.tblInputInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputInfo.Name = "tblInputInfo";
             this.grpInputInfo.Controls.Add(this.tblInputInfo);
             this.txtCurrentIn.AutoSize = true;
@@ -108,8 +108,8 @@ namespace LansaVex.Tabpages.CurrentSplitter
             this.grpOutputs.Text = "Outputs";
             this.grpOutputs.Name = "grpOutputs";
             this.tblOutputs.AutoSize = true;
+            this.tblOutputs.Location = new System.Drawing.Point(6, 19);
             this.tblOutputs.ColumnCount = 3;
-            this.tblOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputs.Name = "tblOutputs";
             this.grpOutputs.Controls.Add(this.tblOutputs);
             this.txtOutput.AutoSize = true;

@@ -54,8 +54,8 @@ namespace LansaVex.Tabpages.CurrentSplitter
             this.grpInputCalibration.Text = "Input calibration";
             this.grpInputCalibration.Name = "grpInputCalibration";
             this.tblInputCalibration.AutoSize = true;
+            this.tblInputCalibration.Location = new System.Drawing.Point(6, 19);
             this.tblInputCalibration.ColumnCount = 3;
-            this.tblInputCalibration.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputCalibration.Name = "tblInputCalibration";
             this.grpInputCalibration.Controls.Add(this.tblInputCalibration);
             this.txtCurrent4mA.AutoSize = true;
@@ -81,8 +81,8 @@ namespace LansaVex.Tabpages.CurrentSplitter
             this.grpOutputCalibration.Text = "Output calibration";
             this.grpOutputCalibration.Name = "grpOutputCalibration";
             this.tblOutputCalibration.AutoSize = true;
+            this.tblOutputCalibration.Location = new System.Drawing.Point(6, 19);
             this.tblOutputCalibration.ColumnCount = 3;
-            this.tblOutputCalibration.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputCalibration.Name = "tblOutputCalibration";
             this.grpOutputCalibration.Controls.Add(this.tblOutputCalibration);
             this.lblEmpty3.AutoSize = true;

@@ -85,8 +85,8 @@ namespace LansaVex.Tabpages.CurrentSplitter4V
             this.grpInputInfo.Text = "Input info";
             this.grpInputInfo.Name = "grpInputInfo";
             this.tblInputInfo.AutoSize = true;
+            this.tblInputInfo.Location = new System.Drawing.Point(6, 19);
             this.tblInputInfo.ColumnCount = 3;
-            this.tblInputInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputInfo.Name = "tblInputInfo";
             this.grpInputInfo.Controls.Add(this.tblInputInfo);
             this.txtButton.AutoSize = true;
@@ -139,8 +139,8 @@ namespace LansaVex.Tabpages.CurrentSplitter4V
             this.grpOutputInfo.Text = "Output info";
             this.grpOutputInfo.Name = "grpOutputInfo";
             this.tblOutputInfo.AutoSize = true;
+            this.tblOutputInfo.Location = new System.Drawing.Point(6, 19);
             this.tblOutputInfo.ColumnCount = 3;
-            this.tblOutputInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputInfo.Name = "tblOutputInfo";
             this.grpOutputInfo.Controls.Add(this.tblOutputInfo);
             this.lblEmpty6.AutoSize = true;
@@ -199,8 +199,8 @@ namespace LansaVex.Tabpages.CurrentSplitter4V
             this.grpOutputs.Text = "Outputs";
             this.grpOutputs.Name = "grpOutputs";
             this.tblOutputs.AutoSize = true;
+            this.tblOutputs.Location = new System.Drawing.Point(6, 19);
             this.tblOutputs.ColumnCount = 3;
-            this.tblOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputs.Name = "tblOutputs";
             this.grpOutputs.Controls.Add(this.tblOutputs);
             this.txtDrivetime.AutoSize = true;

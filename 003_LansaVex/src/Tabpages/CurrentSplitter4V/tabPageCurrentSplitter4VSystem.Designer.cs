@@ -69,8 +69,8 @@ namespace LansaVex.Tabpages.CurrentSplitter4V
             this.grpCalibration.Text = "Calibration";
             this.grpCalibration.Name = "grpCalibration";
             this.tblCalibration.AutoSize = true;
+            this.tblCalibration.Location = new System.Drawing.Point(6, 19);
             this.tblCalibration.ColumnCount = 3;
-            this.tblCalibration.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblCalibration.Name = "tblCalibration";
             this.grpCalibration.Controls.Add(this.tblCalibration);
             this.grpInputCalibration.AutoSize = true;
@@ -78,8 +78,8 @@ namespace LansaVex.Tabpages.CurrentSplitter4V
             this.grpInputCalibration.Text = "Input calibration";
             this.grpInputCalibration.Name = "grpInputCalibration";
             this.tblInputCalibration.AutoSize = true;
+            this.tblInputCalibration.Location = new System.Drawing.Point(6, 19);
             this.tblInputCalibration.ColumnCount = 3;
-            this.tblInputCalibration.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputCalibration.Name = "tblInputCalibration";
             this.grpInputCalibration.Controls.Add(this.tblInputCalibration);
             this.txtCurrent0mA.AutoSize = true;
@@ -144,8 +144,8 @@ namespace LansaVex.Tabpages.CurrentSplitter4V
             this.grpOutputCalibration.Text = "Output calibration";
             this.grpOutputCalibration.Name = "grpOutputCalibration";
             this.tblOutputCalibration.AutoSize = true;
+            this.tblOutputCalibration.Location = new System.Drawing.Point(6, 19);
             this.tblOutputCalibration.ColumnCount = 3;
-            this.tblOutputCalibration.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputCalibration.Name = "tblOutputCalibration";
             this.grpOutputCalibration.Controls.Add(this.tblOutputCalibration);
             this.lblEmpty4.AutoSize = true;

@@ -68,8 +68,8 @@ namespace LansaVex.Tabpages.EC_Controller
             this.grpControl.Text = "Control";
             this.grpControl.Name = "grpControl";
             this.tblControl.AutoSize = true;
+            this.tblControl.Location = new System.Drawing.Point(6, 19);
             this.tblControl.ColumnCount = 3;
-            this.tblControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblControl.Name = "tblControl";
             this.grpControl.Controls.Add(this.tblControl);
             this.txtSetpoint.AutoSize = true;
@@ -87,8 +87,8 @@ namespace LansaVex.Tabpages.EC_Controller
             this.grpSettings.Text = "Settings";
             this.grpSettings.Name = "grpSettings";
             this.tblSettings.AutoSize = true;
+            this.tblSettings.Location = new System.Drawing.Point(6, 19);
             this.tblSettings.ColumnCount = 3;
-            this.tblSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSettings.Name = "tblSettings";
             this.grpSettings.Controls.Add(this.tblSettings);
             this.txtDeadzone.AutoSize = true;
@@ -136,8 +136,8 @@ namespace LansaVex.Tabpages.EC_Controller
             this.grpValves.Text = "Valves";
             this.grpValves.Name = "grpValves";
             this.tblValves.AutoSize = true;
+            this.tblValves.Location = new System.Drawing.Point(6, 19);
             this.tblValves.ColumnCount = 3;
-            this.tblValves.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblValves.Name = "tblValves";
             this.grpValves.Controls.Add(this.tblValves);
             this.txtValveAType.AutoSize = true;

@@ -48,8 +48,8 @@ namespace LansaVex.Tabpages.EC_Controller
             this.grpDisplay.Text = "Display";
             this.grpDisplay.Name = "grpDisplay";
             this.tblDisplay.AutoSize = true;
+            this.tblDisplay.Location = new System.Drawing.Point(6, 19);
             this.tblDisplay.ColumnCount = 3;
-            this.tblDisplay.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblDisplay.Name = "tblDisplay";
             this.grpDisplay.Controls.Add(this.tblDisplay);
             this.txtLanguage.AutoSize = true;
@@ -83,8 +83,8 @@ namespace LansaVex.Tabpages.EC_Controller
             this.grpPincode.Text = "Pincode";
             this.grpPincode.Name = "grpPincode";
             this.tblPincode.AutoSize = true;
+            this.tblPincode.Location = new System.Drawing.Point(6, 19);
             this.tblPincode.ColumnCount = 3;
-            this.tblPincode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPincode.Name = "tblPincode";
             this.grpPincode.Controls.Add(this.tblPincode);
             this.txtEnabled.AutoSize = true;

@@ -76,7 +76,6 @@ namespace LansaVex.Tabpages.EC_Controller
             this.table.WrapContents = false;
             this.table.Name = "table";
             this.ucECControllerMeasurementInfo1.Name = "ucECControllerMeasurementInfo1";
-            this.tabMeasurements.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabMeasurements.Size = new System.Drawing.Size(580, 420);
             this.tabMeasurements.Name = "tabMeasurements";
             this.tabPageEC.Text = "EC";
@@ -93,8 +92,8 @@ namespace LansaVex.Tabpages.EC_Controller
             this.grpSensor.Text = "Sensor";
             this.grpSensor.Name = "grpSensor";
             this.tblSensor.AutoSize = true;
+            this.tblSensor.Location = new System.Drawing.Point(6, 19);
             this.tblSensor.ColumnCount = 3;
-            this.tblSensor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSensor.Name = "tblSensor";
             this.grpSensor.Controls.Add(this.tblSensor);
             this.txtSensorIndex.AutoSize = true;
@@ -131,8 +130,8 @@ namespace LansaVex.Tabpages.EC_Controller
             this.grpLimits.Text = "Limits";
             this.grpLimits.Name = "grpLimits";
             this.tblLimits.AutoSize = true;
+            this.tblLimits.Location = new System.Drawing.Point(6, 19);
             this.tblLimits.ColumnCount = 3;
-            this.tblLimits.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblLimits.Name = "tblLimits";
             this.grpLimits.Controls.Add(this.tblLimits);
             this.lblEmpty2.AutoSize = true;
@@ -197,8 +196,8 @@ namespace LansaVex.Tabpages.EC_Controller
             this.grpLimits2.Text = "Limits";
             this.grpLimits2.Name = "grpLimits2";
             this.tblLimits2.AutoSize = true;
+            this.tblLimits2.Location = new System.Drawing.Point(6, 19);
             this.tblLimits2.ColumnCount = 3;
-            this.tblLimits2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblLimits2.Name = "tblLimits2";
             this.grpLimits2.Controls.Add(this.tblLimits2);
             this.lblEmpty5.AutoSize = true;

@@ -53,8 +53,8 @@ namespace LansaVex.Tabpages.EC_Controller
             this.grpSystemInfo.Text = "System info";
             this.grpSystemInfo.Name = "grpSystemInfo";
             this.tblSystemInfo.AutoSize = true;
+            this.tblSystemInfo.Location = new System.Drawing.Point(6, 19);
             this.tblSystemInfo.ColumnCount = 3;
-            this.tblSystemInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSystemInfo.Name = "tblSystemInfo";
             this.grpSystemInfo.Controls.Add(this.tblSystemInfo);
             this.txtSupplyVoltage.AutoSize = true;
@@ -80,8 +80,8 @@ namespace LansaVex.Tabpages.EC_Controller
             this.grpCanBus.Text = "CAN bus";
             this.grpCanBus.Name = "grpCanBus";
             this.tblCanBus.AutoSize = true;
+            this.tblCanBus.Location = new System.Drawing.Point(6, 19);
             this.tblCanBus.ColumnCount = 3;
-            this.tblCanBus.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblCanBus.Name = "tblCanBus";
             this.grpCanBus.Controls.Add(this.tblCanBus);
             this.txtCanbusSpeed.AutoSize = true;
@@ -107,8 +107,8 @@ namespace LansaVex.Tabpages.EC_Controller
             this.grpAdvanced.Text = "Advanced";
             this.grpAdvanced.Name = "grpAdvanced";
             this.tblAdvanced.AutoSize = true;
+            this.tblAdvanced.Location = new System.Drawing.Point(6, 19);
             this.tblAdvanced.ColumnCount = 3;
-            this.tblAdvanced.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAdvanced.Name = "tblAdvanced";
             this.grpAdvanced.Controls.Add(this.tblAdvanced);
             this.txtDebuglevel.AutoSize = true;

@@ -81,8 +81,8 @@ namespace LansaVex.Tabpages.General
             this.grpStatus.Text = "Status";
             this.grpStatus.Name = "grpStatus";
             this.tblStatus.AutoSize = true;
+            this.tblStatus.Location = new System.Drawing.Point(6, 19);
             this.tblStatus.ColumnCount = 3;
-            this.tblStatus.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblStatus.Name = "tblStatus";
             this.grpStatus.Controls.Add(this.tblStatus);
             this.txtUnlockStatus.AutoSize = true;
@@ -99,8 +99,8 @@ namespace LansaVex.Tabpages.General
             this.grpUnlock.Text = "Unlock";
             this.grpUnlock.Name = "grpUnlock";
             this.tblUnlock.AutoSize = true;
+            this.tblUnlock.Location = new System.Drawing.Point(6, 19);
             this.tblUnlock.ColumnCount = 1;
-            this.tblUnlock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblUnlock.Name = "tblUnlock";
             this.grpUnlock.Controls.Add(this.tblUnlock);
             this.txtUnlock.AutoSize = true;
@@ -126,8 +126,8 @@ namespace LansaVex.Tabpages.General
             this.grpUnlockLong.Text = "Unlock long";
             this.grpUnlockLong.Name = "grpUnlockLong";
             this.tblUnlockLong.AutoSize = true;
+            this.tblUnlockLong.Location = new System.Drawing.Point(6, 19);
             this.tblUnlockLong.ColumnCount = 3;
-            this.tblUnlockLong.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblUnlockLong.Name = "tblUnlockLong";
             this.grpUnlockLong.Controls.Add(this.tblUnlockLong);
             this.txtMakeSureLockLong.AutoSize = true;
@@ -165,8 +165,8 @@ namespace LansaVex.Tabpages.General
             this.grpOpen.Text = "Open";
             this.grpOpen.Name = "grpOpen";
             this.tblOpen.AutoSize = true;
+            this.tblOpen.Location = new System.Drawing.Point(6, 19);
             this.tblOpen.ColumnCount = 3;
-            this.tblOpen.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOpen.Name = "tblOpen";
             this.grpOpen.Controls.Add(this.tblOpen);
             this.btnOpen.AutoSize = true;
@@ -184,8 +184,8 @@ namespace LansaVex.Tabpages.General
             this.grpOutputStatus.Text = "Output status";
             this.grpOutputStatus.Name = "grpOutputStatus";
             this.tblOutputStatus.AutoSize = true;
+            this.tblOutputStatus.Location = new System.Drawing.Point(6, 19);
             this.tblOutputStatus.ColumnCount = 3;
-            this.tblOutputStatus.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputStatus.Name = "tblOutputStatus";
             this.grpOutputStatus.Controls.Add(this.tblOutputStatus);
             this.txtRelais.AutoSize = true;

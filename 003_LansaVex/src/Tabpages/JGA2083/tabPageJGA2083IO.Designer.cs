@@ -239,7 +239,6 @@ namespace LansaVex.Tabpages.JGA2083
             this.table.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.table.WrapContents = false;
             this.table.Name = "table";
-            this.tabIO.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabIO.Size = new System.Drawing.Size(580, 420);
             this.tabIO.Name = "tabIO";
             this.tabPageAnalogIn.Text = "Analog in";
@@ -266,8 +265,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpAnalogOut1.Text = "Analog out 1";
             this.grpAnalogOut1.Name = "grpAnalogOut1";
             this.tblAnalogOut1.AutoSize = true;
+            this.tblAnalogOut1.Location = new System.Drawing.Point(6, 19);
             this.tblAnalogOut1.ColumnCount = 3;
-            this.tblAnalogOut1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAnalogOut1.Name = "tblAnalogOut1";
             this.grpAnalogOut1.Controls.Add(this.tblAnalogOut1);
             this.lblAnalogOutStatus1.AutoSize = true;
@@ -343,8 +342,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpAnalogOut2.Text = "Analog out 2";
             this.grpAnalogOut2.Name = "grpAnalogOut2";
             this.tblAnalogOut2.AutoSize = true;
+            this.tblAnalogOut2.Location = new System.Drawing.Point(6, 19);
             this.tblAnalogOut2.ColumnCount = 3;
-            this.tblAnalogOut2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAnalogOut2.Name = "tblAnalogOut2";
             this.grpAnalogOut2.Controls.Add(this.tblAnalogOut2);
             this.lblAnalogOutStatus2.AutoSize = true;
@@ -439,8 +438,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpOutput1.Text = "Output 1";
             this.grpOutput1.Name = "grpOutput1";
             this.tblOutput1.AutoSize = true;
+            this.tblOutput1.Location = new System.Drawing.Point(6, 19);
             this.tblOutput1.ColumnCount = 3;
-            this.tblOutput1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutput1.Name = "tblOutput1";
             this.grpOutput1.Controls.Add(this.tblOutput1);
             this.lblOutputUsed1.AutoSize = true;
@@ -495,8 +494,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpOutput2.Text = "Output 2";
             this.grpOutput2.Name = "grpOutput2";
             this.tblOutput2.AutoSize = true;
+            this.tblOutput2.Location = new System.Drawing.Point(6, 19);
             this.tblOutput2.ColumnCount = 3;
-            this.tblOutput2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutput2.Name = "tblOutput2";
             this.grpOutput2.Controls.Add(this.tblOutput2);
             this.lblOutputUsed2.AutoSize = true;
@@ -551,8 +550,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpOutput3.Text = "Output 3";
             this.grpOutput3.Name = "grpOutput3";
             this.tblOutput3.AutoSize = true;
+            this.tblOutput3.Location = new System.Drawing.Point(6, 19);
             this.tblOutput3.ColumnCount = 3;
-            this.tblOutput3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutput3.Name = "tblOutput3";
             this.grpOutput3.Controls.Add(this.tblOutput3);
             this.lblOutputUsed3.AutoSize = true;
@@ -607,8 +606,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpOutput4.Text = "Output 4";
             this.grpOutput4.Name = "grpOutput4";
             this.tblOutput4.AutoSize = true;
+            this.tblOutput4.Location = new System.Drawing.Point(6, 19);
             this.tblOutput4.ColumnCount = 3;
-            this.tblOutput4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutput4.Name = "tblOutput4";
             this.grpOutput4.Controls.Add(this.tblOutput4);
             this.lblOutputUsed4.AutoSize = true;
@@ -672,8 +671,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpRelay1.Text = "Relay 1";
             this.grpRelay1.Name = "grpRelay1";
             this.tblRelay1.AutoSize = true;
+            this.tblRelay1.Location = new System.Drawing.Point(6, 19);
             this.tblRelay1.ColumnCount = 3;
-            this.tblRelay1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblRelay1.Name = "tblRelay1";
             this.grpRelay1.Controls.Add(this.tblRelay1);
             this.lblRelayUsed1.AutoSize = true;
@@ -710,8 +709,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpRelay2.Text = "Relay 2";
             this.grpRelay2.Name = "grpRelay2";
             this.tblRelay2.AutoSize = true;
+            this.tblRelay2.Location = new System.Drawing.Point(6, 19);
             this.tblRelay2.ColumnCount = 3;
-            this.tblRelay2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblRelay2.Name = "tblRelay2";
             this.grpRelay2.Controls.Add(this.tblRelay2);
             this.lblRelayUsed2.AutoSize = true;
@@ -748,8 +747,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpRelay3.Text = "Relay 3";
             this.grpRelay3.Name = "grpRelay3";
             this.tblRelay3.AutoSize = true;
+            this.tblRelay3.Location = new System.Drawing.Point(6, 19);
             this.tblRelay3.ColumnCount = 3;
-            this.tblRelay3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblRelay3.Name = "tblRelay3";
             this.grpRelay3.Controls.Add(this.tblRelay3);
             this.lblRelayUsed3.AutoSize = true;
@@ -786,8 +785,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpRelay4.Text = "Relay 4";
             this.grpRelay4.Name = "grpRelay4";
             this.tblRelay4.AutoSize = true;
+            this.tblRelay4.Location = new System.Drawing.Point(6, 19);
             this.tblRelay4.ColumnCount = 3;
-            this.tblRelay4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblRelay4.Name = "tblRelay4";
             this.grpRelay4.Controls.Add(this.tblRelay4);
             this.lblRelayUsed4.AutoSize = true;
@@ -824,8 +823,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpRelay5.Text = "Relay 5";
             this.grpRelay5.Name = "grpRelay5";
             this.tblRelay5.AutoSize = true;
+            this.tblRelay5.Location = new System.Drawing.Point(6, 19);
             this.tblRelay5.ColumnCount = 3;
-            this.tblRelay5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblRelay5.Name = "tblRelay5";
             this.grpRelay5.Controls.Add(this.tblRelay5);
             this.lblRelayUsed5.AutoSize = true;
@@ -862,8 +861,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpRelay6.Text = "Relay 6";
             this.grpRelay6.Name = "grpRelay6";
             this.tblRelay6.AutoSize = true;
+            this.tblRelay6.Location = new System.Drawing.Point(6, 19);
             this.tblRelay6.ColumnCount = 3;
-            this.tblRelay6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblRelay6.Name = "tblRelay6";
             this.grpRelay6.Controls.Add(this.tblRelay6);
             this.lblRelayUsed6.AutoSize = true;
@@ -900,8 +899,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpRelay7.Text = "Relay 7";
             this.grpRelay7.Name = "grpRelay7";
             this.tblRelay7.AutoSize = true;
+            this.tblRelay7.Location = new System.Drawing.Point(6, 19);
             this.tblRelay7.ColumnCount = 3;
-            this.tblRelay7.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblRelay7.Name = "tblRelay7";
             this.grpRelay7.Controls.Add(this.tblRelay7);
             this.lblRelayUsed7.AutoSize = true;
@@ -938,8 +937,8 @@ namespace LansaVex.Tabpages.JGA2083
             this.grpRelay8.Text = "Relay 8";
             this.grpRelay8.Name = "grpRelay8";
             this.tblRelay8.AutoSize = true;
+            this.tblRelay8.Location = new System.Drawing.Point(6, 19);
             this.tblRelay8.ColumnCount = 3;
-            this.tblRelay8.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblRelay8.Name = "tblRelay8";
             this.grpRelay8.Controls.Add(this.tblRelay8);
             this.lblRelayUsed8.AutoSize = true;

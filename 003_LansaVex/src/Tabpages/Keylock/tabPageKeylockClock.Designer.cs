@@ -55,8 +55,8 @@ namespace LansaVex.Tabpages.Keylock
             this.grpTime.Text = "Time";
             this.grpTime.Name = "grpTime";
             this.tblTime.AutoSize = true;
+            this.tblTime.Location = new System.Drawing.Point(6, 19);
             this.tblTime.ColumnCount = 3;
-            this.tblTime.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblTime.Name = "tblTime";
             this.grpTime.Controls.Add(this.tblTime);
             this.txtTimeInDevice.AutoSize = true;
@@ -106,8 +106,8 @@ namespace LansaVex.Tabpages.Keylock
             this.grpClockSettings.Text = "Clock Settings";
             this.grpClockSettings.Name = "grpClockSettings";
             this.tblClockSettings.AutoSize = true;
+            this.tblClockSettings.Location = new System.Drawing.Point(6, 19);
             this.tblClockSettings.ColumnCount = 3;
-            this.tblClockSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblClockSettings.Name = "tblClockSettings";
             this.grpClockSettings.Controls.Add(this.tblClockSettings);
             this.txtTimezone.AutoSize = true;

@@ -176,8 +176,8 @@ namespace LansaVex.Tabpages.Keylock
             this.grpMastercode.Text = "Mastercode";
             this.grpMastercode.Name = "grpMastercode";
             this.tblMastercode.AutoSize = true;
+            this.tblMastercode.Location = new System.Drawing.Point(6, 19);
             this.tblMastercode.ColumnCount = 3;
-            this.tblMastercode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblMastercode.Name = "tblMastercode";
             this.grpMastercode.Controls.Add(this.tblMastercode);
             this.txtMastercode.AutoSize = true;
@@ -239,8 +239,8 @@ namespace LansaVex.Tabpages.Keylock
             this.grpCode.Text = "Code";
             this.grpCode.Name = "grpCode";
             this.tblCode.AutoSize = true;
+            this.tblCode.Location = new System.Drawing.Point(6, 19);
             this.tblCode.ColumnCount = 3;
-            this.tblCode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblCode.Name = "tblCode";
             this.grpCode.Controls.Add(this.tblCode);
             this.txtKeycode.AutoSize = true;

@@ -57,8 +57,8 @@ namespace LansaVex.Tabpages.Keylock
             this.grpDriverFunction.Text = "Driver Function";
             this.grpDriverFunction.Name = "grpDriverFunction";
             this.tblDriverFunction.AutoSize = true;
+            this.tblDriverFunction.Location = new System.Drawing.Point(6, 19);
             this.tblDriverFunction.ColumnCount = 3;
-            this.tblDriverFunction.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblDriverFunction.Name = "tblDriverFunction";
             this.grpDriverFunction.Controls.Add(this.tblDriverFunction);
             this.txtDriverFunction.AutoSize = true;
@@ -74,8 +74,8 @@ namespace LansaVex.Tabpages.Keylock
             this.grpOptions.Text = "Options";
             this.grpOptions.Name = "grpOptions";
             this.tblOptions.AutoSize = true;
+            this.tblOptions.Location = new System.Drawing.Point(6, 19);
             this.tblOptions.ColumnCount = 3;
-            this.tblOptions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOptions.Name = "tblOptions";
             this.grpOptions.Controls.Add(this.tblOptions);
             this.txtIntruderDetection.AutoSize = true;
@@ -116,8 +116,8 @@ namespace LansaVex.Tabpages.Keylock
             this.grpFactory.Text = "Factory";
             this.grpFactory.Name = "grpFactory";
             this.tblFactory.AutoSize = true;
+            this.tblFactory.Location = new System.Drawing.Point(6, 19);
             this.tblFactory.ColumnCount = 3;
-            this.tblFactory.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblFactory.Name = "tblFactory";
             this.grpFactory.Controls.Add(this.tblFactory);
             this.txtResetFactory.AutoSize = true;

@@ -83,8 +83,8 @@ namespace LansaVex.Tabpages.Keylock
             this.grpInputs.Text = "Inputs";
             this.grpInputs.Name = "grpInputs";
             this.tblInputs.AutoSize = true;
+            this.tblInputs.Location = new System.Drawing.Point(6, 19);
             this.tblInputs.ColumnCount = 3;
-            this.tblInputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputs.Name = "tblInputs";
             this.grpInputs.Controls.Add(this.tblInputs);
             this.txtType.AutoSize = true;
@@ -115,8 +115,8 @@ namespace LansaVex.Tabpages.Keylock
             this.grpOutputs.Text = "Outputs";
             this.grpOutputs.Name = "grpOutputs";
             this.tblOutputs.AutoSize = true;
+            this.tblOutputs.Location = new System.Drawing.Point(6, 19);
             this.tblOutputs.ColumnCount = 3;
-            this.tblOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputs.Name = "tblOutputs";
             this.grpOutputs.Controls.Add(this.tblOutputs);
             this.txtType2.AutoSize = true;
@@ -194,8 +194,8 @@ namespace LansaVex.Tabpages.Keylock
             this.grpPulsPause.Text = "Puls Pause";
             this.grpPulsPause.Name = "grpPulsPause";
             this.tblPulsPause.AutoSize = true;
+            this.tblPulsPause.Location = new System.Drawing.Point(6, 19);
             this.tblPulsPause.ColumnCount = 3;
-            this.tblPulsPause.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPulsPause.Name = "tblPulsPause";
             this.grpPulsPause.Controls.Add(this.tblPulsPause);
             this.txtPulsPause.AutoSize = true;

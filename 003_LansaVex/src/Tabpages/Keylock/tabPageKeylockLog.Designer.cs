@@ -44,8 +44,8 @@ namespace LansaVex.Tabpages.Keylock
             this.grpSettings.Text = "Settings";
             this.grpSettings.Name = "grpSettings";
             this.tblSettings.AutoSize = true;
+            this.tblSettings.Location = new System.Drawing.Point(6, 19);
             this.tblSettings.ColumnCount = 3;
-            this.tblSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSettings.Name = "tblSettings";
             this.grpSettings.Controls.Add(this.tblSettings);
             this.txtLicense.AutoSize = true;
@@ -72,8 +72,8 @@ namespace LansaVex.Tabpages.Keylock
             this.grpLog.Text = "Log";
             this.grpLog.Name = "grpLog";
             this.tblLog.AutoSize = true;
+            this.tblLog.Location = new System.Drawing.Point(6, 19);
             this.tblLog.ColumnCount = 3;
-            this.tblLog.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblLog.Name = "tblLog";
             this.grpLog.Controls.Add(this.tblLog);
             this.btnReadLog.AutoSize = true;

@@ -76,8 +76,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpHeating.Text = "Heating";
             this.grpHeating.Name = "grpHeating";
             this.tblHeating.AutoSize = true;
+            this.tblHeating.Location = new System.Drawing.Point(6, 19);
             this.tblHeating.ColumnCount = 3;
-            this.tblHeating.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblHeating.Name = "tblHeating";
             this.grpHeating.Controls.Add(this.tblHeating);
             this.txtDesiredTempDay.AutoSize = true;
@@ -123,8 +123,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpCooling.Text = "Cooling";
             this.grpCooling.Name = "grpCooling";
             this.tblCooling.AutoSize = true;
+            this.tblCooling.Location = new System.Drawing.Point(6, 19);
             this.tblCooling.ColumnCount = 3;
-            this.tblCooling.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblCooling.Name = "tblCooling";
             this.grpCooling.Controls.Add(this.tblCooling);
             this.txtActive.AutoSize = true;
@@ -167,8 +167,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpHibernate.Text = "Sleep";
             this.grpHibernate.Name = "grpHibernate";
             this.tblHibernate.AutoSize = true;
+            this.tblHibernate.Location = new System.Drawing.Point(6, 19);
             this.tblHibernate.ColumnCount = 3;
-            this.tblHibernate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblHibernate.Name = "tblHibernate";
             this.grpHibernate.Controls.Add(this.tblHibernate);
             this.txtDesiredHibernateTemperature.AutoSize = true;
@@ -203,8 +203,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpHumidity.Text = "Humidity";
             this.grpHumidity.Name = "grpHumidity";
             this.tblHumidity.AutoSize = true;
+            this.tblHumidity.Location = new System.Drawing.Point(6, 19);
             this.tblHumidity.ColumnCount = 3;
-            this.tblHumidity.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblHumidity.Name = "tblHumidity";
             this.grpHumidity.Controls.Add(this.tblHumidity);
             this.txtHumidifierOnUnder.AutoSize = true;

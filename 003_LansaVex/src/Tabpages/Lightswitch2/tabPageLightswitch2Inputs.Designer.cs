@@ -58,8 +58,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpInput.Text = "Inputs";
             this.grpInput.Name = "grpInput";
             this.tblInput.AutoSize = true;
+            this.tblInput.Location = new System.Drawing.Point(6, 19);
             this.tblInput.ColumnCount = 3;
-            this.tblInput.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInput.Name = "tblInput";
             this.grpInput.Controls.Add(this.tblInput);
             this.txtName.AutoSize = true;

@@ -124,8 +124,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpOutput.Text = "Outputs";
             this.grpOutput.Name = "grpOutput";
             this.tblOutput.AutoSize = true;
+            this.tblOutput.Location = new System.Drawing.Point(6, 19);
             this.tblOutput.ColumnCount = 3;
-            this.tblOutput.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutput.Name = "tblOutput";
             this.grpOutput.Controls.Add(this.tblOutput);
             this.txtOutputStatus.AutoSize = true;
@@ -137,7 +137,6 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.lblLightcontrolramOutput.Name = "lblLightcontrolramOutput";
             this.lblEmpty1.AutoSize = true;
             this.lblEmpty1.Name = "lblEmpty1";
-            this.tabOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabOutputs.Size = new System.Drawing.Size(580, 420);
             this.tabOutputs.Name = "tabOutputs";
             this.tabOutput1.Text = "Output 1";
@@ -154,8 +153,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpOutput1.Text = "Output 1";
             this.grpOutput1.Name = "grpOutput1";
             this.tblOutput1.AutoSize = true;
+            this.tblOutput1.Location = new System.Drawing.Point(6, 19);
             this.tblOutput1.ColumnCount = 3;
-            this.tblOutput1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutput1.Name = "tblOutput1";
             this.grpOutput1.Controls.Add(this.tblOutput1);
             this.txtName.AutoSize = true;
@@ -224,8 +223,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpOutput2.Text = "Output 2";
             this.grpOutput2.Name = "grpOutput2";
             this.tblOutput2.AutoSize = true;
+            this.tblOutput2.Location = new System.Drawing.Point(6, 19);
             this.tblOutput2.ColumnCount = 3;
-            this.tblOutput2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutput2.Name = "tblOutput2";
             this.grpOutput2.Controls.Add(this.tblOutput2);
             this.txtName2.AutoSize = true;
@@ -294,8 +293,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpOutput3.Text = "Output 3";
             this.grpOutput3.Name = "grpOutput3";
             this.tblOutput3.AutoSize = true;
+            this.tblOutput3.Location = new System.Drawing.Point(6, 19);
             this.tblOutput3.ColumnCount = 3;
-            this.tblOutput3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutput3.Name = "tblOutput3";
             this.grpOutput3.Controls.Add(this.tblOutput3);
             this.txtName3.AutoSize = true;
@@ -364,8 +363,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpOutput4.Text = "Output 4";
             this.grpOutput4.Name = "grpOutput4";
             this.tblOutput4.AutoSize = true;
+            this.tblOutput4.Location = new System.Drawing.Point(6, 19);
             this.tblOutput4.ColumnCount = 3;
-            this.tblOutput4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutput4.Name = "tblOutput4";
             this.grpOutput4.Controls.Add(this.tblOutput4);
             this.txtName4.AutoSize = true;

@@ -49,8 +49,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpOverview.Text = "Overview";
             this.grpOverview.Name = "grpOverview";
             this.tblOverview.AutoSize = true;
+            this.tblOverview.Location = new System.Drawing.Point(6, 19);
             this.tblOverview.ColumnCount = 3;
-            this.tblOverview.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOverview.Name = "tblOverview";
             this.grpOverview.Controls.Add(this.tblOverview);
             this.lblOverviewName.AutoSize = true;

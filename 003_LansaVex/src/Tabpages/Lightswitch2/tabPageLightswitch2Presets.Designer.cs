@@ -82,8 +82,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpPreset1.Text = "Preset 1";
             this.grpPreset1.Name = "grpPreset1";
             this.tblPreset1.AutoSize = true;
+            this.tblPreset1.Location = new System.Drawing.Point(6, 19);
             this.tblPreset1.ColumnCount = 3;
-            this.tblPreset1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPreset1.Name = "tblPreset1";
             this.grpPreset1.Controls.Add(this.tblPreset1);
             this.txtType1.AutoSize = true;
@@ -122,8 +122,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpPreset2.Text = "Preset 2";
             this.grpPreset2.Name = "grpPreset2";
             this.tblPreset2.AutoSize = true;
+            this.tblPreset2.Location = new System.Drawing.Point(6, 19);
             this.tblPreset2.ColumnCount = 3;
-            this.tblPreset2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPreset2.Name = "tblPreset2";
             this.grpPreset2.Controls.Add(this.tblPreset2);
             this.txtType2.AutoSize = true;
@@ -162,8 +162,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpPreset3.Text = "Preset 3";
             this.grpPreset3.Name = "grpPreset3";
             this.tblPreset3.AutoSize = true;
+            this.tblPreset3.Location = new System.Drawing.Point(6, 19);
             this.tblPreset3.ColumnCount = 3;
-            this.tblPreset3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPreset3.Name = "tblPreset3";
             this.grpPreset3.Controls.Add(this.tblPreset3);
             this.txtType3.AutoSize = true;
@@ -202,8 +202,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpWeekclock.Text = "Weekclock";
             this.grpWeekclock.Name = "grpWeekclock";
             this.tblWeekclock.AutoSize = true;
+            this.tblWeekclock.Location = new System.Drawing.Point(6, 19);
             this.tblWeekclock.ColumnCount = 3;
-            this.tblWeekclock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblWeekclock.Name = "tblWeekclock";
             this.grpWeekclock.Controls.Add(this.tblWeekclock);
             this.txtDayToNight.AutoSize = true;

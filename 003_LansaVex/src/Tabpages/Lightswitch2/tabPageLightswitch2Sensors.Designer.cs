@@ -80,8 +80,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpSensor1.Text = "Sensor 1";
             this.grpSensor1.Name = "grpSensor1";
             this.tblSensor1.AutoSize = true;
+            this.tblSensor1.Location = new System.Drawing.Point(6, 19);
             this.tblSensor1.ColumnCount = 3;
-            this.tblSensor1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSensor1.Name = "tblSensor1";
             this.grpSensor1.Controls.Add(this.tblSensor1);
             this.txtType.AutoSize = true;
@@ -157,8 +157,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpSensor2.Text = "Sensor 2";
             this.grpSensor2.Name = "grpSensor2";
             this.tblSensor2.AutoSize = true;
+            this.tblSensor2.Location = new System.Drawing.Point(6, 19);
             this.tblSensor2.ColumnCount = 3;
-            this.tblSensor2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSensor2.Name = "tblSensor2";
             this.grpSensor2.Controls.Add(this.tblSensor2);
             this.txtType2.AutoSize = true;
@@ -234,8 +234,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpHygrometer.Text = "Hygrometer";
             this.grpHygrometer.Name = "grpHygrometer";
             this.tblHygrometer.AutoSize = true;
+            this.tblHygrometer.Location = new System.Drawing.Point(6, 19);
             this.tblHygrometer.ColumnCount = 3;
-            this.tblHygrometer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblHygrometer.Name = "tblHygrometer";
             this.grpHygrometer.Controls.Add(this.tblHygrometer);
             this.txtHygrometerOffset.AutoSize = true;

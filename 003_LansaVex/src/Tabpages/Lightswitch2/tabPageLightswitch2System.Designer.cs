@@ -67,8 +67,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpAdvancedSettings.Text = "Advanced settings";
             this.grpAdvancedSettings.Name = "grpAdvancedSettings";
             this.tblAdvancedSettings.AutoSize = true;
+            this.tblAdvancedSettings.Location = new System.Drawing.Point(6, 19);
             this.tblAdvancedSettings.ColumnCount = 3;
-            this.tblAdvancedSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAdvancedSettings.Name = "tblAdvancedSettings";
             this.grpAdvancedSettings.Controls.Add(this.tblAdvancedSettings);
             this.txtCanBusSpeed.AutoSize = true;
@@ -93,8 +93,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpAdvancedSettingsPreset.Text = "Presets";
             this.grpAdvancedSettingsPreset.Name = "grpAdvancedSettingsPreset";
             this.tblAdvancedSettingsPreset.AutoSize = true;
+            this.tblAdvancedSettingsPreset.Location = new System.Drawing.Point(6, 19);
             this.tblAdvancedSettingsPreset.ColumnCount = 3;
-            this.tblAdvancedSettingsPreset.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAdvancedSettingsPreset.Name = "tblAdvancedSettingsPreset";
             this.grpAdvancedSettingsPreset.Controls.Add(this.tblAdvancedSettingsPreset);
             this.txtExtOutputNwTimeout.AutoSize = true;
@@ -132,8 +132,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpAdvancedSettingsOther.Text = "Other";
             this.grpAdvancedSettingsOther.Name = "grpAdvancedSettingsOther";
             this.tblAdvancedSettingsOther.AutoSize = true;
+            this.tblAdvancedSettingsOther.Location = new System.Drawing.Point(6, 19);
             this.tblAdvancedSettingsOther.ColumnCount = 3;
-            this.tblAdvancedSettingsOther.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAdvancedSettingsOther.Name = "tblAdvancedSettingsOther";
             this.grpAdvancedSettingsOther.Controls.Add(this.tblAdvancedSettingsOther);
             this.txtBroadcastStatusFast.AutoSize = true;
@@ -181,8 +181,8 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.grpFactory.Text = "Factory";
             this.grpFactory.Name = "grpFactory";
             this.tblFactory.AutoSize = true;
+            this.tblFactory.Location = new System.Drawing.Point(6, 19);
             this.tblFactory.ColumnCount = 3;
-            this.tblFactory.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblFactory.Name = "tblFactory";
             this.grpFactory.Controls.Add(this.tblFactory);
             this.txtResetFactory.AutoSize = true;

@@ -40,7 +40,6 @@ namespace LansaVex.Tabpages.Lightswitch2
             this.table.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.table.WrapContents = false;
             this.table.Name = "table";
-            this.tabWeekclocks.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabWeekclocks.Size = new System.Drawing.Size(580, 420);
             this.tabWeekclocks.Name = "tabWeekclocks";
             this.tabWeekclock1.Text = "Weekclock 1";

@@ -58,8 +58,8 @@ namespace LansaVex.Tabpages.MotorControl3
             this.grpMotors.Text = "Motors";
             this.grpMotors.Name = "grpMotors";
             this.tblMotors.AutoSize = true;
+            this.tblMotors.Location = new System.Drawing.Point(6, 19);
             this.tblMotors.ColumnCount = 3;
-            this.tblMotors.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblMotors.Name = "tblMotors";
             this.grpMotors.Controls.Add(this.tblMotors);
             this.txtControlType.AutoSize = true;

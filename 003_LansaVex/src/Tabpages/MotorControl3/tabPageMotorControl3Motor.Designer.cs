@@ -61,8 +61,8 @@ namespace LansaVex.Tabpages.MotorControl3
             this.grpGeneral.Text = "General";
             this.grpGeneral.Name = "grpGeneral";
             this.tblGeneral.AutoSize = true;
+            this.tblGeneral.Location = new System.Drawing.Point(6, 19);
             this.tblGeneral.ColumnCount = 3;
-            this.tblGeneral.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblGeneral.Name = "tblGeneral";
             this.grpGeneral.Controls.Add(this.tblGeneral);
             this.txtControlType.AutoSize = true;

@@ -43,8 +43,8 @@ namespace LansaVex.Tabpages.MotorControl3
             this.grpAdvancedSettings.Text = "Advanced settings";
             this.grpAdvancedSettings.Name = "grpAdvancedSettings";
             this.tblAdvancedSettings.AutoSize = true;
+            this.tblAdvancedSettings.Location = new System.Drawing.Point(6, 19);
             this.tblAdvancedSettings.ColumnCount = 3;
-            this.tblAdvancedSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAdvancedSettings.Name = "tblAdvancedSettings";
             this.grpAdvancedSettings.Controls.Add(this.tblAdvancedSettings);
             this.txtDebuglevel.AutoSize = true;

@@ -49,8 +49,8 @@ namespace LansaVex.Tabpages.MotorControl_1V
             this.grpMotor.Text = "Motor";
             this.grpMotor.Name = "grpMotor";
             this.tblMotor.AutoSize = true;
+            this.tblMotor.Location = new System.Drawing.Point(6, 19);
             this.tblMotor.ColumnCount = 3;
-            this.tblMotor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblMotor.Name = "tblMotor";
             this.grpMotor.Controls.Add(this.tblMotor);
             this.txtControlType.AutoSize = true;

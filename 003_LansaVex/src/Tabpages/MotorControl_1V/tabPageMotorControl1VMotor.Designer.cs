@@ -49,8 +49,8 @@ namespace LansaVex.Tabpages.MotorControl_1V
             this.grpGeneral.Text = "General";
             this.grpGeneral.Name = "grpGeneral";
             this.tblGeneral.AutoSize = true;
+            this.tblGeneral.Location = new System.Drawing.Point(6, 19);
             this.tblGeneral.ColumnCount = 3;
-            this.tblGeneral.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblGeneral.Name = "tblGeneral";
             this.grpGeneral.Controls.Add(this.tblGeneral);
             this.txtControlType.AutoSize = true;

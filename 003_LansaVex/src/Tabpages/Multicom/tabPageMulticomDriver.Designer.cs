@@ -69,8 +69,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpDriverFunction.Text = "Driver Function";
             this.grpDriverFunction.Name = "grpDriverFunction";
             this.tblDriverFunction.AutoSize = true;
+            this.tblDriverFunction.Location = new System.Drawing.Point(6, 19);
             this.tblDriverFunction.ColumnCount = 3;
-            this.tblDriverFunction.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblDriverFunction.Name = "tblDriverFunction";
             this.grpDriverFunction.Controls.Add(this.tblDriverFunction);
             this.txtDriverFunctionEnable.AutoSize = true;
@@ -104,8 +104,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpIOFunctions.Text = "IOFunctions";
             this.grpIOFunctions.Name = "grpIOFunctions";
             this.tblIOFunctions.AutoSize = true;
+            this.tblIOFunctions.Location = new System.Drawing.Point(6, 19);
             this.tblIOFunctions.ColumnCount = 3;
-            this.tblIOFunctions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblIOFunctions.Name = "tblIOFunctions";
             this.grpIOFunctions.Controls.Add(this.tblIOFunctions);
             this.txtFunctionOpenInput.AutoSize = true;
@@ -137,8 +137,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpUnlockCodes.Text = "Unlock Codes";
             this.grpUnlockCodes.Name = "grpUnlockCodes";
             this.tblUnlockCodes.AutoSize = true;
+            this.tblUnlockCodes.Location = new System.Drawing.Point(6, 19);
             this.tblUnlockCodes.ColumnCount = 3;
-            this.tblUnlockCodes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblUnlockCodes.Name = "tblUnlockCodes";
             this.grpUnlockCodes.Controls.Add(this.tblUnlockCodes);
             this.txtUnlockLock1.AutoSize = true;
@@ -175,8 +175,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpOpenButton.Text = "Open Button";
             this.grpOpenButton.Name = "grpOpenButton";
             this.tblOpenButton.AutoSize = true;
+            this.tblOpenButton.Location = new System.Drawing.Point(6, 19);
             this.tblOpenButton.ColumnCount = 3;
-            this.tblOpenButton.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOpenButton.Name = "tblOpenButton";
             this.grpOpenButton.Controls.Add(this.tblOpenButton);
             this.txtOpen1.AutoSize = true;

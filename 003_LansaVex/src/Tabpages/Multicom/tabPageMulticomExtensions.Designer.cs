@@ -114,8 +114,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpExtension.Text = "Extension";
             this.grpExtension.Name = "grpExtension";
             this.tblExtension.AutoSize = true;
+            this.tblExtension.Location = new System.Drawing.Point(6, 19);
             this.tblExtension.ColumnCount = 3;
-            this.tblExtension.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblExtension.Name = "tblExtension";
             this.grpExtension.Controls.Add(this.tblExtension);
             this.txtCurrentExtension.AutoSize = true;
@@ -308,8 +308,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpInput.Text = "Input";
             this.grpInput.Name = "grpInput";
             this.tblInput.AutoSize = true;
+            this.tblInput.Location = new System.Drawing.Point(6, 19);
             this.tblInput.ColumnCount = 3;
-            this.tblInput.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInput.Name = "tblInput";
             this.grpInput.Controls.Add(this.tblInput);
             this.txtMastercode.AutoSize = true;

@@ -73,8 +73,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpPhoneMenu.Text = "Phone Menu";
             this.grpPhoneMenu.Name = "grpPhoneMenu";
             this.tblPhoneMenu.AutoSize = true;
+            this.tblPhoneMenu.Location = new System.Drawing.Point(6, 19);
             this.tblPhoneMenu.ColumnCount = 3;
-            this.tblPhoneMenu.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPhoneMenu.Name = "tblPhoneMenu";
             this.grpPhoneMenu.Controls.Add(this.tblPhoneMenu);
             this.txtKeylockMenuViaPhone.AutoSize = true;
@@ -98,8 +98,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpToneDetection.Text = "Tone Detection";
             this.grpToneDetection.Name = "grpToneDetection";
             this.tblToneDetection.AutoSize = true;
+            this.tblToneDetection.Location = new System.Drawing.Point(6, 19);
             this.tblToneDetection.ColumnCount = 3;
-            this.tblToneDetection.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblToneDetection.Name = "tblToneDetection";
             this.grpToneDetection.Controls.Add(this.tblToneDetection);
             this.txtSilenceTimeout.AutoSize = true;
@@ -159,8 +159,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpAdvanced.Text = "Advanced";
             this.grpAdvanced.Name = "grpAdvanced";
             this.tblAdvanced.AutoSize = true;
+            this.tblAdvanced.Location = new System.Drawing.Point(6, 19);
             this.tblAdvanced.ColumnCount = 3;
-            this.tblAdvanced.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAdvanced.Name = "tblAdvanced";
             this.grpAdvanced.Controls.Add(this.tblAdvanced);
             this.txtCanBusSpeed.AutoSize = true;
@@ -185,8 +185,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpFactory.Text = "Factory";
             this.grpFactory.Name = "grpFactory";
             this.tblFactory.AutoSize = true;
+            this.tblFactory.Location = new System.Drawing.Point(6, 19);
             this.tblFactory.ColumnCount = 3;
-            this.tblFactory.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblFactory.Name = "tblFactory";
             this.grpFactory.Controls.Add(this.tblFactory);
             this.txtDeletePhoneNrs.AutoSize = true;

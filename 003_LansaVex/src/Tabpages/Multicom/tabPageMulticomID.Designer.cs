@@ -37,8 +37,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpID.Text = "ID";
             this.grpID.Name = "grpID";
             this.tblID.AutoSize = true;
+            this.tblID.Location = new System.Drawing.Point(6, 19);
             this.tblID.ColumnCount = 3;
-            this.tblID.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblID.Name = "tblID";
             this.grpID.Controls.Add(this.tblID);
             this.txtMulticomIdnr.AutoSize = true;

@@ -115,8 +115,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpIO.Text = "IO";
             this.grpIO.Name = "grpIO";
             this.tblIO.AutoSize = true;
+            this.tblIO.Location = new System.Drawing.Point(6, 19);
             this.tblIO.ColumnCount = 3;
-            this.tblIO.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblIO.Name = "tblIO";
             this.grpIO.Controls.Add(this.tblIO);
             this.grpInputs.AutoSize = true;
@@ -124,8 +124,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpInputs.Text = "Inputs";
             this.grpInputs.Name = "grpInputs";
             this.tblInputs.AutoSize = true;
+            this.tblInputs.Location = new System.Drawing.Point(6, 19);
             this.tblInputs.ColumnCount = 3;
-            this.tblInputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputs.Name = "tblInputs";
             this.grpInputs.Controls.Add(this.tblInputs);
             this.txtType.AutoSize = true;
@@ -176,8 +176,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpOutputs.Text = "Outputs";
             this.grpOutputs.Name = "grpOutputs";
             this.tblOutputs.AutoSize = true;
+            this.tblOutputs.Location = new System.Drawing.Point(6, 19);
             this.tblOutputs.ColumnCount = 3;
-            this.tblOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputs.Name = "tblOutputs";
             this.grpOutputs.Controls.Add(this.tblOutputs);
             this.txtType2.AutoSize = true;
@@ -265,8 +265,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpInputFunctions.Text = "Input Functions";
             this.grpInputFunctions.Name = "grpInputFunctions";
             this.tblInputFunctions.AutoSize = true;
+            this.tblInputFunctions.Location = new System.Drawing.Point(6, 19);
             this.tblInputFunctions.ColumnCount = 3;
-            this.tblInputFunctions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputFunctions.Name = "tblInputFunctions";
             this.grpInputFunctions.Controls.Add(this.tblInputFunctions);
             this.txtFunctionOpenInput.AutoSize = true;
@@ -302,8 +302,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpOutputFunctions.Text = "Output Functions";
             this.grpOutputFunctions.Name = "grpOutputFunctions";
             this.tblOutputFunctions.AutoSize = true;
+            this.tblOutputFunctions.Location = new System.Drawing.Point(6, 19);
             this.tblOutputFunctions.ColumnCount = 3;
-            this.tblOutputFunctions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputFunctions.Name = "tblOutputFunctions";
             this.grpOutputFunctions.Controls.Add(this.tblOutputFunctions);
             this.txtClaxonAsBlock.AutoSize = true;
@@ -338,8 +338,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpInputTypes.Text = "Input Types";
             this.grpInputTypes.Name = "grpInputTypes";
             this.tblInputTypes.AutoSize = true;
+            this.tblInputTypes.Location = new System.Drawing.Point(6, 19);
             this.tblInputTypes.ColumnCount = 3;
-            this.tblInputTypes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputTypes.Name = "tblInputTypes";
             this.grpInputTypes.Controls.Add(this.tblInputTypes);
             this.grpFunctions.AutoSize = true;
@@ -347,8 +347,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpFunctions.Text = "Functions";
             this.grpFunctions.Name = "grpFunctions";
             this.tblFunctions.AutoSize = true;
+            this.tblFunctions.Location = new System.Drawing.Point(6, 19);
             this.tblFunctions.ColumnCount = 3;
-            this.tblFunctions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblFunctions.Name = "tblFunctions";
             this.grpFunctions.Controls.Add(this.tblFunctions);
             this.grpUnlock.AutoSize = true;
@@ -356,8 +356,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpUnlock.Text = "Unlock";
             this.grpUnlock.Name = "grpUnlock";
             this.tblUnlock.AutoSize = true;
+            this.tblUnlock.Location = new System.Drawing.Point(6, 19);
             this.tblUnlock.ColumnCount = 3;
-            this.tblUnlock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblUnlock.Name = "tblUnlock";
             this.grpUnlock.Controls.Add(this.tblUnlock);
             this.txtUnlockWithoutHash.AutoSize = true;

@@ -138,8 +138,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpGeneral.Text = "General";
             this.grpGeneral.Name = "grpGeneral";
             this.tblGeneral.AutoSize = true;
+            this.tblGeneral.Location = new System.Drawing.Point(6, 19);
             this.tblGeneral.ColumnCount = 3;
-            this.tblGeneral.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblGeneral.Name = "tblGeneral";
             this.grpGeneral.Controls.Add(this.tblGeneral);
             this.txtSpecialCharsInNr.AutoSize = true;
@@ -172,8 +172,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpIncoming.Text = "Incoming";
             this.grpIncoming.Name = "grpIncoming";
             this.tblIncoming.AutoSize = true;
+            this.tblIncoming.Location = new System.Drawing.Point(6, 19);
             this.tblIncoming.ColumnCount = 3;
-            this.tblIncoming.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblIncoming.Name = "tblIncoming";
             this.grpIncoming.Controls.Add(this.tblIncoming);
             this.txtAnswerAfter.AutoSize = true;
@@ -193,8 +193,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpConnected.Text = "Connected";
             this.grpConnected.Name = "grpConnected";
             this.tblConnected.AutoSize = true;
+            this.tblConnected.Location = new System.Drawing.Point(6, 19);
             this.tblConnected.ColumnCount = 3;
-            this.tblConnected.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblConnected.Name = "tblConnected";
             this.grpConnected.Controls.Add(this.tblConnected);
             this.txtSpeechTime.AutoSize = true;
@@ -246,8 +246,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpMulticomID.Text = "MulticomID";
             this.grpMulticomID.Name = "grpMulticomID";
             this.tblMulticomID.AutoSize = true;
+            this.tblMulticomID.Location = new System.Drawing.Point(6, 19);
             this.tblMulticomID.ColumnCount = 3;
-            this.tblMulticomID.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblMulticomID.Name = "tblMulticomID";
             this.grpMulticomID.Controls.Add(this.tblMulticomID);
             this.txtMulticomID.AutoSize = true;
@@ -273,8 +273,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpDelayTimes.Text = "Delay Times";
             this.grpDelayTimes.Name = "grpDelayTimes";
             this.tblDelayTimes.AutoSize = true;
+            this.tblDelayTimes.Location = new System.Drawing.Point(6, 19);
             this.tblDelayTimes.ColumnCount = 3;
-            this.tblDelayTimes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblDelayTimes.Name = "tblDelayTimes";
             this.grpDelayTimes.Controls.Add(this.tblDelayTimes);
             this.txtBellButton1.AutoSize = true;
@@ -287,8 +287,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpChooseNextNumberAfter.Text = "Choose Next Number After";
             this.grpChooseNextNumberAfter.Name = "grpChooseNextNumberAfter";
             this.tblChooseNextNumberAfter.AutoSize = true;
+            this.tblChooseNextNumberAfter.Location = new System.Drawing.Point(6, 19);
             this.tblChooseNextNumberAfter.ColumnCount = 3;
-            this.tblChooseNextNumberAfter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblChooseNextNumberAfter.Name = "tblChooseNextNumberAfter";
             this.grpChooseNextNumberAfter.Controls.Add(this.tblChooseNextNumberAfter);
             this.txtBellButton1_2.AutoSize = true;
@@ -374,8 +374,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpChoose.Text = "Choose";
             this.grpChoose.Name = "grpChoose";
             this.tblChoose.AutoSize = true;
+            this.tblChoose.Location = new System.Drawing.Point(6, 19);
             this.tblChoose.ColumnCount = 3;
-            this.tblChoose.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblChoose.Name = "tblChoose";
             this.grpChoose.Controls.Add(this.tblChoose);
             this.txtBellButton2.AutoSize = true;
@@ -446,8 +446,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpInput1.Text = "Input 1";
             this.grpInput1.Name = "grpInput1";
             this.tblInput1.AutoSize = true;
+            this.tblInput1.Location = new System.Drawing.Point(6, 19);
             this.tblInput1.ColumnCount = 3;
-            this.tblInput1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInput1.Name = "tblInput1";
             this.grpInput1.Controls.Add(this.tblInput1);
             this.txtPhoneNrDay.AutoSize = true;
@@ -467,8 +467,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpInput2.Text = "Input 2";
             this.grpInput2.Name = "grpInput2";
             this.tblInput2.AutoSize = true;
+            this.tblInput2.Location = new System.Drawing.Point(6, 19);
             this.tblInput2.ColumnCount = 3;
-            this.tblInput2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInput2.Name = "tblInput2";
             this.grpInput2.Controls.Add(this.tblInput2);
             this.txtPhoneNrDay2.AutoSize = true;

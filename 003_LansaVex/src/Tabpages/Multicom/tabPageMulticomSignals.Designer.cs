@@ -46,8 +46,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpSignals.Text = "Signals";
             this.grpSignals.Name = "grpSignals";
             this.tblSignals.AutoSize = true;
+            this.tblSignals.Location = new System.Drawing.Point(6, 19);
             this.tblSignals.ColumnCount = 3;
-            this.tblSignals.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSignals.Name = "tblSignals";
             this.grpSignals.Controls.Add(this.tblSignals);
             this.txtSilenceTimeout.AutoSize = true;

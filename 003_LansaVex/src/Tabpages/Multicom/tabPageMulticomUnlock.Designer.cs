@@ -99,8 +99,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpUnlockCodesViaPhone.Text = "Unlock Codes Via Phone";
             this.grpUnlockCodesViaPhone.Name = "grpUnlockCodesViaPhone";
             this.tblUnlockCodesViaPhone.AutoSize = true;
+            this.tblUnlockCodesViaPhone.Location = new System.Drawing.Point(6, 19);
             this.tblUnlockCodesViaPhone.ColumnCount = 3;
-            this.tblUnlockCodesViaPhone.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblUnlockCodesViaPhone.Name = "tblUnlockCodesViaPhone";
             this.grpUnlockCodesViaPhone.Controls.Add(this.tblUnlockCodesViaPhone);
             this.txtUnlockDoor1.AutoSize = true;
@@ -196,8 +196,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpDrivetimes.Text = "Drivetimes";
             this.grpDrivetimes.Name = "grpDrivetimes";
             this.tblDrivetimes.AutoSize = true;
+            this.tblDrivetimes.Location = new System.Drawing.Point(6, 19);
             this.tblDrivetimes.ColumnCount = 3;
-            this.tblDrivetimes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblDrivetimes.Name = "tblDrivetimes";
             this.grpDrivetimes.Controls.Add(this.tblDrivetimes);
             this.txtLock12.AutoSize = true;
@@ -264,8 +264,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpExtension.Text = "Extension";
             this.grpExtension.Name = "grpExtension";
             this.tblExtension.AutoSize = true;
+            this.tblExtension.Location = new System.Drawing.Point(6, 19);
             this.tblExtension.ColumnCount = 3;
-            this.tblExtension.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblExtension.Name = "tblExtension";
             this.grpExtension.Controls.Add(this.tblExtension);
             this.txtDriveTimeExtOut.AutoSize = true;
@@ -282,8 +282,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpOpenButton.Text = "Open Button";
             this.grpOpenButton.Name = "grpOpenButton";
             this.tblOpenButton.AutoSize = true;
+            this.tblOpenButton.Location = new System.Drawing.Point(6, 19);
             this.tblOpenButton.ColumnCount = 3;
-            this.tblOpenButton.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOpenButton.Name = "tblOpenButton";
             this.grpOpenButton.Controls.Add(this.tblOpenButton);
             this.txtDriveWhenOpenPushed.AutoSize = true;

@@ -44,8 +44,8 @@ namespace LansaVex.Tabpages.Multicom
             this.grpVoip.Text = "Voip";
             this.grpVoip.Name = "grpVoip";
             this.tblVoip.AutoSize = true;
+            this.tblVoip.Location = new System.Drawing.Point(6, 19);
             this.tblVoip.ColumnCount = 3;
-            this.tblVoip.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblVoip.Name = "tblVoip";
             this.grpVoip.Controls.Add(this.tblVoip);
             this.txtStartDelay.AutoSize = true;

@@ -63,8 +63,8 @@ namespace LansaVex.Tabpages.Multicom3
             this.grpPhonebook.Text = "Phonebook";
             this.grpPhonebook.Name = "grpPhonebook";
             this.tblPhonebook.AutoSize = true;
+            this.tblPhonebook.Location = new System.Drawing.Point(6, 19);
             this.tblPhonebook.ColumnCount = 3;
-            this.tblPhonebook.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPhonebook.Name = "tblPhonebook";
             this.grpPhonebook.Controls.Add(this.tblPhonebook);
             this.txtPhoneNumbersFor.AutoSize = true;
@@ -116,8 +116,8 @@ namespace LansaVex.Tabpages.Multicom3
             this.groupBox1.Text = "Group Box 1";
             this.groupBox1.Name = "groupBox1";
             this.tblgroupBox1.AutoSize = true;
+            this.tblgroupBox1.Location = new System.Drawing.Point(6, 19);
             this.tblgroupBox1.ColumnCount = 3;
-            this.tblgroupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblgroupBox1.Name = "tblgroupBox1";
             this.groupBox1.Controls.Add(this.tblgroupBox1);
             this.txtDialDelay.AutoSize = true;

@@ -59,8 +59,8 @@ namespace LansaVex.Tabpages.Multicom4
             this.grpTime.Text = "Time";
             this.grpTime.Name = "grpTime";
             this.tblTime.AutoSize = true;
+            this.tblTime.Location = new System.Drawing.Point(6, 19);
             this.tblTime.ColumnCount = 3;
-            this.tblTime.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblTime.Name = "tblTime";
             this.grpTime.Controls.Add(this.tblTime);
             this.txtTimeInDevice.AutoSize = true;
@@ -107,8 +107,8 @@ namespace LansaVex.Tabpages.Multicom4
             this.grpClockSettings.Text = "Clock Settings";
             this.grpClockSettings.Name = "grpClockSettings";
             this.tblClockSettings.AutoSize = true;
+            this.tblClockSettings.Location = new System.Drawing.Point(6, 19);
             this.tblClockSettings.ColumnCount = 3;
-            this.tblClockSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblClockSettings.Name = "tblClockSettings";
             this.grpClockSettings.Controls.Add(this.tblClockSettings);
             this.txtTimezone.AutoSize = true;
@@ -142,8 +142,8 @@ namespace LansaVex.Tabpages.Multicom4
             this.grpAdjustement.Text = "Adjustement";
             this.grpAdjustement.Name = "grpAdjustement";
             this.tblAdjustement.AutoSize = true;
+            this.tblAdjustement.Location = new System.Drawing.Point(6, 19);
             this.tblAdjustement.ColumnCount = 3;
-            this.tblAdjustement.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAdjustement.Name = "tblAdjustement";
             this.grpAdjustement.Controls.Add(this.tblAdjustement);
             this.txtRtcAdjustment.AutoSize = true;

@@ -63,8 +63,8 @@ namespace LansaVex.Tabpages.Multicom4
             this.grpWeekclock.Text = "Weekclock";
             this.grpWeekclock.Name = "grpWeekclock";
             this.tblWeekclock.AutoSize = true;
+            this.tblWeekclock.Location = new System.Drawing.Point(6, 19);
             this.tblWeekclock.ColumnCount = 3;
-            this.tblWeekclock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblWeekclock.Name = "tblWeekclock";
             this.grpWeekclock.Controls.Add(this.tblWeekclock);
             this.txtCurrentTime.AutoSize = true;

@@ -76,8 +76,8 @@ namespace LansaVex.Tabpages.Multicom5
             this.grpInputs.Text = "Inputs";
             this.grpInputs.Name = "grpInputs";
             this.tblInputs.AutoSize = true;
+            this.tblInputs.Location = new System.Drawing.Point(6, 19);
             this.tblInputs.ColumnCount = 3;
-            this.tblInputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputs.Name = "tblInputs";
             this.grpInputs.Controls.Add(this.tblInputs);
             this.txtExtension.AutoSize = true;

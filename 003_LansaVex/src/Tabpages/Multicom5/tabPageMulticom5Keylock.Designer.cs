@@ -52,8 +52,8 @@ namespace LansaVex.Tabpages.Multicom5
             this.grpMastercode.Text = "Master code";
             this.grpMastercode.Name = "grpMastercode";
             this.tblMastercode.AutoSize = true;
+            this.tblMastercode.Location = new System.Drawing.Point(6, 19);
             this.tblMastercode.ColumnCount = 3;
-            this.tblMastercode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblMastercode.Name = "tblMastercode";
             this.grpMastercode.Controls.Add(this.tblMastercode);
             this.txtCodeLength.AutoSize = true;

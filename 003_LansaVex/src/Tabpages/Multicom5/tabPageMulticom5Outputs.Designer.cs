@@ -73,8 +73,8 @@ namespace LansaVex.Tabpages.Multicom5
             this.grpOutputs.Text = "Outputs";
             this.grpOutputs.Name = "grpOutputs";
             this.tblOutputs.AutoSize = true;
+            this.tblOutputs.Location = new System.Drawing.Point(6, 19);
             this.tblOutputs.ColumnCount = 3;
-            this.tblOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputs.Name = "tblOutputs";
             this.grpOutputs.Controls.Add(this.tblOutputs);
             this.txtOutputLock1.AutoSize = true;

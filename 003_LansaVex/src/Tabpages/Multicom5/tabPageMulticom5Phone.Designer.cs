@@ -40,8 +40,8 @@ namespace LansaVex.Tabpages.Multicom5
             this.grpStatus.Text = "Status";
             this.grpStatus.Name = "grpStatus";
             this.tblStatus.AutoSize = true;
+            this.tblStatus.Location = new System.Drawing.Point(6, 19);
             this.tblStatus.ColumnCount = 3;
-            this.tblStatus.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblStatus.Name = "tblStatus";
             this.grpStatus.Controls.Add(this.tblStatus);
             this.txtLineStatus.AutoSize = true;

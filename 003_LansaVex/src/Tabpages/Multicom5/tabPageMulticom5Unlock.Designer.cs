@@ -34,8 +34,8 @@ namespace LansaVex.Tabpages.Multicom5
             this.grpUnlock.Text = "Unlock";
             this.grpUnlock.Name = "grpUnlock";
             this.tblUnlock.AutoSize = true;
+            this.tblUnlock.Location = new System.Drawing.Point(6, 19);
             this.tblUnlock.ColumnCount = 3;
-            this.tblUnlock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblUnlock.Name = "tblUnlock";
             this.grpUnlock.Controls.Add(this.tblUnlock);
             this.txtUnlockWithHash.AutoSize = true;

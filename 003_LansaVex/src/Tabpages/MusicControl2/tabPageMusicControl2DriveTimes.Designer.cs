@@ -64,8 +64,8 @@ namespace LansaVex.Tabpages.MusicControl2
             this.grpDrivetimes.Text = "Drive times";
             this.grpDrivetimes.Name = "grpDrivetimes";
             this.tblDrivetimes.AutoSize = true;
+            this.tblDrivetimes.Location = new System.Drawing.Point(6, 19);
             this.tblDrivetimes.ColumnCount = 3;
-            this.tblDrivetimes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblDrivetimes.Name = "tblDrivetimes";
             this.grpDrivetimes.Controls.Add(this.tblDrivetimes);
             this.txtDrivetimeMelody1.AutoSize = true;

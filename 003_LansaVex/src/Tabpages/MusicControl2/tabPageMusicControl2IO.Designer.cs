@@ -72,8 +72,8 @@ namespace LansaVex.Tabpages.MusicControl2
             this.grpInputs.Text = "Inputs";
             this.grpInputs.Name = "grpInputs";
             this.tblInputs.AutoSize = true;
+            this.tblInputs.Location = new System.Drawing.Point(6, 19);
             this.tblInputs.ColumnCount = 3;
-            this.tblInputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputs.Name = "tblInputs";
             this.grpInputs.Controls.Add(this.tblInputs);
             this.lblEmpty1.AutoSize = true;
@@ -131,8 +131,8 @@ namespace LansaVex.Tabpages.MusicControl2
             this.grpRelais.Text = "Relays";
             this.grpRelais.Name = "grpRelais";
             this.tblRelais.AutoSize = true;
+            this.tblRelais.Location = new System.Drawing.Point(6, 19);
             this.tblRelais.ColumnCount = 3;
-            this.tblRelais.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblRelais.Name = "tblRelais";
             this.grpRelais.Controls.Add(this.tblRelais);
             this.lblEmpty5.AutoSize = true;

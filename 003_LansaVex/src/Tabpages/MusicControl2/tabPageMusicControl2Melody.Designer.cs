@@ -49,8 +49,8 @@ namespace LansaVex.Tabpages.MusicControl2
             this.grpMelody.Text = "Melody";
             this.grpMelody.Name = "grpMelody";
             this.tblMelody.AutoSize = true;
+            this.tblMelody.Location = new System.Drawing.Point(6, 19);
             this.tblMelody.ColumnCount = 3;
-            this.tblMelody.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblMelody.Name = "tblMelody";
             this.grpMelody.Controls.Add(this.tblMelody);
             this.txtAlarmMelodyInput1.AutoSize = true;

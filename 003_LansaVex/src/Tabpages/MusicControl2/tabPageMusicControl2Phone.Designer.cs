@@ -55,8 +55,8 @@ namespace LansaVex.Tabpages.MusicControl2
             this.grpPhone.Text = "Phone";
             this.grpPhone.Name = "grpPhone";
             this.tblPhone.AutoSize = true;
+            this.tblPhone.Location = new System.Drawing.Point(6, 19);
             this.tblPhone.ColumnCount = 3;
-            this.tblPhone.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPhone.Name = "tblPhone";
             this.grpPhone.Controls.Add(this.tblPhone);
             this.txtSignalsUntilPickupPhone1.AutoSize = true;

@@ -63,8 +63,8 @@ namespace LansaVex.Tabpages.MusicControl2
             this.grpPlannedAlarms.Text = "Planned alarms";
             this.grpPlannedAlarms.Name = "grpPlannedAlarms";
             this.tblPlannedAlarms.AutoSize = true;
+            this.tblPlannedAlarms.Location = new System.Drawing.Point(6, 19);
             this.tblPlannedAlarms.ColumnCount = 3;
-            this.tblPlannedAlarms.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPlannedAlarms.Name = "tblPlannedAlarms";
             this.grpPlannedAlarms.Controls.Add(this.tblPlannedAlarms);
             this.txtTimeInDevice.AutoSize = true;
@@ -91,8 +91,8 @@ namespace LansaVex.Tabpages.MusicControl2
             this.grpPlannedAlarm.Text = "Planned alarm";
             this.grpPlannedAlarm.Name = "grpPlannedAlarm";
             this.tblPlannedAlarm.AutoSize = true;
+            this.tblPlannedAlarm.Location = new System.Drawing.Point(6, 19);
             this.tblPlannedAlarm.ColumnCount = 3;
-            this.tblPlannedAlarm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPlannedAlarm.Name = "tblPlannedAlarm";
             this.grpPlannedAlarm.Controls.Add(this.tblPlannedAlarm);
             this.txtTime.AutoSize = true;

@@ -49,8 +49,8 @@ namespace LansaVex.Tabpages.MusicControl2
             this.grpVolume.Text = "Volume";
             this.grpVolume.Name = "grpVolume";
             this.tblVolume.AutoSize = true;
+            this.tblVolume.Location = new System.Drawing.Point(6, 19);
             this.tblVolume.ColumnCount = 3;
-            this.tblVolume.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblVolume.Name = "tblVolume";
             this.grpVolume.Controls.Add(this.tblVolume);
             this.txtVolumeMusic.AutoSize = true;

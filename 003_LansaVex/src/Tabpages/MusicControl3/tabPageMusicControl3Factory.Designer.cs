@@ -76,8 +76,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpFactorySettings.Text = "Factory settings";
             this.grpFactorySettings.Name = "grpFactorySettings";
             this.tblFactorySettings.AutoSize = true;
+            this.tblFactorySettings.Location = new System.Drawing.Point(6, 19);
             this.tblFactorySettings.ColumnCount = 3;
-            this.tblFactorySettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblFactorySettings.Name = "tblFactorySettings";
             this.grpFactorySettings.Controls.Add(this.tblFactorySettings);
             this.txtCANSpeed.AutoSize = true;
@@ -120,8 +120,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpToneDetection.Text = "Tone detection";
             this.grpToneDetection.Name = "grpToneDetection";
             this.tblToneDetection.AutoSize = true;
+            this.tblToneDetection.Location = new System.Drawing.Point(6, 19);
             this.tblToneDetection.ColumnCount = 3;
-            this.tblToneDetection.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblToneDetection.Name = "tblToneDetection";
             this.grpToneDetection.Controls.Add(this.tblToneDetection);
             this.txtBusyToneDiff.AutoSize = true;
@@ -154,8 +154,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpIntercom.Text = "Intercom";
             this.grpIntercom.Name = "grpIntercom";
             this.tblIntercom.AutoSize = true;
+            this.tblIntercom.Location = new System.Drawing.Point(6, 19);
             this.tblIntercom.ColumnCount = 3;
-            this.tblIntercom.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblIntercom.Name = "tblIntercom";
             this.grpIntercom.Controls.Add(this.tblIntercom);
             this.txtIntercomDirectHangupAfter.AutoSize = true;
@@ -178,8 +178,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpFactory.Text = "Factory";
             this.grpFactory.Name = "grpFactory";
             this.tblFactory.AutoSize = true;
+            this.tblFactory.Location = new System.Drawing.Point(6, 19);
             this.tblFactory.ColumnCount = 3;
-            this.tblFactory.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblFactory.Name = "tblFactory";
             this.grpFactory.Controls.Add(this.tblFactory);
             this.txtResetToFactorySettings.AutoSize = true;

@@ -65,8 +65,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpInputs.Text = "Inputs";
             this.grpInputs.Name = "grpInputs";
             this.tblInputs.AutoSize = true;
+            this.tblInputs.Location = new System.Drawing.Point(6, 19);
             this.tblInputs.ColumnCount = 3;
-            this.tblInputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputs.Name = "tblInputs";
             this.grpInputs.Controls.Add(this.tblInputs);
             this.lblEmpty1.AutoSize = true;
@@ -118,8 +118,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpOutputs.Text = "Outputs";
             this.grpOutputs.Name = "grpOutputs";
             this.tblOutputs.AutoSize = true;
+            this.tblOutputs.Location = new System.Drawing.Point(6, 19);
             this.tblOutputs.ColumnCount = 3;
-            this.tblOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputs.Name = "tblOutputs";
             this.grpOutputs.Controls.Add(this.tblOutputs);
             this.lblEmpty2.AutoSize = true;
@@ -153,8 +153,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpInputOptions.Text = "Input options";
             this.grpInputOptions.Name = "grpInputOptions";
             this.tblInputOptions.AutoSize = true;
+            this.tblInputOptions.Location = new System.Drawing.Point(6, 19);
             this.tblInputOptions.ColumnCount = 3;
-            this.tblInputOptions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputOptions.Name = "tblInputOptions";
             this.grpInputOptions.Controls.Add(this.tblInputOptions);
             this.txtLenghtenAlarmDelay.AutoSize = true;

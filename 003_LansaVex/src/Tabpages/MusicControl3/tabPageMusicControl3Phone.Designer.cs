@@ -68,8 +68,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpIncoming.Text = "Incoming";
             this.grpIncoming.Name = "grpIncoming";
             this.tblIncoming.AutoSize = true;
+            this.tblIncoming.Location = new System.Drawing.Point(6, 19);
             this.tblIncoming.ColumnCount = 3;
-            this.tblIncoming.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblIncoming.Name = "tblIncoming";
             this.grpIncoming.Controls.Add(this.tblIncoming);
             this.txtCallSignals.AutoSize = true;
@@ -93,8 +93,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpConnected.Text = "Connected";
             this.grpConnected.Name = "grpConnected";
             this.tblConnected.AutoSize = true;
+            this.tblConnected.Location = new System.Drawing.Point(6, 19);
             this.tblConnected.ColumnCount = 3;
-            this.tblConnected.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblConnected.Name = "tblConnected";
             this.grpConnected.Controls.Add(this.tblConnected);
             this.txtDirectToIntercom.AutoSize = true;
@@ -118,8 +118,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpPhoneViaRadio.Text = "Phone via radio";
             this.grpPhoneViaRadio.Name = "grpPhoneViaRadio";
             this.tblPhoneViaRadio.AutoSize = true;
+            this.tblPhoneViaRadio.Location = new System.Drawing.Point(6, 19);
             this.tblPhoneViaRadio.ColumnCount = 3;
-            this.tblPhoneViaRadio.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPhoneViaRadio.Name = "tblPhoneViaRadio";
             this.grpPhoneViaRadio.Controls.Add(this.tblPhoneViaRadio);
             this.txtPhoneSignalViaRadio.AutoSize = true;

@@ -96,8 +96,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.groupBox0.Text = "Key 0";
             this.groupBox0.Name = "groupBox0";
             this.tblgroupBox0.AutoSize = true;
+            this.tblgroupBox0.Location = new System.Drawing.Point(6, 19);
             this.tblgroupBox0.ColumnCount = 3;
-            this.tblgroupBox0.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblgroupBox0.Name = "tblgroupBox0";
             this.groupBox0.Controls.Add(this.tblgroupBox0);
             this.txtHangupPhoneWithZero.AutoSize = true;
@@ -113,8 +113,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.groupBox1.Text = "Key 1";
             this.groupBox1.Name = "groupBox1";
             this.tblgroupBox1.AutoSize = true;
+            this.tblgroupBox1.Location = new System.Drawing.Point(6, 19);
             this.tblgroupBox1.ColumnCount = 3;
-            this.tblgroupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblgroupBox1.Name = "tblgroupBox1";
             this.groupBox1.Controls.Add(this.tblgroupBox1);
             this.txtMuteTimeMusic.AutoSize = true;
@@ -138,8 +138,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.groupBox2.Text = "Key 2";
             this.groupBox2.Name = "groupBox2";
             this.tblgroupBox2.AutoSize = true;
+            this.tblgroupBox2.Location = new System.Drawing.Point(6, 19);
             this.tblgroupBox2.ColumnCount = 3;
-            this.tblgroupBox2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblgroupBox2.Name = "tblgroupBox2";
             this.groupBox2.Controls.Add(this.tblgroupBox2);
             this.txtMuteTimeAlarms.AutoSize = true;
@@ -155,8 +155,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.groupBox3.Text = "Key 3";
             this.groupBox3.Name = "groupBox3";
             this.tblgroupBox3.AutoSize = true;
+            this.tblgroupBox3.Location = new System.Drawing.Point(6, 19);
             this.tblgroupBox3.ColumnCount = 3;
-            this.tblgroupBox3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblgroupBox3.Name = "tblgroupBox3";
             this.groupBox3.Controls.Add(this.tblgroupBox3);
             this.txtIntercomMelody.AutoSize = true;
@@ -205,8 +205,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.groupBox5.Text = "Keys 4 and 6";
             this.groupBox5.Name = "groupBox5";
             this.tblgroupBox5.AutoSize = true;
+            this.tblgroupBox5.Location = new System.Drawing.Point(6, 19);
             this.tblgroupBox5.ColumnCount = 3;
-            this.tblgroupBox5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblgroupBox5.Name = "tblgroupBox5";
             this.groupBox5.Controls.Add(this.tblgroupBox5);
             this.txtVolume.AutoSize = true;
@@ -235,8 +235,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.groupBox7.Text = "Key 7";
             this.groupBox7.Name = "groupBox7";
             this.tblgroupBox7.AutoSize = true;
+            this.tblgroupBox7.Location = new System.Drawing.Point(6, 19);
             this.tblgroupBox7.ColumnCount = 3;
-            this.tblgroupBox7.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblgroupBox7.Name = "tblgroupBox7";
             this.groupBox7.Controls.Add(this.tblgroupBox7);
             this.txtUnlockDoor1.AutoSize = true;
@@ -259,8 +259,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.groupBox9.Text = "Key 9";
             this.groupBox9.Name = "groupBox9";
             this.tblgroupBox9.AutoSize = true;
+            this.tblgroupBox9.Location = new System.Drawing.Point(6, 19);
             this.tblgroupBox9.ColumnCount = 3;
-            this.tblgroupBox9.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblgroupBox9.Name = "tblgroupBox9";
             this.groupBox9.Controls.Add(this.tblgroupBox9);
             this.txtUnlockDoor2.AutoSize = true;
@@ -283,8 +283,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpMusic.Text = "Music";
             this.grpMusic.Name = "grpMusic";
             this.tblMusic.AutoSize = true;
+            this.tblMusic.Location = new System.Drawing.Point(6, 19);
             this.tblMusic.ColumnCount = 3;
-            this.tblMusic.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblMusic.Name = "tblMusic";
             this.grpMusic.Controls.Add(this.tblMusic);
             this.txtMelody.AutoSize = true;

@@ -73,8 +73,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpMusic.Text = "Music";
             this.grpMusic.Name = "grpMusic";
             this.tblMusic.AutoSize = true;
+            this.tblMusic.Location = new System.Drawing.Point(6, 19);
             this.tblMusic.ColumnCount = 3;
-            this.tblMusic.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblMusic.Name = "tblMusic";
             this.grpMusic.Controls.Add(this.tblMusic);
             this.txtMusicVolume.AutoSize = true;
@@ -98,8 +98,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpIntercom.Text = "Intercom";
             this.grpIntercom.Name = "grpIntercom";
             this.tblIntercom.AutoSize = true;
+            this.tblIntercom.Location = new System.Drawing.Point(6, 19);
             this.tblIntercom.ColumnCount = 3;
-            this.tblIntercom.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblIntercom.Name = "tblIntercom";
             this.grpIntercom.Controls.Add(this.tblIntercom);
             this.txtIntercomVolume.AutoSize = true;
@@ -123,8 +123,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpMaximumVolume.Text = "Maximum volume";
             this.grpMaximumVolume.Name = "grpMaximumVolume";
             this.tblMaximumVolume.AutoSize = true;
+            this.tblMaximumVolume.Location = new System.Drawing.Point(6, 19);
             this.tblMaximumVolume.ColumnCount = 3;
-            this.tblMaximumVolume.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblMaximumVolume.Name = "tblMaximumVolume";
             this.grpMaximumVolume.Controls.Add(this.tblMaximumVolume);
             this.txtMaxVolume.AutoSize = true;
@@ -147,8 +147,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.grpPhoneViaRadio.Text = "Phone via radio";
             this.grpPhoneViaRadio.Name = "grpPhoneViaRadio";
             this.tblPhoneViaRadio.AutoSize = true;
+            this.tblPhoneViaRadio.Location = new System.Drawing.Point(6, 19);
             this.tblPhoneViaRadio.ColumnCount = 3;
-            this.tblPhoneViaRadio.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPhoneViaRadio.Name = "tblPhoneViaRadio";
             this.grpPhoneViaRadio.Controls.Add(this.tblPhoneViaRadio);
             this.txtPhoneSignalViaRadio.AutoSize = true;

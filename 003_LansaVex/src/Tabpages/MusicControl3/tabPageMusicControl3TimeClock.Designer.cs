@@ -91,8 +91,8 @@ namespace LansaVex.Tabpages.MusicControl3
             this.groupBox1.Text = "Time clock";
             this.groupBox1.Name = "groupBox1";
             this.tblgroupBox1.AutoSize = true;
+            this.tblgroupBox1.Location = new System.Drawing.Point(6, 19);
             this.tblgroupBox1.ColumnCount = 3;
-            this.tblgroupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblgroupBox1.Name = "tblgroupBox1";
             this.groupBox1.Controls.Add(this.tblgroupBox1);
             this.txtTimeInDevice.AutoSize = true;

@@ -60,8 +60,8 @@ namespace LansaVex.Tabpages.MusicControl4
             this.grpTime.Text = "Time";
             this.grpTime.Name = "grpTime";
             this.tblTime.AutoSize = true;
+            this.tblTime.Location = new System.Drawing.Point(6, 19);
             this.tblTime.ColumnCount = 3;
-            this.tblTime.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblTime.Name = "tblTime";
             this.grpTime.Controls.Add(this.tblTime);
             this.txtTimeInDevice.AutoSize = true;
@@ -99,8 +99,8 @@ namespace LansaVex.Tabpages.MusicControl4
             this.grpClockSettings.Text = "Clock settings";
             this.grpClockSettings.Name = "grpClockSettings";
             this.tblClockSettings.AutoSize = true;
+            this.tblClockSettings.Location = new System.Drawing.Point(6, 19);
             this.tblClockSettings.ColumnCount = 3;
-            this.tblClockSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblClockSettings.Name = "tblClockSettings";
             this.grpClockSettings.Controls.Add(this.tblClockSettings);
             this.txtTimezone.AutoSize = true;

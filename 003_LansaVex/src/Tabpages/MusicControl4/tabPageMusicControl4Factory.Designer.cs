@@ -57,8 +57,8 @@ namespace LansaVex.Tabpages.MusicControl4
             this.grpAdvancedSettings.Text = "Advanced settings";
             this.grpAdvancedSettings.Name = "grpAdvancedSettings";
             this.tblAdvancedSettings.AutoSize = true;
+            this.tblAdvancedSettings.Location = new System.Drawing.Point(6, 19);
             this.tblAdvancedSettings.ColumnCount = 3;
-            this.tblAdvancedSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAdvancedSettings.Name = "tblAdvancedSettings";
             this.grpAdvancedSettings.Controls.Add(this.tblAdvancedSettings);
             this.txtCanBusSpeed.AutoSize = true;
@@ -119,8 +119,8 @@ namespace LansaVex.Tabpages.MusicControl4
             this.grpFactorySettings.Text = "Factory settings";
             this.grpFactorySettings.Name = "grpFactorySettings";
             this.tblFactorySettings.AutoSize = true;
+            this.tblFactorySettings.Location = new System.Drawing.Point(6, 19);
             this.tblFactorySettings.ColumnCount = 3;
-            this.tblFactorySettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblFactorySettings.Name = "tblFactorySettings";
             this.grpFactorySettings.Controls.Add(this.tblFactorySettings);
             this.txtFactorySettings.AutoSize = true;

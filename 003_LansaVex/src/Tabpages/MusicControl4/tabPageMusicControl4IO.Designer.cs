@@ -83,8 +83,8 @@ namespace LansaVex.Tabpages.MusicControl4
             this.grpInputs.Text = "Inputs";
             this.grpInputs.Name = "grpInputs";
             this.tblInputs.AutoSize = true;
+            this.tblInputs.Location = new System.Drawing.Point(6, 19);
             this.tblInputs.ColumnCount = 3;
-            this.tblInputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputs.Name = "tblInputs";
             this.grpInputs.Controls.Add(this.tblInputs);
             this.lblEmpty1.AutoSize = true;
@@ -145,8 +145,8 @@ namespace LansaVex.Tabpages.MusicControl4
             this.grpRelays.Text = "Relays";
             this.grpRelays.Name = "grpRelays";
             this.tblRelays.AutoSize = true;
+            this.tblRelays.Location = new System.Drawing.Point(6, 19);
             this.tblRelays.ColumnCount = 3;
-            this.tblRelays.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblRelays.Name = "tblRelays";
             this.grpRelays.Controls.Add(this.tblRelays);
             this.lblEmpty3.AutoSize = true;
@@ -207,8 +207,8 @@ namespace LansaVex.Tabpages.MusicControl4
             this.grpInputOptions.Text = "Input options";
             this.grpInputOptions.Name = "grpInputOptions";
             this.tblInputOptions.AutoSize = true;
+            this.tblInputOptions.Location = new System.Drawing.Point(6, 19);
             this.tblInputOptions.ColumnCount = 3;
-            this.tblInputOptions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputOptions.Name = "tblInputOptions";
             this.grpInputOptions.Controls.Add(this.tblInputOptions);
             this.txtSupressInputsFor.AutoSize = true;

@@ -57,8 +57,8 @@ namespace LansaVex.Tabpages.MusicControl4
             this.grpIntercom.Text = "Intercom";
             this.grpIntercom.Name = "grpIntercom";
             this.tblIntercom.AutoSize = true;
+            this.tblIntercom.Location = new System.Drawing.Point(6, 19);
             this.tblIntercom.ColumnCount = 3;
-            this.tblIntercom.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblIntercom.Name = "tblIntercom";
             this.grpIntercom.Controls.Add(this.tblIntercom);
             this.txtVolumeIntercom.AutoSize = true;
@@ -100,8 +100,8 @@ namespace LansaVex.Tabpages.MusicControl4
             this.grpIntercomMelody.Text = "Intercom melody";
             this.grpIntercomMelody.Name = "grpIntercomMelody";
             this.tblIntercomMelody.AutoSize = true;
+            this.tblIntercomMelody.Location = new System.Drawing.Point(6, 19);
             this.tblIntercomMelody.ColumnCount = 3;
-            this.tblIntercomMelody.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblIntercomMelody.Name = "tblIntercomMelody";
             this.grpIntercomMelody.Controls.Add(this.tblIntercomMelody);
             this.txtMelodyType.AutoSize = true;

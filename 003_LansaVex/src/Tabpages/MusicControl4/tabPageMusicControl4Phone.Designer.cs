@@ -75,8 +75,8 @@ namespace LansaVex.Tabpages.MusicControl4
             this.grpIncoming.Text = "Incoming";
             this.grpIncoming.Name = "grpIncoming";
             this.tblIncoming.AutoSize = true;
+            this.tblIncoming.Location = new System.Drawing.Point(6, 19);
             this.tblIncoming.ColumnCount = 3;
-            this.tblIncoming.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblIncoming.Name = "tblIncoming";
             this.grpIncoming.Controls.Add(this.tblIncoming);
             this.txtRingCount.AutoSize = true;
@@ -135,8 +135,8 @@ namespace LansaVex.Tabpages.MusicControl4
             this.grpPhoneSignalViaRadio.Text = "Phone signal via radio";
             this.grpPhoneSignalViaRadio.Name = "grpPhoneSignalViaRadio";
             this.tblPhoneSignalViaRadio.AutoSize = true;
+            this.tblPhoneSignalViaRadio.Location = new System.Drawing.Point(6, 19);
             this.tblPhoneSignalViaRadio.ColumnCount = 3;
-            this.tblPhoneSignalViaRadio.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPhoneSignalViaRadio.Name = "tblPhoneSignalViaRadio";
             this.grpPhoneSignalViaRadio.Controls.Add(this.tblPhoneSignalViaRadio);
             this.txtPhoneSignalViaRadio.AutoSize = true;

@@ -68,8 +68,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpTime.Text = "Time";
             this.grpTime.Name = "grpTime";
             this.tblTime.AutoSize = true;
+            this.tblTime.Location = new System.Drawing.Point(6, 19);
             this.tblTime.ColumnCount = 3;
-            this.tblTime.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblTime.Name = "tblTime";
             this.grpTime.Controls.Add(this.tblTime);
             this.txtTimeInDevice.AutoSize = true;
@@ -128,8 +128,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpClockSettings.Text = "Clock settings";
             this.grpClockSettings.Name = "grpClockSettings";
             this.tblClockSettings.AutoSize = true;
+            this.tblClockSettings.Location = new System.Drawing.Point(6, 19);
             this.tblClockSettings.ColumnCount = 3;
-            this.tblClockSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblClockSettings.Name = "tblClockSettings";
             this.grpClockSettings.Controls.Add(this.tblClockSettings);
             this.txtTimezone.AutoSize = true;
@@ -170,8 +170,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpAdjustement.Text = "Adjustment";
             this.grpAdjustement.Name = "grpAdjustement";
             this.tblAdjustement.AutoSize = true;
+            this.tblAdjustement.Location = new System.Drawing.Point(6, 19);
             this.tblAdjustement.ColumnCount = 3;
-            this.tblAdjustement.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAdjustement.Name = "tblAdjustement";
             this.grpAdjustement.Controls.Add(this.tblAdjustement);
             this.txtRtcAdjustment.AutoSize = true;

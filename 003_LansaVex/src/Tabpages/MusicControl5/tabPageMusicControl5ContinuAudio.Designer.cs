@@ -87,8 +87,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpInfo.Text = "Info";
             this.grpInfo.Name = "grpInfo";
             this.tblInfo.AutoSize = true;
+            this.tblInfo.Location = new System.Drawing.Point(6, 19);
             this.tblInfo.ColumnCount = 3;
-            this.tblInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInfo.Name = "tblInfo";
             this.grpInfo.Controls.Add(this.tblInfo);
             this.txtTimeInDevice.AutoSize = true;
@@ -123,8 +123,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpSettings.Text = "Settings";
             this.grpSettings.Name = "grpSettings";
             this.tblSettings.AutoSize = true;
+            this.tblSettings.Location = new System.Drawing.Point(6, 19);
             this.tblSettings.ColumnCount = 3;
-            this.tblSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSettings.Name = "tblSettings";
             this.grpSettings.Controls.Add(this.tblSettings);
             this.lblRow28.AutoSize = true;

@@ -63,8 +63,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpInfo.Text = "Info";
             this.grpInfo.Name = "grpInfo";
             this.tblInfo.AutoSize = true;
+            this.tblInfo.Location = new System.Drawing.Point(6, 19);
             this.tblInfo.ColumnCount = 3;
-            this.tblInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInfo.Name = "tblInfo";
             this.grpInfo.Controls.Add(this.tblInfo);
             this.txtName.AutoSize = true;
@@ -142,8 +142,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpPeripherals.Text = "Peripherals";
             this.grpPeripherals.Name = "grpPeripherals";
             this.tblPeripherals.AutoSize = true;
+            this.tblPeripherals.Location = new System.Drawing.Point(6, 19);
             this.tblPeripherals.ColumnCount = 3;
-            this.tblPeripherals.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPeripherals.Name = "tblPeripherals";
             this.grpPeripherals.Controls.Add(this.tblPeripherals);
             this.txtSdCard.AutoSize = true;

@@ -111,8 +111,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpPushButtons.Text = "Push buttons";
             this.grpPushButtons.Name = "grpPushButtons";
             this.tblPushButtons.AutoSize = true;
+            this.tblPushButtons.Location = new System.Drawing.Point(6, 19);
             this.tblPushButtons.ColumnCount = 3;
-            this.tblPushButtons.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPushButtons.Name = "tblPushButtons";
             this.grpPushButtons.Controls.Add(this.tblPushButtons);
             this.txtPushButton1.AutoSize = true;
@@ -156,8 +156,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpBackInputs.Text = "Back inputs";
             this.grpBackInputs.Name = "grpBackInputs";
             this.tblBackInputs.AutoSize = true;
+            this.tblBackInputs.Location = new System.Drawing.Point(6, 19);
             this.tblBackInputs.ColumnCount = 3;
-            this.tblBackInputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblBackInputs.Name = "tblBackInputs";
             this.grpBackInputs.Controls.Add(this.tblBackInputs);
             this.txtBackInput1.AutoSize = true;
@@ -201,8 +201,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpRelays.Text = "Relays";
             this.grpRelays.Name = "grpRelays";
             this.tblRelays.AutoSize = true;
+            this.tblRelays.Location = new System.Drawing.Point(6, 19);
             this.tblRelays.ColumnCount = 4;
-            this.tblRelays.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblRelays.Name = "tblRelays";
             this.grpRelays.Controls.Add(this.tblRelays);
             this.lblEmpty9.AutoSize = true;
@@ -299,8 +299,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpSelectorSwitch.Text = "Selector switch";
             this.grpSelectorSwitch.Name = "grpSelectorSwitch";
             this.tblSelectorSwitch.AutoSize = true;
+            this.tblSelectorSwitch.Location = new System.Drawing.Point(6, 19);
             this.tblSelectorSwitch.ColumnCount = 3;
-            this.tblSelectorSwitch.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSelectorSwitch.Name = "tblSelectorSwitch";
             this.grpSelectorSwitch.Controls.Add(this.tblSelectorSwitch);
             this.txtPosition.AutoSize = true;

@@ -87,8 +87,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpInfo.Text = "Info";
             this.grpInfo.Name = "grpInfo";
             this.tblInfo.AutoSize = true;
+            this.tblInfo.Location = new System.Drawing.Point(6, 19);
             this.tblInfo.ColumnCount = 3;
-            this.tblInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInfo.Name = "tblInfo";
             this.grpInfo.Controls.Add(this.tblInfo);
             this.txtStatus.AutoSize = true;
@@ -105,8 +105,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpInputEvent.Text = "Input event";
             this.grpInputEvent.Name = "grpInputEvent";
             this.tblInputEvent.AutoSize = true;
+            this.tblInputEvent.Location = new System.Drawing.Point(6, 19);
             this.tblInputEvent.ColumnCount = 3;
-            this.tblInputEvent.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputEvent.Name = "tblInputEvent";
             this.grpInputEvent.Controls.Add(this.tblInputEvent);
             this.lblRow30.AutoSize = true;

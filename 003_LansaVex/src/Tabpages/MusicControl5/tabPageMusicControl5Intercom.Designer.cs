@@ -74,8 +74,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpInfo.Text = "Info";
             this.grpInfo.Name = "grpInfo";
             this.tblInfo.AutoSize = true;
+            this.tblInfo.Location = new System.Drawing.Point(6, 19);
             this.tblInfo.ColumnCount = 3;
-            this.tblInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInfo.Name = "tblInfo";
             this.grpInfo.Controls.Add(this.tblInfo);
             this.txtStatus.AutoSize = true;
@@ -92,8 +92,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpSettings.Text = "Settings";
             this.grpSettings.Name = "grpSettings";
             this.tblSettings.AutoSize = true;
+            this.tblSettings.Location = new System.Drawing.Point(6, 19);
             this.tblSettings.ColumnCount = 3;
-            this.tblSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSettings.Name = "tblSettings";
             this.grpSettings.Controls.Add(this.tblSettings);
             this.txtVolumeIntercom.AutoSize = true;
@@ -159,8 +159,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpMelody.Text = "Melody";
             this.grpMelody.Name = "grpMelody";
             this.tblMelody.AutoSize = true;
+            this.tblMelody.Location = new System.Drawing.Point(6, 19);
             this.tblMelody.ColumnCount = 3;
-            this.tblMelody.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblMelody.Name = "tblMelody";
             this.grpMelody.Controls.Add(this.tblMelody);
             this.txtMelodyType.AutoSize = true;

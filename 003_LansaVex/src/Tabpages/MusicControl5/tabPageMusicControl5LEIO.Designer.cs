@@ -66,8 +66,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpBackInputs.Text = "Back inputs";
             this.grpBackInputs.Name = "grpBackInputs";
             this.tblBackInputs.AutoSize = true;
+            this.tblBackInputs.Location = new System.Drawing.Point(6, 19);
             this.tblBackInputs.ColumnCount = 3;
-            this.tblBackInputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblBackInputs.Name = "tblBackInputs";
             this.grpBackInputs.Controls.Add(this.tblBackInputs);
             this.txtBackInput1.AutoSize = true;
@@ -84,8 +84,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpRelays.Text = "Relays";
             this.grpRelays.Name = "grpRelays";
             this.tblRelays.AutoSize = true;
+            this.tblRelays.Location = new System.Drawing.Point(6, 19);
             this.tblRelays.ColumnCount = 4;
-            this.tblRelays.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblRelays.Name = "tblRelays";
             this.grpRelays.Controls.Add(this.tblRelays);
             this.lblEmpty2.AutoSize = true;
@@ -136,8 +136,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpSelectorSwitch.Text = "Selector switch";
             this.grpSelectorSwitch.Name = "grpSelectorSwitch";
             this.tblSelectorSwitch.AutoSize = true;
+            this.tblSelectorSwitch.Location = new System.Drawing.Point(6, 19);
             this.tblSelectorSwitch.ColumnCount = 3;
-            this.tblSelectorSwitch.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSelectorSwitch.Name = "tblSelectorSwitch";
             this.grpSelectorSwitch.Controls.Add(this.tblSelectorSwitch);
             this.txtPosition.AutoSize = true;

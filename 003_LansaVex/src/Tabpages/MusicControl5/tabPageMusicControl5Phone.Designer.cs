@@ -90,8 +90,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpInfo.Text = "Info";
             this.grpInfo.Name = "grpInfo";
             this.tblInfo.AutoSize = true;
+            this.tblInfo.Location = new System.Drawing.Point(6, 19);
             this.tblInfo.ColumnCount = 3;
-            this.tblInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInfo.Name = "tblInfo";
             this.grpInfo.Controls.Add(this.tblInfo);
             this.txtLineStatus.AutoSize = true;
@@ -108,8 +108,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpIncoming.Text = "Incoming";
             this.grpIncoming.Name = "grpIncoming";
             this.tblIncoming.AutoSize = true;
+            this.tblIncoming.Location = new System.Drawing.Point(6, 19);
             this.tblIncoming.ColumnCount = 3;
-            this.tblIncoming.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblIncoming.Name = "tblIncoming";
             this.grpIncoming.Controls.Add(this.tblIncoming);
             this.txtRingCount.AutoSize = true;
@@ -160,8 +160,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpPickUp.Text = "Pick up";
             this.grpPickUp.Name = "grpPickUp";
             this.tblPickUp.AutoSize = true;
+            this.tblPickUp.Location = new System.Drawing.Point(6, 19);
             this.tblPickUp.ColumnCount = 3;
-            this.tblPickUp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblPickUp.Name = "tblPickUp";
             this.grpPickUp.Controls.Add(this.tblPickUp);
             this.txtDirectBlockInputs.AutoSize = true;
@@ -177,8 +177,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpHangUp.Text = "Hang up";
             this.grpHangUp.Name = "grpHangUp";
             this.tblHangUp.AutoSize = true;
+            this.tblHangUp.Location = new System.Drawing.Point(6, 19);
             this.tblHangUp.ColumnCount = 3;
-            this.tblHangUp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblHangUp.Name = "tblHangUp";
             this.grpHangUp.Controls.Add(this.tblHangUp);
             this.txtZeroIsOff2.AutoSize = true;
@@ -193,8 +193,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpBellSignalOverRadio.Text = "Bell signal over radio";
             this.grpBellSignalOverRadio.Name = "grpBellSignalOverRadio";
             this.tblBellSignalOverRadio.AutoSize = true;
+            this.tblBellSignalOverRadio.Location = new System.Drawing.Point(6, 19);
             this.tblBellSignalOverRadio.ColumnCount = 3;
-            this.tblBellSignalOverRadio.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblBellSignalOverRadio.Name = "tblBellSignalOverRadio";
             this.grpBellSignalOverRadio.Controls.Add(this.tblBellSignalOverRadio);
             this.txtBellSignalOverRadio.AutoSize = true;

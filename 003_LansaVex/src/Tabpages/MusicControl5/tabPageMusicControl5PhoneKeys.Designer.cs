@@ -104,8 +104,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpKeys.Text = "Phone keys";
             this.grpKeys.Name = "grpKeys";
             this.tblKeys.AutoSize = true;
+            this.tblKeys.Location = new System.Drawing.Point(6, 19);
             this.tblKeys.ColumnCount = 3;
-            this.tblKeys.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblKeys.Name = "tblKeys";
             this.grpKeys.Controls.Add(this.tblKeys);
             this.txtFunction.AutoSize = true;
@@ -228,8 +228,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpMelody1.Text = "Melody 1";
             this.grpMelody1.Name = "grpMelody1";
             this.tblMelody1.AutoSize = true;
+            this.tblMelody1.Location = new System.Drawing.Point(6, 19);
             this.tblMelody1.ColumnCount = 3;
-            this.tblMelody1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblMelody1.Name = "tblMelody1";
             this.grpMelody1.Controls.Add(this.tblMelody1);
             this.txtMelodyType.AutoSize = true;
@@ -282,8 +282,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpMelody2.Text = "Melody 2";
             this.grpMelody2.Name = "grpMelody2";
             this.tblMelody2.AutoSize = true;
+            this.tblMelody2.Location = new System.Drawing.Point(6, 19);
             this.tblMelody2.ColumnCount = 3;
-            this.tblMelody2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblMelody2.Name = "tblMelody2";
             this.grpMelody2.Controls.Add(this.tblMelody2);
             this.txtMelodyType2.AutoSize = true;

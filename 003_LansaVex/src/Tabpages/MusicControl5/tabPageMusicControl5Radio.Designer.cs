@@ -95,8 +95,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpGeneral.Text = "General";
             this.grpGeneral.Name = "grpGeneral";
             this.tblGeneral.AutoSize = true;
+            this.tblGeneral.Location = new System.Drawing.Point(6, 19);
             this.tblGeneral.ColumnCount = 3;
-            this.tblGeneral.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblGeneral.Name = "tblGeneral";
             this.grpGeneral.Controls.Add(this.tblGeneral);
             this.txtMuteVolume.AutoSize = true;
@@ -154,8 +154,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpInfo.Text = "Info";
             this.grpInfo.Name = "grpInfo";
             this.tblInfo.AutoSize = true;
+            this.tblInfo.Location = new System.Drawing.Point(6, 19);
             this.tblInfo.ColumnCount = 3;
-            this.tblInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInfo.Name = "tblInfo";
             this.grpInfo.Controls.Add(this.tblInfo);
             this.txtActiveStation.AutoSize = true;
@@ -262,8 +262,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpInternetRadio.Text = "Internet radio";
             this.grpInternetRadio.Name = "grpInternetRadio";
             this.tblInternetRadio.AutoSize = true;
+            this.tblInternetRadio.Location = new System.Drawing.Point(6, 19);
             this.tblInternetRadio.ColumnCount = 3;
-            this.tblInternetRadio.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInternetRadio.Name = "tblInternetRadio";
             this.grpInternetRadio.Controls.Add(this.tblInternetRadio);
             this.lblRow56.AutoSize = true;

@@ -115,8 +115,8 @@ namespace LansaVex.Tabpages.MusicControl5
             this.grpTimedEvent.Text = "Timed event";
             this.grpTimedEvent.Name = "grpTimedEvent";
             this.tblTimedEvent.AutoSize = true;
+            this.tblTimedEvent.Location = new System.Drawing.Point(6, 19);
             this.tblTimedEvent.ColumnCount = 3;
-            this.tblTimedEvent.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblTimedEvent.Name = "tblTimedEvent";
             this.grpTimedEvent.Controls.Add(this.tblTimedEvent);
             this.txtTimeInDevice.AutoSize = true;

@@ -54,8 +54,8 @@ namespace LansaVex.Tabpages.SDI12_Interface
             this.grpSensorInfo.Text = "Sensor info";
             this.grpSensorInfo.Name = "grpSensorInfo";
             this.tblSensorInfo.AutoSize = true;
+            this.tblSensorInfo.Location = new System.Drawing.Point(6, 19);
             this.tblSensorInfo.ColumnCount = 3;
-            this.tblSensorInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSensorInfo.Name = "tblSensorInfo";
             this.grpSensorInfo.Controls.Add(this.tblSensorInfo);
             this.txtNoOfSensors.AutoSize = true;
@@ -81,8 +81,8 @@ namespace LansaVex.Tabpages.SDI12_Interface
             this.grpModbusInfo.Text = "Modbus info";
             this.grpModbusInfo.Name = "grpModbusInfo";
             this.tblModbusInfo.AutoSize = true;
+            this.tblModbusInfo.Location = new System.Drawing.Point(6, 19);
             this.tblModbusInfo.ColumnCount = 3;
-            this.tblModbusInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblModbusInfo.Name = "tblModbusInfo";
             this.grpModbusInfo.Controls.Add(this.tblModbusInfo);
             this.lblEmpty3.AutoSize = true;

@@ -62,8 +62,8 @@ namespace LansaVex.Tabpages.SDI12_Interface
             this.grpDipswitches.Text = "Dip switches";
             this.grpDipswitches.Name = "grpDipswitches";
             this.tblDipswitches.AutoSize = true;
+            this.tblDipswitches.Location = new System.Drawing.Point(6, 19);
             this.tblDipswitches.ColumnCount = 3;
-            this.tblDipswitches.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblDipswitches.Name = "tblDipswitches";
             this.grpDipswitches.Controls.Add(this.tblDipswitches);
             this.txtDipSwitches.AutoSize = true;
@@ -80,8 +80,8 @@ namespace LansaVex.Tabpages.SDI12_Interface
             this.grpInputs.Text = "Inputs";
             this.grpInputs.Name = "grpInputs";
             this.tblInputs.AutoSize = true;
+            this.tblInputs.Location = new System.Drawing.Point(6, 19);
             this.tblInputs.ColumnCount = 3;
-            this.tblInputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblInputs.Name = "tblInputs";
             this.grpInputs.Controls.Add(this.tblInputs);
             this.lblEmpty2.AutoSize = true;
@@ -126,8 +126,8 @@ namespace LansaVex.Tabpages.SDI12_Interface
             this.grpOutputs.Text = "Outputs";
             this.grpOutputs.Name = "grpOutputs";
             this.tblOutputs.AutoSize = true;
+            this.tblOutputs.Location = new System.Drawing.Point(6, 19);
             this.tblOutputs.ColumnCount = 3;
-            this.tblOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputs.Name = "tblOutputs";
             this.grpOutputs.Controls.Add(this.tblOutputs);
             this.lblEmpty3.AutoSize = true;

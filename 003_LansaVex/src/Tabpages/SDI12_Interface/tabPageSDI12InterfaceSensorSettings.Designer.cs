@@ -65,8 +65,8 @@ namespace LansaVex.Tabpages.SDI12_Interface
             this.grpSensorSettings.Text = "Sensor settings";
             this.grpSensorSettings.Name = "grpSensorSettings";
             this.tblSensorSettings.AutoSize = true;
+            this.tblSensorSettings.Location = new System.Drawing.Point(6, 19);
             this.tblSensorSettings.ColumnCount = 3;
-            this.tblSensorSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSensorSettings.Name = "tblSensorSettings";
             this.grpSensorSettings.Controls.Add(this.tblSensorSettings);
             this.lblEmpty1.AutoSize = true;

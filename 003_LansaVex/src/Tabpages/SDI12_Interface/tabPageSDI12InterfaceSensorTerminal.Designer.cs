@@ -40,8 +40,8 @@ namespace LansaVex.Tabpages.SDI12_Interface
             this.grpSensorTerminal.Text = "Sensor terminal";
             this.grpSensorTerminal.Name = "grpSensorTerminal";
             this.tblSensorTerminal.AutoSize = true;
+            this.tblSensorTerminal.Location = new System.Drawing.Point(6, 19);
             this.tblSensorTerminal.ColumnCount = 3;
-            this.tblSensorTerminal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblSensorTerminal.Name = "tblSensorTerminal";
             this.grpSensorTerminal.Controls.Add(this.tblSensorTerminal);
             this.txtEnabled.AutoSize = true;

@@ -57,7 +57,6 @@ namespace LansaVex.Tabpages.SDI12_Interface
             this.table.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.table.WrapContents = false;
             this.table.Name = "table";
-            this.tabSensors.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabSensors.Size = new System.Drawing.Size(580, 420);
             this.tabSensors.Name = "tabSensors";
             this.tabPageSensor0.Text = "Sensor 0";

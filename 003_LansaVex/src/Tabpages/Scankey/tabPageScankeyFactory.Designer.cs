@@ -46,8 +46,8 @@ namespace LansaVex.Tabpages.Scankey
             this.grpFactory.Text = "Factory";
             this.grpFactory.Name = "grpFactory";
             this.tblFactory.AutoSize = true;
+            this.tblFactory.Location = new System.Drawing.Point(6, 19);
             this.tblFactory.ColumnCount = 3;
-            this.tblFactory.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblFactory.Name = "tblFactory";
             this.grpFactory.Controls.Add(this.tblFactory);
             this.txtCanBusSpeed.AutoSize = true;

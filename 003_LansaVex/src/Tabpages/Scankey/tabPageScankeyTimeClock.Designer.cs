@@ -51,8 +51,8 @@ namespace LansaVex.Tabpages.Scankey
             this.grpTimeclock.Text = "Timeclock";
             this.grpTimeclock.Name = "grpTimeclock";
             this.tblTimeclock.AutoSize = true;
+            this.tblTimeclock.Location = new System.Drawing.Point(6, 19);
             this.tblTimeclock.ColumnCount = 3;
-            this.tblTimeclock.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblTimeclock.Name = "tblTimeclock";
             this.grpTimeclock.Controls.Add(this.tblTimeclock);
             this.lblEmpty1.AutoSize = true;
@@ -86,8 +86,8 @@ namespace LansaVex.Tabpages.Scankey
             this.grpChauffeurFunction.Text = "Driver function";
             this.grpChauffeurFunction.Name = "grpChauffeurFunction";
             this.tblChauffeurFunction.AutoSize = true;
+            this.tblChauffeurFunction.Location = new System.Drawing.Point(6, 19);
             this.tblChauffeurFunction.ColumnCount = 3;
-            this.tblChauffeurFunction.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblChauffeurFunction.Name = "tblChauffeurFunction";
             this.grpChauffeurFunction.Controls.Add(this.tblChauffeurFunction);
             this.txtEnabled.AutoSize = true;

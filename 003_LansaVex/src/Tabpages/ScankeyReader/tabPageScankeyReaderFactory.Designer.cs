@@ -45,8 +45,8 @@ namespace LansaVex.Tabpages.ScankeyReader
             this.grpAdvancedSettings.Text = "Advanced settings";
             this.grpAdvancedSettings.Name = "grpAdvancedSettings";
             this.tblAdvancedSettings.AutoSize = true;
+            this.tblAdvancedSettings.Location = new System.Drawing.Point(6, 19);
             this.tblAdvancedSettings.ColumnCount = 3;
-            this.tblAdvancedSettings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblAdvancedSettings.Name = "tblAdvancedSettings";
             this.grpAdvancedSettings.Controls.Add(this.tblAdvancedSettings);
             this.txtReaderType.AutoSize = true;
@@ -79,8 +79,8 @@ namespace LansaVex.Tabpages.ScankeyReader
             this.grpFactory.Text = "Factory";
             this.grpFactory.Name = "grpFactory";
             this.tblFactory.AutoSize = true;
+            this.tblFactory.Location = new System.Drawing.Point(6, 19);
             this.tblFactory.ColumnCount = 3;
-            this.tblFactory.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblFactory.Name = "tblFactory";
             this.grpFactory.Controls.Add(this.tblFactory);
             this.txtFactorySettings.AutoSize = true;
