@@ -22,7 +22,7 @@ namespace Tests
         static AnalogMotorTests()
         {
             BroadcastAddress.Address = IPAddress.Loopback;
-            NetworkInterface.Start(); log4net.Config.BasicConfigurator.Configure(); /*DEBUG*/
+            NetworkInterface.Start();
         }
 
         public static IEnumerable<object[]> Types => new[] { CurrentPrint.DeviceID, CurrentPrint020.DeviceID, CurrentSink.DeviceID, VoltageSink.DeviceID,
@@ -93,29 +93,20 @@ namespace Tests
             Assert.True(bad.Count == 0, what + ": " + string.Join(", ", bad.Select(l => l.Control.Name + " " + l.Control.Tag + " " + l.State)));
         }
 
-        static Control Find(Control root, string tag) =>
-            root.Controls.Cast<Control>().Select(c => tag.Equals(c.Tag) ? c : Find(c, tag)).FirstOrDefault(c => c != null);
+        static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
 
-        [Fact]
-        public void DebugX()
+        /// <summary>What the device holds at a link, written there as the device itself would.</summary>
+        static void Hold(GarrevexDevice dev, object link, params byte[] data)
         {
-            int type = CurrentSplitter.DeviceID;
-            using (var s = new StandIn(null, false, type + ",1,4711,Unit,v9.9a"))
-            using (var form = new Form())
-            {
-                form.Show();
-                GarrevexDevice dev = Device(s, type);
-                var uc = (GarrevexUserControl)Activator.CreateInstance(dev.GetTabPages()[0].TabType);
-                form.Controls.Add(uc);
-                uc.TabManager = new TabManager(new TabControl());
-                uc.Ready = true; uc.SelectedDevice = dev; uc.Open();
-                Wait(() => { uc.TimerTick(); return false; }, 4000);
-                foreach (var l in Links(uc.ControlManager, uc).Where(l => l.State == ControlLink.enmControlState.RECEIVED))
-                {
-                    var rm = (System.Collections.IList)typeof(ControlLink).GetField("receivedMessages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(l);
-                    foreach (GarrevexMessage m in rm) Console.WriteLine("DBG " + l.Control.Name + " src " + m.SourceNr + " comm " + dev.CommunicatingDevNr + " nr " + dev.DeviceNr + " data " + (m.Data == null ? "null" : BitConverter.ToString(m.Data)) + " val " + dev.ProcessMessages(new List<GarrevexMessage>{m}).StringValue);
-                }
-            }
+            int l = Convert.ToInt32(link);
+            Assert.NotNull(dev.Request(new GarrevexMessage(dev, l, data) { Write = true }));
+            dev.Remove((ushort)l);
+        }
+
+        static byte[] Held(GarrevexDevice dev, object link)
+        {
+            dev.Remove((ushort)Convert.ToInt32(link));
+            return dev.Request(Convert.ToInt32(link))?.Data;
         }
 
         [Theory]
@@ -129,6 +120,83 @@ namespace Tests
                 GarrevexDevice dev = Device(s, type);
                 foreach (var def in dev.GetTabPages())
                     Open(def.TabType, dev, form).Close();
+            }
+        }
+    
+        /// <summary>Live status: the temperature the transmitter measures shows on its info page.</summary>
+        [Fact]
+        public void TemperatureOfTheTransmitterShowsLive()
+        {
+            using (var s = new StandIn(null, false, PT1000ToAnalog.DeviceID + ",1,4711,Pt,v2.0a"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device(s, PT1000ToAnalog.DeviceID);
+                Hold(dev, TempToAnalog.Links.LINK_TEMPTOCURRENTINFO_INPUT, 0, 0, 0x2E, 0xFB, 0, 0); // -12.34
+                var uc = Open(dev.GetTabPages()[0].TabType, dev, form);
+                Assert.True(Wait(() => { uc.TimerTick(); return Find<Label>(uc, "lblTemperature").Text.StartsWith((-12.3).ToString("F1")); }));
+            }
+        }
+
+        /// <summary>Motor settings: a drive time changed on the motor page is written and read back from the device.</summary>
+        [Fact]
+        public void MotorDriveTimeWrittenOnThePageReadsBack()
+        {
+            using (var s = new StandIn(null, false, MotorControl3.DeviceID + ",4,4711,Gate,v1.0a"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device(s, MotorControl3.DeviceID, 4);
+                Type motor = dev.GetTabPages()[1].TabType;
+                var uc = Open(motor, dev, form);
+                Find<NumericUpDown>(uc, "nudMotorcontrol3cfgMotorMaxDrivetimeOpen01").Value = 135;
+                uc.Write();
+                Settle(uc, "write");
+                Assert.Equal(new byte[] { 135, 0 }, Held(dev, MotorControl3.Links.LINK_MOTORCONTROL3CFG_MOTOR_MAX_DRIVETIME_OPEN__01));
+                uc.Close();
+                uc = Open(motor, dev, form);
+                Assert.Equal(135, Find<NumericUpDown>(uc, "nudMotorcontrol3cfgMotorMaxDrivetimeOpen01").Value);
+            }
+        }
+
+        /// <summary>Factory reset: confirmed when the device echoes it within 5 s; a later, unasked echo confirms nothing.</summary>
+        [Fact]
+        public void Sdi12FactoryResetIsConfirmedByTheEchoOnly()
+        {
+            using (var s = new StandIn(null, false, SDI12_Interface.DeviceID + ",2,4711,Sdi,v1.0a"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device(s, SDI12_Interface.DeviceID, 2);
+                int done = 0;
+                dev.EventFactoryResetDone += d => done++;
+                var uc = Open(dev.GetTabPages().Last(d => d.TabType.Name.EndsWith("System")).TabType, dev, form);
+                Find<Button>(uc, "btnReset").PerformClick();
+                Assert.True(Wait(() => { uc.TimerTick(); return done == 1; }));
+                NetworkInterface.Send(new GarrevexMessage(dev, (int)SDI12_Interface.Links.LINK_SDI12_INTERFACEACT_FACTORYDEFAULTS));
+                Wait(() => { uc.TimerTick(); return false; }, 1500);
+                Assert.Equal(1, done);
+            }
+        }
+
+        /// <summary>Sensor terminal: enabling starts the bypass, Enter sends the line, the sensors' answer shows.</summary>
+        [Fact]
+        public void Sdi12TerminalSendsTheLineAndShowsTheAnswer()
+        {
+            using (var s = new StandIn(null, false, SDI12_Interface.DeviceID + ",2,4711,Sdi,v1.0a"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device(s, SDI12_Interface.DeviceID, 2);
+                Hold(dev, SDI12_Interface.Links.LINK_SDI12_INTERFACEACT_BYPASSGETDATA, (byte)'0', (byte)'+', (byte)'7', 0, 0, 0);
+                var uc = Open(dev.GetTabPages().Single(d => d.TabType.Name.EndsWith("SensorTerminal")).TabType, dev, form);
+                Find<CheckBox>(uc, "chkSdi12InterfaceactBypassstartstop").Checked = true;
+                var tb = Find<TextBox>(uc, "tbSdi12InterfaceactBypasssetdata");
+                tb.Text = "0M!";
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(tb, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.True(Wait(() => { uc.TimerTick(); return Find<Label>(uc, "lblSdi12InterfaceactBypassgetdata").Text == "0+7"; }));
+                Assert.Equal(new byte[] { 1 }, Held(dev, SDI12_Interface.Links.LINK_SDI12_INTERFACEACT_BYPASSSTARTSTOP));
+                Assert.Equal("0M!", System.Text.Encoding.ASCII.GetString(Held(dev, SDI12_Interface.Links.LINK_SDI12_INTERFACEACT_BYPASSSETDATA)));
             }
         }
     }

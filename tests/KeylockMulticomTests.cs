@@ -29,7 +29,7 @@ namespace Tests
         static KeylockMulticomTests()
         {
             BroadcastAddress.Address = IPAddress.Loopback;
-            NetworkInterface.Start(); log4net.Config.BasicConfigurator.Configure(); /*RB2DEBUG*/
+            NetworkInterface.Start();
         }
 
         static bool Wait(Func<bool> done, int ms = 8000)
@@ -227,6 +227,7 @@ namespace Tests
                 var dev = Device<Keylock>(s, KEYLOCK, 4);
                 GarrevexUserControl uc = Open(typeof(LansaVex.Tabpages.General.tabPageUnlock), dev, form);
                 ((CheckBox)uc.Controls.Find("chkUnlock2", true)[0]).Checked = true;
+                Thread.Sleep(500); // the status polls sent while opening are answered (IDLE) before the click
                 Click(uc, "btnUnlock_Click");
                 Assert.True(Wait(() => dev.Request(dev.LinkUnlockNormal)?.Data?[0] == 1 << dev.UnlockOutputs[1].BitIndex));
                 Assert.Equal(LansaVex.Devices.Functions.enmUnlockStatus.UNLOCK, dev.UnlockStatus);

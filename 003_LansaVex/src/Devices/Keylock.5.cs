@@ -257,9 +257,9 @@ namespace LansaVex.Devices
 			{
 				if (byteArr[0] == 0x02)
 				{
-					return ds.Options[1];
+					return GetOptions(ds)[1];
 				}
-				return ds.Options[0];
+				return GetOptions(ds)[0];
 			}
 			return base.ConvertByteArrToString(ds, byteArr);
 		}
@@ -281,7 +281,7 @@ namespace LansaVex.Devices
 		{
 			 if (ds.DataType == "DTYPE_CANSPEED")
 			{
-				if (strValue == ds.Options[0])
+				if (strValue == GetOptions(ds)[0])
 				{
 					return new byte[] { 0x00, 0x00 };
 				}

@@ -47,7 +47,6 @@ namespace LansaVex.Tabpages.SDI12_Interface
             this.txtEnabled.AutoSize = true;
             this.txtEnabled.Text = "Enabled";
             this.txtEnabled.Name = "txtEnabled";
-            this.chkSdi12InterfaceactBypassstartstop.Tag = "LINK_SDI12_INTERFACEACT_BYPASSSTARTSTOP";
             this.chkSdi12InterfaceactBypassstartstop.AutoSize = true;
             this.chkSdi12InterfaceactBypassstartstop.Name = "chkSdi12InterfaceactBypassstartstop";
             this.lblEmpty1.AutoSize = true;
@@ -55,17 +54,17 @@ namespace LansaVex.Tabpages.SDI12_Interface
             this.lblSend.AutoSize = true;
             this.lblSend.Text = "Send";
             this.lblSend.Name = "lblSend";
-            this.tbSdi12InterfaceactBypasssetdata.Tag = "LINK_SDI12_INTERFACEACT_BYPASSSETDATA";
             this.tbSdi12InterfaceactBypasssetdata.Name = "tbSdi12InterfaceactBypasssetdata";
             this.btnClear.AutoSize = true;
             this.btnClear.Text = "Clear";
             this.btnClear.UseVisualStyleBackColor = true;
             this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
+            this.chkSdi12InterfaceactBypassstartstop.CheckedChanged += new System.EventHandler(this.chkBypass_CheckedChanged);
+            this.tbSdi12InterfaceactBypasssetdata.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbSend_KeyDown);
             this.btnClear.Name = "btnClear";
             this.lblReceive.AutoSize = true;
             this.lblReceive.Text = "Receive";
             this.lblReceive.Name = "lblReceive";
-            this.lblSdi12InterfaceactBypassgetdata.Tag = "STATUS_SDI12_INTERFACEACT_BYPASSGETDATA";
             this.lblSdi12InterfaceactBypassgetdata.AutoSize = true;
             this.lblSdi12InterfaceactBypassgetdata.Text = "-";
             this.lblSdi12InterfaceactBypassgetdata.Name = "lblSdi12InterfaceactBypassgetdata";
