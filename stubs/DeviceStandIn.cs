@@ -15,7 +15,7 @@
  * -c  nr,code: the confirm code device nr takes to set a licence code
  * -l  nr,readLink,removeLink,item,...: that device's log memory (SimDevice.SetLog); last item = empty log
  * -j  nr,link,part,...: that link answers the parts' bytes joined; -v nr,link,hex: preset a link
- * -k  nr,read,parts,fill,delete,write,...: that device's indexed records (SimDevice.Records)
+ * -k  nr,read,parts,fill,delete,write,...: that device's indexed records (SimDevice.Records); -n: the same, one-byte index
  * It prints "ready" once it listens, then runs until it is killed.
  */
 using System;
@@ -72,8 +72,10 @@ namespace DeviceStandIn
                             bus.Devices.Find(d => d.Nr == Number(f[0])).Join(Number(f[1]), f.Skip(2).Select(Number).ToArray());
                             break;
                         case "-k":
+                        case "-n":
+                            int w = args[i] == "-n" ? 1 : 2;
                             f = args[++i].Split(',');
-                            bus.Devices.Find(d => d.Nr == Number(f[0])).Records(f.Skip(1).Select(Number).ToArray());
+                            bus.Devices.Find(d => d.Nr == Number(f[0])).Records(f.Skip(1).Select(Number).ToArray(), w);
                             break;
                         case "-v":
                             f = args[++i].Split(',');

@@ -179,23 +179,28 @@ namespace DeviceStandIn
         /// Indexed records (keys, group days): a request on read (first two data bytes the index) answers
         /// links read..read+parts-1 with the frames last written for that index on w..w+parts-1 of any writer
         /// (unwritten: the index and fill bytes); writes are echoed; a request on delete clears the index.
+        /// index: how many leading data bytes are the index (2, or 1 for one-byte indexed names).
         /// </summary>
         private readonly List<int[]> records = new List<int[]>();
+        private readonly Dictionary<int[], int> indexWidth = new Dictionary<int[], int>();
         private readonly Dictionary<string, byte[]> recordStore = new Dictionary<string, byte[]>();
 
-        public void Records(int[] spec)
+        public void Records(int[] spec, int index = 2)
         {
             records.Add(spec);
+            indexWidth[spec] = index;
         }
 
         private List<GarrevexMessage> Record(GarrevexMessage m, int link)
         {
-            if (device == null || m.Data == null || m.Data.Length < 2 || !IsFor(m.DestinationNr))
+            if (device == null || m.Data == null || m.Data.Length < 1 || !IsFor(m.DestinationNr))
                 return null;
-            string ix = m.Data[0] + "." + m.Data[1] + ".";
             foreach (int[] k in records)
             {
-                int read = k[0], parts = k[1];
+                int read = k[0], parts = k[1], n = indexWidth[k];
+                if (m.Data.Length < n)
+                    continue;
+                string ix = m.Data[0] + "." + (n > 1 ? m.Data[1] : -1) + ".";
                 bool hit = link == k[3];
                 if (hit)
                     for (int i = 0; i < parts; i++)
@@ -212,8 +217,8 @@ namespace DeviceStandIn
                         if (!recordStore.TryGetValue(ix + (read + i), out d))
                         {
                             d = new byte[6];
-                            for (int j = 2; j < 6; j++) d[j] = (byte)k[2];
-                            d[0] = m.Data[0]; d[1] = m.Data[1];
+                            for (int j = n; j < 6; j++) d[j] = (byte)k[2];
+                            Array.Copy(m.Data, d, n);
                         }
                         r.Add(Reply(new GarrevexMessage(m.SourceNr, read + i, null), Address, d));
                     }

@@ -36,6 +36,16 @@ namespace Tests
         }
 
         [Fact]
+        public void UnixTimestampRoundTrips()
+        {
+            var t = new DateTime(2026, 12, 13, 15, 30, 45, DateTimeKind.Utc);
+            Assert.Equal(1797175845u, DateTimeConverter.ToUnixTimestamp(t));
+            DateTime back = DateTimeConverter.ToDateTime(DateTimeConverter.ToUnixTimestamp(t));
+            Assert.Equal(t, back);
+            Assert.Equal(DateTimeKind.Utc, back.Kind);
+        }
+
+        [Fact]
         public void HexRoundTrips()
         {
             Assert.Equal(0xAB, HexConverter.HexToByte(HexConverter.toHex((byte)0xAB)));

@@ -77,13 +77,9 @@ namespace Tests
             uc.Ready = true;
             uc.SelectedDevice = dev;
             uc.Open();
-            Assert.True(Wait(() =>
-            {
-                uc.TimerTick();
-                return Links(uc, uc).All(l => l.Type != ControlLink.enmType.CONFIG || l.State != ControlLink.enmControlState.READING && l.State != ControlLink.enmControlState.NOT_READED);
-            }, 20000), page.Name + " not read: " + string.Join(", ", Links(uc, uc).Where(l => l.Type == ControlLink.enmType.CONFIG && (l.State == ControlLink.enmControlState.READING || l.State == ControlLink.enmControlState.NOT_READED)).Select(l => l.Control.Name + " " + l.State)));
-            var bad = Links(uc, uc).Where(l => l.Type == ControlLink.enmType.CONFIG && (l.State == ControlLink.enmControlState.TIMEOUT || l.State == ControlLink.enmControlState.ERROR)).ToList();
-            Assert.True(bad.Count == 0, page.Name + ": " + string.Join(", ", bad.Select(l => l.Control.Name + " " + l.State)));
+            Func<ControlLink.enmControlState[], string> cfg = st => string.Join(", ", Links(uc, uc).Where(l => l.Type == ControlLink.enmType.CONFIG && st.Contains(l.State)).Select(l => l.Control.Name + " " + l.State));
+            Assert.True(Wait(() => { uc.TimerTick(); return cfg(new[] { ControlLink.enmControlState.READING, ControlLink.enmControlState.NOT_READED }) == ""; }, 20000), page.Name + " not read");
+            Assert.Equal("", cfg(new[] { ControlLink.enmControlState.TIMEOUT, ControlLink.enmControlState.ERROR }));
             return uc;
         }
 
@@ -94,9 +90,8 @@ namespace Tests
                 form.Show();
                 foreach (var def in dev.GetTabPages())
                 {
-                    Type t = def.TabType;
-                    if (!dev.UseTab(t)) continue;
-                    GarrevexUserControl uc = Open(t, dev, form);
+                    if (!dev.UseTab(def.TabType)) continue;
+                    GarrevexUserControl uc = Open(def.TabType, dev, form);
                     uc.RequestStatus();
                     for (int i = 0; i < 5; i++) { uc.TimerTick(); Wait(() => false, 50); }
                     uc.Close();

@@ -199,7 +199,7 @@ namespace BelriNia.Devices
         [XmlIgnore] public bool SoftwareVersionReceived { get; set; }
         [XmlIgnore] public bool RepliesWrite { get; set; } = true;
         [XmlIgnore] public virtual bool CanChangeDeviceNr => DeviceNrUsed && LinkNameGetDeviceNr != "";
-        [XmlIgnore] public virtual bool CanChangeSerialNr => false;
+        [XmlIgnore] public virtual bool CanChangeSerialNr => LinkNameGetSerialNr != "";
         [XmlIgnore] public int Nr => DeviceNr;
 
         public static int DeviceID => 0;

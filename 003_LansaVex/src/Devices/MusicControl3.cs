@@ -589,6 +589,7 @@ namespace LansaVex.Devices
                             case TimeClockAlarm.enmState.WRITE_TIMEOUT:
                                 throw new TimeoutException();
 
+                            case TimeClockAlarm.enmState.NOT_READ: // no status read or write pending (the names restore writes no status)
                             case TimeClockAlarm.enmState.READ:
                             case TimeClockAlarm.enmState.WRITTEN:
                                 break;
