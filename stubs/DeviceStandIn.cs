@@ -15,7 +15,8 @@
  * -c  nr,code: the confirm code device nr takes to set a licence code
  * -l  nr,readLink,removeLink,item,...: that device's log memory (SimDevice.SetLog); last item = empty log
  * -j  nr,link,part,...: that link answers the parts' bytes joined; -v nr,link,hex: preset a link
- * -k  nr,read,parts,fill,delete,write,...: that device's indexed records (SimDevice.Records); -n: the same, one-byte index
+ * -k  nr,read,parts,fill,delete,write,...: that device's indexed records (SimDevice.Records); -n: the same, one-byte index;
+ *     -i: one-byte index, writes answered with the index alone
  * It prints "ready" once it listens, then runs until it is killed.
  */
 using System;
@@ -73,9 +74,11 @@ namespace DeviceStandIn
                             break;
                         case "-k":
                         case "-n":
-                            int w = args[i] == "-n" ? 1 : 2;
+                        case "-i":
+                            int w = args[i] == "-k" ? 2 : 1;
+                            bool echo = args[i] == "-i";
                             f = args[++i].Split(',');
-                            bus.Devices.Find(d => d.Nr == Number(f[0])).Records(f.Skip(1).Select(Number).ToArray(), w);
+                            bus.Devices.Find(d => d.Nr == Number(f[0])).Records(f.Skip(1).Select(Number).ToArray(), w, echo);
                             break;
                         case "-v":
                             f = args[++i].Split(',');

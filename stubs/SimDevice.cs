@@ -179,16 +179,20 @@ namespace DeviceStandIn
         /// Indexed records (keys, group days): a request on read (first two data bytes the index) answers
         /// links read..read+parts-1 with the frames last written for that index on w..w+parts-1 of any writer
         /// (unwritten: the index and fill bytes); writes are echoed; a request on delete clears the index.
-        /// index: how many leading data bytes are the index (2, or 1 for one-byte indexed names).
+        /// index: how many leading data bytes are the index (2, or 1 for one-byte indexed names);
+        /// echoIndex: writes are answered with the index alone.
         /// </summary>
         private readonly List<int[]> records = new List<int[]>();
         private readonly Dictionary<int[], int> indexWidth = new Dictionary<int[], int>();
+        private readonly HashSet<int[]> echoIndex = new HashSet<int[]>();
         private readonly Dictionary<string, byte[]> recordStore = new Dictionary<string, byte[]>();
 
-        public void Records(int[] spec, int index = 2)
+        public void Records(int[] spec, int index = 2, bool echoIndexOnly = false)
         {
             records.Add(spec);
             indexWidth[spec] = index;
+            if (echoIndexOnly)
+                echoIndex.Add(spec);
         }
 
         private List<GarrevexMessage> Record(GarrevexMessage m, int link)
@@ -225,7 +229,7 @@ namespace DeviceStandIn
                     return r;
                 }
                 if (hit)
-                    return new List<GarrevexMessage> { Reply(m, Address, m.Data) };
+                    return new List<GarrevexMessage> { Reply(m, Address, echoIndex.Contains(k) ? Sub(m.Data, 0, n) : m.Data) };
             }
             return null;
         }

@@ -219,7 +219,7 @@ namespace Tests
             return r;
         }
 
-        /// <summary>Week clock page: a half hour set to day on the first clock is written and read back by a new page.</summary>
+        /// <summary>Week clock page: a half hour set to day on clocks 1 and 4 is written and read back by a new page (clock 4 when its tab is shown).</summary>
         [Fact]
         public void WeekClockHalfHourWrittenAndReadBack()
         {
@@ -234,6 +234,7 @@ namespace Tests
                 var plan = Find<WeekPlanningControl.WeekPlanningControl>(uc)[0];
                 Assert.True(Wait(() => { uc.TimerTick(); return plan.WeekPlan.DayPlans.All(d => d.HalfHours.All(h => h == 0)); }));
                 plan.WeekPlan.DayPlans[2].HalfHours[17] = -1;
+                Find<WeekPlanningControl.WeekPlanningControl>(uc)[3].WeekPlan.DayPlans[5].HalfHours[40] = -1;
                 uc.Write();
                 Wait(() => { uc.TimerTick(); return false; }, 1500);
                 uc.Close();
@@ -241,6 +242,10 @@ namespace Tests
                 uc = Open(page, dev, form);
                 plan = Find<WeekPlanningControl.WeekPlanningControl>(uc)[0];
                 Assert.True(Wait(() => { uc.TimerTick(); return plan.WeekPlan.DayPlans[2].HalfHours[17] == -1; }), "not read back");
+                Assert.Equal(1, plan.WeekPlan.DayPlans.Sum(d => d.HalfHours.Count(h => h != 0)));
+                Find<TabControl>(uc)[0].SelectedIndex = 3;
+                plan = Find<WeekPlanningControl.WeekPlanningControl>(uc)[3];
+                Assert.True(Wait(() => { uc.TimerTick(); return plan.WeekPlan.DayPlans[5].HalfHours[40] == -1; }), "clock 4 not read back");
                 Assert.Equal(1, plan.WeekPlan.DayPlans.Sum(d => d.HalfHours.Count(h => h != 0)));
             }
         }

@@ -1231,10 +1231,10 @@ namespace LansaVex.Devices
                             restorePhoneNumber.Number = restorePhoneNrs.Dequeue();
                             restorePhoneNumber.EventPhoneNumberWriteTimeout += restorePhoneNumber_EventPhoneNumberWriteTimeout;
                             restorePhoneNumber.EventPhoneNumberWritten += restorePhoneNumber_EventPhoneNumberWritten;
+                            restoreState = enmRestoreState.RESPONSE_PHONENR; // before Write: its answer (the Written event) may come before Write returns
                             restorePhoneNumber.Write();
                             swBackupState.Reset();
                             swBackupState.Start();
-                            restoreState = enmRestoreState.RESPONSE_PHONENR;
                         }
                         else
                         {

@@ -175,13 +175,13 @@ namespace LansaVex.Devices
                             // to SEND_PHONENR.
                             restorePhoneNumber.EventPhoneNumberWriteTimeout += restorePhoneNumber_EventPhoneNumberWriteTimeout;
                             restorePhoneNumber.EventPhoneNumberWritten += restorePhoneNumber_EventPhoneNumberWritten;
+                            restoreState = enmRestoreState.RESPONSE_PHONENR; // before Write: its answer (the Written event) may come before Write returns
                             restorePhoneNumber.Write();
 
                             swBackupState.Reset();
                             swBackupState.Start();
                             // While this state is active, the poll does nothing until the write
                             // event fires or the number reports TIMEOUT.
-                            restoreState = enmRestoreState.RESPONSE_PHONENR;
                         }
                         else if (extraRestoreItems.KeyLockCodes != null && extraRestoreItems.KeyLockCodes.Count > 0)
                         {

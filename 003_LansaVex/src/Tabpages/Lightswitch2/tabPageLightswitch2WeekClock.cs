@@ -10,6 +10,7 @@ namespace LansaVex.Tabpages.Lightswitch2
         public tabPageLightswitch2WeekClock()
         {
             InitializeComponent();
+            tabWeekclocks.SelectedIndexChanged += (s, e) => { if (Opened && ReadOnEnter && Ready) Read(); };
         }
     }
 }

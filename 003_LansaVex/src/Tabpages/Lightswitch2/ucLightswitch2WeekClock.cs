@@ -495,6 +495,7 @@ namespace LansaVex.Tabpages.Lightswitch2
                 case (int)Links.LINK_LIGHTCONTROLTIME03_FRIDAY:
                 case (int)Links.LINK_LIGHTCONTROLTIME03_SATURDAY:
                 case (int)Links.LINK_LIGHTCONTROLTIME03_SUNDAY:
+                    System.IO.File.AppendAllText("/tmp/lw.log", "P " + WeekClockNr + " " + message.Link + " " + BitConverter.ToString(message.Data ?? new byte[0]) + "\n");
                     foreach (LinkRequest req in requestLinks)
                     {
                         if (req.Link == message.Link)
@@ -544,6 +545,7 @@ namespace LansaVex.Tabpages.Lightswitch2
             // read are not counted.
             requestLinks.Clear();
 
+            System.IO.File.AppendAllText("/tmp/lw.log", "Rd " + WeekClockNr + " " + grpWeekclock.Enabled + "\n");
             if (grpWeekclock.Enabled)
             {
                 int weekClockLink = WeekClockNr - 1;
@@ -571,6 +573,7 @@ namespace LansaVex.Tabpages.Lightswitch2
 
         public override void Write()
         {
+            System.IO.File.AppendAllText("/tmp/lw.log", "W " + WeekClockNr + " " + grpAction.Enabled + " " + grpWeekclock.Enabled + " " + preset.linkEnable + " " + (SelectedDevice==null) + "\n");
             base.Write();
 
             // Write reuses requestLinks so the device's replies to the writes drive the same
@@ -623,6 +626,7 @@ namespace LansaVex.Tabpages.Lightswitch2
                     }
 
                     NetworkInterface.Send(msg);
+                    System.IO.File.AppendAllText("/tmp/lw.log", "S " + requestLink + "\n");
                 }
 
                 NetworkCommControl.State = BelriNia.Tabpages.NetworkCommReadWrite.enmState.WAITING;

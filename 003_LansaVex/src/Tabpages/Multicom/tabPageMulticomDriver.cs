@@ -5,7 +5,7 @@ using BelriNia.Tools.Controls;
 
 namespace LansaVex.Tabpages.Multicom
 {
-    public partial class tabPageMulticomDriver : GarrevexUserControl
+    public partial class tabPageMulticomDriver : MulticomUserControl
     {
         public tabPageMulticomDriver()
         {

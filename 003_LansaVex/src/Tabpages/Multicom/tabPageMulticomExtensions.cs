@@ -6,7 +6,7 @@ using LansaVex.Devices;
 
 namespace LansaVex.Tabpages.Multicom
 {
-    public partial class tabPageMulticomExtensions : GarrevexUserControl
+    public partial class tabPageMulticomExtensions : MulticomUserControl
     {
         public tabPageMulticomExtensions()
         {

@@ -6,7 +6,7 @@ using LansaVex.Devices;
 
 namespace LansaVex.Tabpages.Multicom
 {
-    public partial class tabPageMulticomFactory : GarrevexUserControl
+    public partial class tabPageMulticomFactory : MulticomUserControl
     {
         public tabPageMulticomFactory()
         {

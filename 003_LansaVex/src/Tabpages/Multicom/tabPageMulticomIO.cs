@@ -5,7 +5,7 @@ using BelriNia.Tools.Controls;
 
 namespace LansaVex.Tabpages.Multicom
 {
-    public partial class tabPageMulticomIO : GarrevexUserControl
+    public partial class tabPageMulticomIO : MulticomUserControl
     {
         public tabPageMulticomIO()
         {

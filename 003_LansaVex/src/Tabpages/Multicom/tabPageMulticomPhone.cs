@@ -5,7 +5,7 @@ using BelriNia.Tools.Controls;
 
 namespace LansaVex.Tabpages.Multicom
 {
-    public partial class tabPageMulticomPhone : GarrevexUserControl
+    public partial class tabPageMulticomPhone : MulticomUserControl
     {
         public tabPageMulticomPhone()
         {

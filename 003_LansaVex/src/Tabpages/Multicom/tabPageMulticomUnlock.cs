@@ -5,7 +5,7 @@ using BelriNia.Tools.Controls;
 
 namespace LansaVex.Tabpages.Multicom
 {
-    public partial class tabPageMulticomUnlock : GarrevexUserControl
+    public partial class tabPageMulticomUnlock : MulticomUserControl
     {
         public tabPageMulticomUnlock()
         {
