@@ -235,8 +235,12 @@ namespace Tests
                 Assert.True(Wait(() => { uc.TimerTick(); return plan.WeekPlan.DayPlans.All(d => d.HalfHours.All(h => h == 0)); }));
                 plan.WeekPlan.DayPlans[2].HalfHours[17] = -1;
                 Find<WeekPlanningControl.WeekPlanningControl>(uc)[3].WeekPlan.DayPlans[5].HalfHours[40] = -1;
+                int done = 0;
+                NetworkInterface.EventMessageDelegate h = m => { if ((m.Link & 0x7FFF) == 14632) done++; };
+                NetworkInterface.EventMessageReceived += h; // after the page's handler: clock 4's last day handled
                 uc.Write();
-                Wait(() => { uc.TimerTick(); return false; }, 1500);
+                Assert.True(Wait(() => { uc.TimerTick(); return done > 0; }, 20000), "clock 4 not written");
+                NetworkInterface.EventMessageReceived -= h;
                 uc.Close();
 
                 uc = Open(page, dev, form);

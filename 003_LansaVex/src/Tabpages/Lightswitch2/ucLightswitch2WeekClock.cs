@@ -495,7 +495,6 @@ namespace LansaVex.Tabpages.Lightswitch2
                 case (int)Links.LINK_LIGHTCONTROLTIME03_FRIDAY:
                 case (int)Links.LINK_LIGHTCONTROLTIME03_SATURDAY:
                 case (int)Links.LINK_LIGHTCONTROLTIME03_SUNDAY:
-                    System.IO.File.AppendAllText("/tmp/lw.log", "P " + WeekClockNr + " " + message.Link + " " + BitConverter.ToString(message.Data ?? new byte[0]) + "\n");
                     foreach (LinkRequest req in requestLinks)
                     {
                         if (req.Link == message.Link)
@@ -509,6 +508,7 @@ namespace LansaVex.Tabpages.Lightswitch2
                         }
                     }
 
+                    if (!requestLinks.Exists(r => r.message == message)) break;
                     int numReceived = checkReceivedAll();
 
                     // Progress is the number of day links answered so far, out of 7.
@@ -545,7 +545,6 @@ namespace LansaVex.Tabpages.Lightswitch2
             // read are not counted.
             requestLinks.Clear();
 
-            System.IO.File.AppendAllText("/tmp/lw.log", "Rd " + WeekClockNr + " " + grpWeekclock.Enabled + "\n");
             if (grpWeekclock.Enabled)
             {
                 int weekClockLink = WeekClockNr - 1;
@@ -573,7 +572,6 @@ namespace LansaVex.Tabpages.Lightswitch2
 
         public override void Write()
         {
-            System.IO.File.AppendAllText("/tmp/lw.log", "W " + WeekClockNr + " " + grpAction.Enabled + " " + grpWeekclock.Enabled + " " + preset.linkEnable + " " + (SelectedDevice==null) + "\n");
             base.Write();
 
             // Write reuses requestLinks so the device's replies to the writes drive the same
@@ -626,7 +624,6 @@ namespace LansaVex.Tabpages.Lightswitch2
                     }
 
                     NetworkInterface.Send(msg);
-                    System.IO.File.AppendAllText("/tmp/lw.log", "S " + requestLink + "\n");
                 }
 
                 NetworkCommControl.State = BelriNia.Tabpages.NetworkCommReadWrite.enmState.WAITING;
