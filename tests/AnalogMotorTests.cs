@@ -1,17 +1,15 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Net;
-using System.Threading;
 using System.Windows.Forms;
 using BelriNia.Communication;
-using BelriNia.Communication.Connections;
 using BelriNia.Devices;
 using BelriNia.Tabpages;
 using BelriNia.Tabpages.ControlLinks;
 using LansaVex.Devices;
 using Xunit;
+using static Tests.Bus;
 
 namespace Tests
 {
@@ -30,27 +28,9 @@ namespace Tests
             PT100ToAnalog.DeviceID, PT500ToAnalog.DeviceID, PT1000ToAnalog.DeviceID, MotorControl3.DeviceID, MotorControl_1V.DeviceID,
             EC_Controller.DeviceID, SDI12_Interface.DeviceID }.Select(t => new object[] { t });
 
-        static bool Wait(Func<bool> done, int ms = 8000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done())
-            {
-                if (sw.ElapsedMilliseconds > ms) return false;
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return true;
-        }
-
         static GarrevexDevice Device(StandIn s, int typeId, int nr = 1)
         {
-            Connection con = TCPConnection.GetConnection(s.Address);
-            con.Connect();
-            Assert.True(Wait(() => con.Connected));
-            GarrevexDevice dev = GarrevexDevice.CreateDevice(typeId);
-            dev.DeviceNr = nr;
-            dev.Connection = con;
-            NetworkInterface.RegisterDevice(dev);
+            GarrevexDevice dev = Bus.Device(s, typeId, nr);
             Assert.True(Wait(() => { dev.GetDefaultData(); return dev.SoftwareVersionReceived; }), "no version");
             return dev;
         }
@@ -92,8 +72,6 @@ namespace Tests
                 && l.State != ControlLink.enmControlState.AVAILABLE && l.State != ControlLink.enmControlState.DISABLED).ToList();
             Assert.True(bad.Count == 0, what + ": " + string.Join(", ", bad.Select(l => l.Control.Name + " " + l.Control.Tag + " " + l.State)));
         }
-
-        static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
 
         /// <summary>What the device holds at a link, written there as the device itself would.</summary>
         static void Hold(GarrevexDevice dev, object link, params byte[] data)

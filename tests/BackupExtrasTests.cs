@@ -1,19 +1,17 @@
 using System;
 using System.Linq;
-using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Threading;
 using System.Windows.Forms;
 using BelriNia.Backup;
 using BelriNia.Communication;
-using BelriNia.Communication.Connections;
 using BelriNia.Devices;
 using LansaVex.Devices;
 using LansaVex.Devices.DeviceParts;
 using BelriNia.Tools.Converters;
 using LansaVex.Devices.ScankeyPart;
 using Xunit;
+using static Tests.Bus;
 
 namespace Tests
 {
@@ -25,31 +23,6 @@ namespace Tests
         {
             BroadcastAddress.Address = IPAddress.Loopback;
             NetworkInterface.Start();
-        }
-
-        static bool Wait(Func<bool> done, int ms = 8000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done())
-            {
-                if (sw.ElapsedMilliseconds > ms) return false;
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return true;
-        }
-
-        static T Device<T>(StandIn s, int typeId, int nr) where T : GarrevexDevice
-        {
-            Connection con = TCPConnection.GetConnection(s.Address);
-            con.Connect();
-            Assert.True(Wait(() => con.Connected));
-            GarrevexDevice dev = GarrevexDevice.CreateDevice(typeId);
-            dev.DeviceNr = nr;
-            dev.Connection = con;
-            NetworkInterface.RegisterDevice(dev);
-            Assert.NotNull(dev.Request(GarrevexDevice.LINK_VERSION));
-            return (T)dev;
         }
 
         /// <summary>Backs the device up to a file, runs change (the device changed after the backup), restores the file.</summary>

@@ -140,7 +140,7 @@ namespace Tests
                     }, () =>
                     {
                         con.Connect();
-                        Assert.True(FrameworkTests.Wait(() => { Application.DoEvents(); return con.PasswordAccepted; }, 20000), "password not accepted");
+                        Assert.True(Bus.Wait(() => { Application.DoEvents(); return con.PasswordAccepted; }, 20000), "password not accepted");
                     });
                     Assert.Equal(1, prompts);
                     Assert.Equal("geheim", con.Password);

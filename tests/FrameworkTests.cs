@@ -1,18 +1,16 @@
 using System;
-using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using BelriNia.Communication;
-using BelriNia.Communication.Connections;
 using BelriNia.Devices;
 using BelriNia.Forms.DeviceOverview;
 using BelriNia.Tabpages;
 using BelriNia.Tabpages.ControlLinks;
 using BelriNia.Translation;
 using Xunit;
+using static Tests.Bus;
 
 namespace Tests
 {
@@ -26,30 +24,6 @@ namespace Tests
         {
             BroadcastAddress.Address = IPAddress.Loopback;
             NetworkInterface.Start();
-        }
-
-        internal static bool Wait(Func<bool> done, int ms = 8000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done())
-            {
-                if (sw.ElapsedMilliseconds > ms) return false;
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return true;
-        }
-
-        internal static GarrevexDevice Device(StandIn s, int typeId, int nr)
-        {
-            Connection con = TCPConnection.GetConnection(s.Address);
-            con.Connect();
-            Assert.True(Wait(() => con.Connected));
-            GarrevexDevice dev = GarrevexDevice.CreateDevice(typeId);
-            dev.DeviceNr = nr;
-            dev.Connection = con;
-            NetworkInterface.RegisterDevice(dev);
-            return dev;
         }
 
         static GarrevexUserControl Open(Type page, GarrevexDevice dev, Form form)
@@ -69,8 +43,6 @@ namespace Tests
             c = uc.Controls.Find(name, true).Single();
             return uc.ControlManager.GetControlLink(c);
         }
-
-        static bool Tick(GarrevexUserControl uc, Func<bool> done) => Wait(() => { uc.TimerTick(); return done(); });
 
         [Fact]
         public void LinkedTextBoxShowsDeviceValueRefusesOutOfRangeAndWritesValid()

@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Threading;
+using System.Net;
 using System.Windows.Forms;
 using BelriNia.Backup;
 using BelriNia.Communication;
-using BelriNia.Communication.Connections;
 using BelriNia.Devices;
 using BelriNia.Tabpages;
 using BelriNia.Tabpages.ControlLinks;
@@ -16,6 +14,7 @@ using BelriNia.Tools.Converters;
 using LansaVex.Devices;
 using LansaVex.Devices.DeviceParts;
 using Xunit;
+using static Tests.Bus;
 
 namespace Tests
 {
@@ -32,59 +31,8 @@ namespace Tests
             NetworkInterface.Start();
         }
 
-        static bool Wait(Func<bool> done, int ms = 8000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done())
-            {
-                if (sw.ElapsedMilliseconds > ms) return false;
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return true;
-        }
-
-        static T Device<T>(StandIn s, int typeId, int nr) where T : GarrevexDevice
-        {
-            Connection con = TCPConnection.GetConnection(s.Address);
-            con.Connect();
-            Assert.True(Wait(() => con.Connected));
-            GarrevexDevice dev = GarrevexDevice.CreateDevice(typeId);
-            dev.DeviceNr = nr;
-            dev.Connection = con;
-            NetworkInterface.RegisterDevice(dev);
-            Assert.NotNull(dev.Request(GarrevexDevice.LINK_VERSION));
-            return (T)dev;
-        }
-
-        static IEnumerable<ControlLink> Links(GarrevexUserControl uc, Control c)
-        {
-            ControlLink l = uc.ControlManager.GetControlLink(c);
-            if (l != null) yield return l;
-            foreach (Control child in c.Controls)
-                foreach (ControlLink x in Links(uc, child))
-                    yield return x;
-        }
-
         static bool Read(GarrevexUserControl uc) => Links(uc, uc).All(l => l.Type != ControlLink.enmType.CONFIG
             || l.State != ControlLink.enmControlState.READING && l.State != ControlLink.enmControlState.NOT_READED);
-
-        /// <summary>Shows the page on the device as the tab manager does and waits until its settings are read.</summary>
-        static GarrevexUserControl Open(Type page, GarrevexDevice dev, Form form)
-        {
-            var uc = (GarrevexUserControl)Activator.CreateInstance(page);
-            form.Controls.Clear();
-            form.Controls.Add(uc);
-            uc.TabManager = new TabManager(new TabControl());
-            uc.ReadOnEnter = true;
-            uc.Ready = true;
-            uc.SelectedDevice = dev;
-            uc.Open();
-            Assert.True(Wait(() => { uc.TimerTick(); return Read(uc); }, 20000), page.Name + " not read");
-            var bad = Links(uc, uc).Where(l => l.Type == ControlLink.enmType.CONFIG && (l.State == ControlLink.enmControlState.TIMEOUT || l.State == ControlLink.enmControlState.ERROR)).ToList();
-            Assert.True(bad.Count == 0, page.Name + ": " + string.Join(", ", bad.Select(l => l.Control.Name + " " + l.State)));
-            return uc;
-        }
 
         static void Click(GarrevexUserControl uc, string handler) =>
             uc.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(uc, new object[] { null, EventArgs.Empty });

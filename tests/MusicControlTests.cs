@@ -1,20 +1,17 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Net;
-using System.Threading;
 using System.Windows.Forms;
 using System.IO;
 using BelriNia.Backup;
 using BelriNia.Communication;
-using BelriNia.Communication.Connections;
 using BelriNia.Devices;
 using BelriNia.Tabpages;
 using BelriNia.Tabpages.ControlLinks;
 using LansaVex.Devices;
 using License = BelriNia.Devices.Functions.License;
 using Xunit;
+using static Tests.Bus;
 
 namespace Tests
 {
@@ -28,61 +25,6 @@ namespace Tests
         {
             BroadcastAddress.Address = IPAddress.Loopback;
             NetworkInterface.Start();
-        }
-
-        static bool Wait(Func<bool> done, int ms = 8000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done())
-            {
-                if (sw.ElapsedMilliseconds > ms) return false;
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return true;
-        }
-
-        static GarrevexDevice Device(StandIn s, int typeId, int nr)
-        {
-            Connection con = TCPConnection.GetConnection(s.Address);
-            con.Connect();
-            Assert.True(Wait(() => con.Connected));
-            GarrevexDevice dev = GarrevexDevice.CreateDevice(typeId);
-            dev.DeviceNr = nr;
-            dev.Connection = con;
-            NetworkInterface.RegisterDevice(dev);
-            return dev;
-        }
-
-        static IEnumerable<ControlLink> Links(GarrevexUserControl uc, Control c)
-        {
-            ControlLink l = uc.ControlManager.GetControlLink(c);
-            if (l != null) yield return l;
-            foreach (Control child in c.Controls)
-                foreach (ControlLink x in Links(uc, child))
-                    yield return x;
-        }
-
-        /// <summary>Shows the page on the device as the tab manager does and waits until its settings are read.</summary>
-        static GarrevexUserControl Open(Type page, GarrevexDevice dev, Form form)
-        {
-            var uc = (GarrevexUserControl)Activator.CreateInstance(page);
-            uc.Dock = DockStyle.Fill;
-            form.Controls.Clear();
-            form.Controls.Add(uc);
-            uc.TabManager = new TabManager(new TabControl());
-            uc.ReadOnEnter = true;
-            uc.Ready = true;
-            uc.SelectedDevice = dev;
-            uc.Open();
-            Assert.True(Wait(() =>
-            {
-                uc.TimerTick();
-                return Links(uc, uc).All(l => l.Type != ControlLink.enmType.CONFIG || l.State != ControlLink.enmControlState.READING && l.State != ControlLink.enmControlState.NOT_READED);
-            }, 20000), page.Name + " not read");
-            var bad = Links(uc, uc).Where(l => l.Type == ControlLink.enmType.CONFIG && (l.State == ControlLink.enmControlState.TIMEOUT || l.State == ControlLink.enmControlState.ERROR)).ToList();
-            Assert.True(bad.Count == 0, page.Name + ": " + string.Join(", ", bad.Select(l => l.Control.Name + " " + l.State)));
-            return uc;
         }
 
         [Theory]
@@ -121,8 +63,6 @@ namespace Tests
             finally { NetworkInterface.EventMessageSend -= h; }
             return sent;
         }
-
-        static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
 
         /// <summary>A setting changed on its page is written and read back from the device.</summary>
         [Fact]

@@ -146,7 +146,7 @@ namespace Tests
                 using (var t = new frmTestConnection { Connections = new List<Connection> { d.Connection }, CompareDevice = d })
                 {
                     t.Show();
-                    Assert.True(FrameworkTests.Wait(() => d.Name.Trim() == "Hall" && d.SerialNr == 4711, 20000), "not found: " + d.Name + " " + d.SerialNr);
+                    Assert.True(Bus.Wait(() => d.Name.Trim() == "Hall" && d.SerialNr == 4711, 20000), "not found: " + d.Name + " " + d.SerialNr);
                     ((Button)t.Controls.Find("btnClose", true)[0]).PerformClick();
                     Assert.Equal(DialogResult.OK, t.DialogResult);
                 }

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Threading;
 using System.Windows.Forms;
 using BelriNia.Communication;
-using BelriNia.Communication.Connections;
 using BelriNia.Devices;
 using BelriNia.Tabpages;
 using BelriNia.Tabpages.ControlLinks;
@@ -16,6 +13,7 @@ using BelriNia.Tabpages.Standard;
 using LansaVex.Devices;
 using SNI.Devices;
 using Xunit;
+using static Tests.Bus;
 
 namespace Tests
 {
@@ -31,58 +29,11 @@ namespace Tests
             NetworkInterface.Start();
         }
 
-        static bool Wait(Func<bool> done, int ms = 8000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done())
-            {
-                if (sw.ElapsedMilliseconds > ms) return false;
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return true;
-        }
-
-        static GarrevexDevice Device(StandIn s, int typeId, int nr)
-        {
-            Connection con = TCPConnection.GetConnection(s.Address);
-            con.Connect();
-            Assert.True(Wait(() => con.Connected));
-            GarrevexDevice dev = GarrevexDevice.CreateDevice(typeId);
-            dev.DeviceNr = nr;
-            dev.Connection = con;
-            NetworkInterface.RegisterDevice(dev);
-            return dev;
-        }
-
-        static IEnumerable<ControlLink> Links(GarrevexUserControl uc, Control c)
-        {
-            ControlLink l = uc.ControlManager.GetControlLink(c);
-            if (l != null) yield return l;
-            foreach (Control child in c.Controls)
-                foreach (ControlLink x in Links(uc, child))
-                    yield return x;
-        }
-
         /// <summary>Shows the page (which the device must list) as the tab manager does and waits until its settings are read.</summary>
         static GarrevexUserControl Open(Type page, GarrevexDevice dev, Form form, bool listed = true)
         {
             Assert.True(!listed || dev.GetTabPages().Any(d => d.TabType == page), dev.DeviceType + " lists no " + page.Name);
-            var uc = (GarrevexUserControl)Activator.CreateInstance(page);
-            uc.Dock = DockStyle.Fill;
-            form.Controls.Clear();
-            form.Controls.Add(uc);
-            uc.TabManager = new TabManager(new TabControl());
-            uc.ReadOnEnter = true;
-            uc.Ready = true;
-            uc.SelectedDevice = dev;
-            uc.Open();
-            Assert.True(Wait(() =>
-            {
-                uc.TimerTick();
-                return Links(uc, uc).All(l => l.Type != ControlLink.enmType.CONFIG || l.State != ControlLink.enmControlState.READING && l.State != ControlLink.enmControlState.NOT_READED);
-            }, 20000), page.Name + " not read");
-            return uc;
+            return Bus.Open(page, dev, form, false);
         }
 
         /// <summary>The frames the program sends to the links while act runs.</summary>
@@ -99,10 +50,6 @@ namespace Tests
             finally { NetworkInterface.EventMessageSend -= h; }
             return sent;
         }
-
-        static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
-
-        static bool Tick(GarrevexUserControl uc, Func<bool> done, int ms = 8000) => Wait(() => { uc.TimerTick(); return done(); }, ms);
 
         /// <summary>tabPageBackup: Start writes the file; restoring it into the changed device brings the old value back.</summary>
         [Fact]

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Net;
-using System.Threading;
 using System.Windows.Forms;
 using BelriNia.Communication;
 using BelriNia.Communication.Connections;
@@ -17,6 +15,7 @@ using BelriNia.Tabpages.General;
 using SNI.Tabpages.Sni;
 using SNI.Devices;
 using Xunit;
+using static Tests.Bus;
 
 namespace Tests
 {
@@ -33,18 +32,6 @@ namespace Tests
             NetworkInterface.Start();
         }
 
-        static bool Wait(Func<bool> done, int ms = 8000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done())
-            {
-                if (sw.ElapsedMilliseconds > ms) return false;
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return true;
-        }
-
         static T Gateway<T>(StandIn s, int nr) where T : GarrevexDevice, new()
         {
             Connection con = TCPConnection.GetConnection(s.Address);
@@ -53,17 +40,6 @@ namespace Tests
             T dev = new T { DeviceNr = nr, Connection = con };
             NetworkInterface.RegisterDevice(dev);
             return dev;
-        }
-
-        static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
-
-        static IEnumerable<ControlLink> Links(GarrevexUserControl uc, Control c)
-        {
-            ControlLink l = uc.ControlManager.GetControlLink(c);
-            if (l != null) yield return l;
-            foreach (Control child in c.Controls)
-                foreach (ControlLink x in Links(uc, child))
-                    yield return x;
         }
 
         /// <summary>Shows the page on the device as the tab manager does and waits until its settings are read.</summary>
