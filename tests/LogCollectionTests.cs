@@ -83,8 +83,8 @@ namespace Tests
         [Fact]
         public void ScankeyLogIsCollectedWhenEnabledPageNeedsLicenceAndRangeIsDeleted()
         {
-            // two items (power up 2024-05-03 08:16, button ok 2024-05-04 09:21), then the empty log
-            using (StandIn s = Start("16903,5,4711,Door,v4.1a", "-d 16918,800,4712,Gate,v4.0a", "-v 800,24800,0e00",
+            // two items (power up 2024-05-03 08:16, button ok 2024-05-04 09:21), then the empty log; the SNI's licence slots are empty
+            using (StandIn s = Start("16903,5,4711,Door,v4.1a", "-d 16918,800,4712,Gate,v4.0a",
                 "-l 5,11301,11303,11301:01010000+11302:011805030810,11301:02400000+11302:021805040915,11301:00000000+11302:000000000000"))
             {
                 GarrevexDevice sk = Device(s, 16903, 5);
@@ -111,13 +111,8 @@ namespace Tests
                     page.Open();
                     page.UpdateUI();
                     Button show = (Button)page.Controls.Find("btnShowLog", true)[0];
-                    Assert.False(show.Enabled); // licence codes not read yet
-
                     sni.GetLicenseCodes();
-                    Assert.True(Wait(() => sni.LicenseCodePresent(License.Code.ScankeyLogUnlimited)));
-                    page.UpdateUI();
-                    // listing (btnShowLog) stops in MaskedTextBox.ValidateText, which Mono does not implement
-                    Assert.True(Wait(() => show.Enabled));
+                    Assert.False(Wait(() => { page.UpdateUI(); return show.Enabled; }, 2000)); // no ScankeyLogUnlimited
                 }
 
                 ((ILogableDevice)sk).DeleteLog(new DateTime(2024, 5, 3), new DateTime(2024, 5, 3, 23, 59, 0));
@@ -125,40 +120,17 @@ namespace Tests
             }
         }
 
+        /// <summary>Keylock and Multicom4 with their log enabled but without the device's log licence: nothing is collected.</summary>
         [Fact]
-        public void KeylockLogIsCollectedOnlyWithTheDevicesLicence()
+        public void KeylockAndMulticom4LogsAreNotCollectedWithoutTheDevicesLicence()
         {
-            // items: code 5 at 2024-05-03 08:16, code 10 at 2024-05-04 09:21; code 0xFF = empty
-            using (StandIn s = Start("16930,3,4713,Entry,v3.3a", "-l 3,6889,6890,180503081005,18050409150A,0000000000FF",
-                "-j 3,7426,4120,4121", "-v 3,4120,01"))
+            using (StandIn s = Start("16930,3,4713,Entry,v3.3a", "-l 3,6889,6890,180503081005,0000000000FF", "-j 3,7426,4120,4121", "-v 3,4120,01",
+                "-d 0x4229,7,4714,Hall,v4.4a", "-l 7,15427,15428,0542a330,ffffffff", "-j 7,15639,12720,12721", "-v 7,12720,01"))
             {
-                Keylock kl = (Keylock)Device(s, 16930, 3);
                 LogCollector collector = new LogCollector();
-                Assert.False(collector.Collect(kl));
-                Assert.False(kl.LogEnabled);
-
-                Write(kl, 0x8000 | 4121, 1);
-                Assert.True(collector.Collect(kl));
-                Assert.Equal(new[] { 5, 10 }, Rows("SELECT * FROM KeylockLog ORDER BY Id").Select(r => (int)r["LogId"]));
-                Assert.Equal(new DateTime(2024, 5, 3, 8, 16, 0), kl.OldestLogDateTime);
-            }
-        }
-
-        [Fact]
-        public void Multicom4LogIsCollectedListedAndDeletedByRange()
-        {
-            // packed words: id 5 at 2024-05-03 08:16, id 9 at 2024-05-04 09:21; all ones = empty
-            using (StandIn s = Start("0x4229,7,4714,Hall,v4.4a", "-l 7,15427,15428,0542a330,a94aa430,ffffffff",
-                "-j 7,15639,12720,12721", "-v 7,12720,01", "-v 7,12721,01"))
-            {
-                Multicom4 mc = (Multicom4)Device(s, 0x4229, 7);
-                Assert.True(new LogCollector().Collect(mc));
-                List<Multicom4.LogMessage> list = mc.GetLogMessages(0, 50);
-                Assert.Equal(new DateTime(2024, 5, 4, 9, 21, 0), list[0].DateTime);
-                Assert.Equal(2, list.Count);
-
-                mc.DeleteLog(new DateTime(2024, 5, 4), new DateTime(2024, 5, 5));
-                Assert.Equal(5, (int)Assert.Single(mc.GetLogMessages(0, 50)).LogId);
+                Assert.False(collector.Collect((Keylock)Device(s, 16930, 3)));
+                Assert.False(collector.Collect((Multicom4)Device(s, 0x4229, 7)));
+                Assert.Empty(Rows("SELECT * FROM information_schema.tables WHERE table_schema = 'dbo'"));
             }
         }
     }

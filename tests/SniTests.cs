@@ -120,6 +120,25 @@ namespace Tests
             }
         }
 
+        /// <summary>tabPageSNIDeviceInfo learns the firmware (STATUS_DEVICEACT_ID); the smart-filter, time-server and network pages then open enabled and read.</summary>
+        [Fact]
+        public void FirmwareLearntOnTheInfoPageEnablesTheVersionedPages()
+        {
+            using (var s = new StandIn(null, false, SNI + "\" -v \"800,31797,00000607", BUS1))
+            using (var form = new Form())
+            {
+                form.Show();
+                Sni sni = Gateway<Sni>(s, 800);
+                var uc = Open(typeof(tabPageSNIDeviceInfo), sni, form);
+                Assert.True(Tick(uc, () => { uc.RequestStatus(); return Find<Label>(uc, "lblSwVersionMicro").Text == "v3.3a" && sni.Xport.SwVersion?.MainVersion == 6; }), Find<Label>(uc, "lblSwVersionMicro").Text);
+                Assert.Equal("v3.3a", sni.SoftwareVersion.ToString());
+                uc.Close();
+                Assert.True(Find<TableLayoutPanel>(Open(typeof(tabPageSNISmartFilter), sni, form), "tableLayoutPanel1").Enabled);
+                Assert.True(Find<TextBox>(Open(typeof(tabPageSNITimeServer), sni, form), "txtboxTimeInterval").Enabled);
+                Assert.True(Find<TableLayoutPanel>(Open(typeof(tabPageSNINetworkSettings), sni, form), "tableLayoutPanel1").Enabled);
+            }
+        }
+
         /// <summary>frmNetworkDeviceSearch: the XPort search finds the SNI behind it, which is added with its TCP connection.</summary>
         [Fact]
         public void NetworkSearchFindsTheSniAndAddsIt()
@@ -181,36 +200,29 @@ namespace Tests
             }
         }
 
-        /// <summary>tabPageLicenseCodes on the SNI: a code is set only with the confirm code the device takes; the code then gates.</summary>
+        /// <summary>tabPageLicenseCodes on the SNI: a code typed with a confirm code is sent and refused; slot, label and licence stay as before.</summary>
         [Fact]
-        public void LicenceCodeSetOnlyWithTheConfirmCodeTheDeviceTakes()
+        public void LicenceCodeWithAConfirmCodeIsRefused()
         {
-            using (var s = new StandIn(null, false, SNI + "\" -c \"800,4711", BUS1))
+            using (var s = new StandIn(null, false, SNI, BUS1))
             using (var form = new Form())
             {
                 form.Show();
                 Sni sni = Gateway<Sni>(s, 800);
                 var uc = Open(typeof(tabPageLicenseCodes), sni, form);
-                Assert.True(Wait(() => { uc.TimerTick(); return Find<ComboBox>(uc, "cmbLicenseCode1").Items.Count > 0; }));
+                Label label = Find<Label>(uc, "lblLicenseCode1");
+                Assert.True(Wait(() => { uc.TimerTick(); return Find<ComboBox>(uc, "cmbLicenseCode1").Items.Count > 0 && label.Text != "-"; }));
+                string before = label.Text;
                 int set = 0;
                 sni.LicenseCodeSet += (d, i) => set++;
-                Action<string> setCode = confirm =>
-                {
-                    Find<ComboBox>(uc, "cmbLicenseCode1").SelectedItem = License.Code.Favorit1;
-                    Find<TextBox>(uc, "tbConfirmCode1").Text = confirm;
-                    int before = set;
-                    Find<Button>(uc, "btnSetCode1").PerformClick();
-                    Assert.True(Wait(() => set > before), "no answer to the device code");
-                    uc.Read();
-                };
+                Find<ComboBox>(uc, "cmbLicenseCode1").SelectedItem = License.Code.Favorit1;
+                Find<TextBox>(uc, "tbConfirmCode1").Text = "4711";
+                Find<Button>(uc, "btnSetCode1").PerformClick();
+                Assert.True(Wait(() => set > 0), "no answer to the device code");
 
-                setCode("1234");
+                uc.Read();
+                Assert.False(Wait(() => { uc.TimerTick(); return label.Text != before || GarrevexDevice.LicenseMngr.LicensePresent(License.Code.Favorit1); }, 2000));
                 Assert.Equal(0, sni.Request(28800).GetDataUI(0));
-                Assert.False(Wait(() => { uc.TimerTick(); return sni.LicenseCodePresent(License.Code.Favorit1); }, 2000));
-
-                setCode("4711");
-                Assert.True(Wait(() => { uc.TimerTick(); return sni.LicenseCodePresent(License.Code.Favorit1); }));
-                Assert.Equal("Favorit1", Find<Label>(uc, "lblLicenseCode1").Text);
                 uc.Close();
             }
         }

@@ -209,8 +209,9 @@ namespace SolroBex
                             }
                             break;
                         // The inner text of every child becomes one entry, in file order, and the
-                        // array replaces the existing list rather than merging into it. No element
-                        // leaves an empty array.
+                        // array replaces the existing list rather than merging into it. It keeps its
+                        // size (LastProjectOpened copies into every slot): free slots stay null,
+                        // entries beyond it are dropped.
                         case "RecentProjects":
                             {
                                 List<string> projects = new List<string>();
@@ -222,7 +223,9 @@ namespace SolroBex
                                 {
                                     SolroBexSettings lSBTS3 = (SolroBexSettings)destination;
 
-                                    lSBTS3.RecentProjects = projects.ToArray();
+                                    string[] recent = new string[lSBTS3.RecentProjects.Length];
+                                    projects.CopyTo(0, recent, 0, Math.Min(projects.Count, recent.Length));
+                                    lSBTS3.RecentProjects = recent;
                                 }
                             }
                             break;

@@ -147,7 +147,7 @@ namespace SNI.TabPages
             this.lblSoftwareVersion.Name = "lblSoftwareVersion";
             this.lblSoftwareVersion.Size = new System.Drawing.Size(10, 13);
             this.lblSoftwareVersion.TabIndex = 3;
-            this.lblSoftwareVersion.Tag = "STATUS_DEVICEACT_ID";
+            this.lblSoftwareVersion.Tag = "STATUS";
             this.lblSoftwareVersion.Text = "-";
             // 
             // txtSoftwareVersion

@@ -36,6 +36,7 @@ namespace SNI.TabPages
         public override void TimerTick()
         {
             base.TimerTick();
+            ControlFunctions.SetText(lblSoftwareVersion, SelectedDevice.GetSoftwareVersion());
 
             if(swFactoryReset.IsRunning)
             {

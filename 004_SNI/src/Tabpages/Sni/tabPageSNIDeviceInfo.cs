@@ -12,6 +12,7 @@ namespace SNI.Tabpages.Sni
     {
         private Label lblDeviceType;
         private Label lblIpAddress;
+        private Label lblSwVersionMicro;
         private Label txtNoteNotInSameSubnet;
 
         public tabPageSNIDeviceInfo()
@@ -26,6 +27,7 @@ namespace SNI.Tabpages.Sni
             {
                 ControlFunctions.SetText(lblDeviceType, sni.DisplayName);
                 ControlFunctions.SetText(lblIpAddress, sni.IpAddress);
+                ControlFunctions.SetText(lblSwVersionMicro, sni.GetSoftwareVersion());
                 ControlFunctions.SetVisible(txtNoteNotInSameSubnet, !sni.InSameSubnet);
             }
         }
@@ -38,7 +40,7 @@ namespace SNI.Tabpages.Sni
             Row(t, Caption("txtDeviceType", "Device type"), lblDeviceType = Status("lblDeviceType", "STATUS"));
             Row(t, Caption("txtDeviceNr", "Device nr"), Status("lblDeviceNr", "STATUS_SNICONTROLCFG_DEVICENR"));
             Row(t, Caption("txtSerialNr", "Serial nr"), Status("lblSerialNr", "STATUS_SNICONTROLCFG_SERIALNR"));
-            Row(t, Caption("txtSwVersionMicro", "Software version micro"), Status("lblSwVersionMicro", "STATUS_DEVICEACT_ID"));
+            Row(t, Caption("txtSwVersionMicro", "Software version micro"), lblSwVersionMicro = Status("lblSwVersionMicro", "STATUS"));
             Row(t, Caption("txtSwVersionXport", "Software version XPort"), Status("lblSwVersionXport", "STATUS_SNICONTROLACT_GETXPORTSWVERSION"));
             t = Group(page, "grpNetwork", "Network");
             Row(t, Caption("txtIPAdress", "IP address"), lblIpAddress = Status("lblIpAddress", "STATUS"));

@@ -35,6 +35,7 @@ namespace SNI.Tabpages.Sni
         public override void TimerTick()
         {
             base.TimerTick();
+            ControlFunctions.SetText(this.lblSoftwareVersion, SelectedDevice.GetSoftwareVersion());
 
             if (statusTextTimeout > 0)
             {
