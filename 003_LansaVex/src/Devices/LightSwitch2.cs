@@ -183,6 +183,9 @@ namespace LansaVex.Devices
 
             if (ds.DataType == "DTYPE_LS2_DNLINK")
             {
+                // The code names no choices of this type: then it is a plain number.
+                if (base.GetOptions(ds) == null)
+                    return null;
                 list.AddRange(base.GetOptions(ds));
                 // On software versions before 2.0j the first option reads as the week clock.
                 if (this.SoftwareVersion < new SoftwareVersion(2, 0, 'j'))

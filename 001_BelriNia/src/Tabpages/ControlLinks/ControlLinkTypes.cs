@@ -35,7 +35,7 @@ namespace BelriNia.Tabpages.ControlLinks
 
     /// <summary>
     /// Combo box: the items are the setting's options and the value is the selected option's text.
-    /// Without options the box shows the text itself.
+    /// Without options the box shows the text itself and takes a typed one.
     /// </summary>
     public class ComboBoxLink : ControlLink
     {
@@ -60,6 +60,8 @@ namespace BelriNia.Tabpages.ControlLinks
         protected override bool SetValue(ControlData controlData)
         {
             if (control.InvokeRequired) return (bool)control.Invoke(new Func<ControlData, bool>(SetValue), controlData);
+            // The device keeps the value itself (e.g. MusicControl3's alarms): nothing to show.
+            if (controlData == null) return true;
             string[] options = controlData.Options ?? (dataSettings != null ? dataSettings.Options ?? selectedDevice.GetOptions(dataSettings) : null);
             string text = (controlData.StringValue ?? "").Trim();
             if (options != null && options.Length > 0)
@@ -77,14 +79,17 @@ namespace BelriNia.Tabpages.ControlLinks
                     index = (int)controlData.Value;
                 combo.SelectedIndex = index;
             }
-            else if (combo.DropDownStyle == ComboBoxStyle.DropDownList)
+            else if (combo.DropDownStyle == ComboBoxStyle.DropDownList && combo.Items.Count > 0)
             {
                 if (!combo.Items.Contains(text))
                     combo.Items.Add(text);
                 combo.SelectedItem = text;
             }
             else
+            {
+                combo.DropDownStyle = ComboBoxStyle.DropDown;
                 combo.Text = text;
+            }
             return true;
         }
 
@@ -119,7 +124,8 @@ namespace BelriNia.Tabpages.ControlLinks
     }
 
     /// <summary>
-    /// Numeric up-down: the setting's number; its range grows to take a received value.
+    /// Numeric up-down: the setting's number (of a setting with options: the option's number); its
+    /// range grows to take a received value.
     /// </summary>
     public class NumericUpDownLink : ControlLink
     {
@@ -143,7 +149,7 @@ namespace BelriNia.Tabpages.ControlLinks
         protected override bool SetValue(ControlData controlData)
         {
             if (control.InvokeRequired) return (bool)control.Invoke(new Func<ControlData, bool>(SetValue), controlData);
-            double d = DoubleConverter.ToDouble(controlData.StringValue ?? "");
+            double d = controlData.Options != null && controlData.RawValue != null ? controlData.Value : DoubleConverter.ToDouble(controlData.StringValue ?? "");
             if (double.IsNaN(d))
                 return false;
             decimal v = (decimal)d;

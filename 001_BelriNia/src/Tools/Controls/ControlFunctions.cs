@@ -34,16 +34,21 @@ namespace BelriNia.Tools.Controls
         {
             if (c == null)
                 return;
+            // A control without a handle (a hidden inner tab) tells no thread: marshal through the
+            // nearest parent that has one.
+            Control h = c;
+            while (!h.IsHandleCreated && h.Parent != null)
+                h = h.Parent;
             try
             {
-                if (!c.InvokeRequired)
+                if (!h.InvokeRequired)
                 {
                     a();
                     return;
                 }
                 if (wait || Block)
                 {
-                    c.Invoke(a);
+                    h.Invoke(a);
                     return;
                 }
                 string key = c.GetHashCode() + what;
@@ -56,7 +61,7 @@ namespace BelriNia.Tools.Controls
                     pending[key] = new KeyValuePair<Control, Action>(c, a);
                 }
                 if (first)
-                    c.BeginInvoke((Action)Update);
+                    h.BeginInvoke((Action)Update);
             }
             catch (ObjectDisposedException) { }
             catch (InvalidOperationException) { }
