@@ -12,11 +12,15 @@
  * -u  also answer the XPort search (UDP 127.0.0.1:30718) and serve http://127.0.0.1/DeviceInfo.xml
  *     naming the first -d device behind this gateway (one stand-in at a time)
  * -d  a bus device: type id, device number, serial number, name, firmware version
- * -c  nr,code: the confirm code device nr takes to set a licence code
  * -l  nr,readLink,removeLink,item,...: that device's log memory (SimDevice.SetLog); last item = empty log
  * -j  nr,link,part,...: that link answers the parts' bytes joined; -v nr,link,hex: preset a link
+ *     (not a licence slot, ...CFG_LICENCECODEn / LICENSECODE_0n, nor a log-licence link, ...LOGLICENSE)
  * -k  nr,read,parts,fill,delete,write,...: that device's indexed records (SimDevice.Records); -n: the same, one-byte index;
  *     -i: one-byte index, writes answered with the index alone
+ * -r  nr,hex: a key (eight code bytes as hex) held once at that Scankey's reader: the first read key start answers with its frames
+ * Licences stay in force: it takes no confirm code (an ...ACT_DEVICECODEn request is answered and the
+ * slot keeps what it holds), and licence slots and log-licence links keep the device's "no licence"
+ * value: no option presets them, and a write there is answered with the unchanged value.
  * It prints "ready" once it listens, then runs until it is killed.
  */
 using System;
@@ -60,10 +64,6 @@ namespace DeviceStandIn
                             f = args[++i].Split(',');
                             bus.Devices.Add(new SimDevice(Number(f[0]), Number(f[1]), Number(f[2]), f.Length > 3 ? f[3] : "", f.Length > 4 ? f[4] : "v1.0a"));
                             break;
-                        case "-c":
-                            f = args[++i].Split(',');
-                            bus.Devices.Find(d => d.Nr == Number(f[0])).ConfirmCode = Number(f[1]);
-                            break;
                         case "-l":
                             f = args[++i].Split(',');
                             bus.Devices.Find(d => d.Nr == Number(f[0])).SetLog(Number(f[1]), Number(f[2]), f.Skip(3));
@@ -79,6 +79,10 @@ namespace DeviceStandIn
                             bool echo = args[i] == "-i";
                             f = args[++i].Split(',');
                             bus.Devices.Find(d => d.Nr == Number(f[0])).Records(f.Skip(1).Select(Number).ToArray(), w, echo);
+                            break;
+                        case "-r":
+                            f = args[++i].Split(',');
+                            bus.Devices.Find(d => d.Nr == Number(f[0])).PresentedKey = Enumerable.Range(0, 8).Select(k => Convert.ToByte(f[1].Substring(k * 2, 2), 16)).ToArray();
                             break;
                         case "-v":
                             f = args[++i].Split(',');

@@ -57,6 +57,11 @@ namespace DeviceStandIn
                 if (!store.ContainsKey(l) || store[l].Length == 0)
                     store[l] = new byte[6];
             nrLink = device.GetLinkId(device.LinkNameGetDeviceNr);
+            BelriNia.Devices.Functions.IRtcDevice rtc = device as BelriNia.Devices.Functions.IRtcDevice;
+            int clock = rtc != null ? device.GetLinkId(rtc.LinkNameGetTime) : 0;
+            DateTime now = DateTime.Now;
+            if (clock != 0 && store.ContainsKey(clock))
+                store[clock] = new byte[] { (byte)now.Hour, (byte)now.Minute, (byte)now.Second, (byte)now.Day, (byte)now.Month, (byte)(now.Year - 2000) };
             foreach (int l in store.Keys)
                 if (device.GetWriteLink(l) != l)
                     readOf[device.GetWriteLink(l)] = l;
@@ -166,12 +171,16 @@ namespace DeviceStandIn
 
         public void Join(int link, int[] parts)
         {
+            if (Licence(link))
+                throw new ArgumentException("link " + link + " is a licence link: it keeps the device's \"no licence\" value");
             joined[link] = parts;
         }
 
         /// <summary>Sets a link's bytes (added when the device's tables don't hold it).</summary>
         public void Preset(int link, byte[] value)
         {
+            if (Licence(link))
+                throw new ArgumentException("link " + link + " is a licence link: it keeps the device's \"no licence\" value");
             store[link] = value;
         }
 
@@ -234,6 +243,13 @@ namespace DeviceStandIn
             return null;
         }
 
+        /// <summary>
+        /// The key held at the reader (-r, eight code bytes): the first ...ACT_READKEY_START is also answered
+        /// with the three ...ACT_READKEY__0n frames Scankey reads, as a key the device doesn't hold (number
+        /// 65535, group 0, tag type 0); then the key is taken away.
+        /// </summary>
+        public byte[] PresentedKey { get; set; }
+
         /// <summary>Every answer to one request frame: the log memory's frames, else Handle's one.</summary>
         public List<GarrevexMessage> HandleAll(GarrevexMessage m)
         {
@@ -274,6 +290,17 @@ namespace DeviceStandIn
             GarrevexMessage one = Handle(m);
             if (one != null)
                 r.Add(one);
+            string start = PresentedKey != null && one != null ? device.GetLinkName(link) : "";
+            if (start.EndsWith("ACT_READKEY_START"))
+                for (int i = 0; i < 3; i++)
+                {
+                    byte[] d = { 0xFF, 0xFF, 0, 0, 0, 0 };
+                    if (i < 2)
+                        Array.Copy(PresentedKey, i * 4, d, 2, 4);
+                    r.Add(Reply(new GarrevexMessage(m.SourceNr, device.GetLinkId(start.Replace("_START", "__0" + i)), null), Address, d));
+                    if (i == 2)
+                        PresentedKey = null;
+                }
             return r;
         }
 
@@ -327,8 +354,9 @@ namespace DeviceStandIn
                     data = Sub(name, from, len);
                     break;
                 default:
-                    if (device != null && m.Data != null && m.Data.Length >= 4 && DeviceCode(link, m.Data))
+                    if (device != null && m.Data != null && m.Data.Length >= 4 && DeviceCode(link))
                         return Reply(m, source, (byte[])m.Data.Clone());
+                    Clock(link, m.Data);
                     string ln = masterLink != 0 ? device.GetLinkName(link) : "";
                     if (ln.EndsWith("ACT_CHECKMASTERCODE") || (ln.Contains("ACT_GET") || ln.Contains("ACT_SET")) && m.Data != null && m.Data.Length >= 3)
                         return Coded(m, ln, source);
@@ -338,7 +366,7 @@ namespace DeviceStandIn
                         link = readOf[link];
                     if (!store.ContainsKey(link) || (write && m.DestinationNr == GarrevexMessage.BROADCASTID))
                         return null;
-                    if (write && m.Data != null)
+                    if (write && m.Data != null && !Licence(link))
                     {
                         byte[] old = store[link];
                         store[link] = old.Length == 0 ? (byte[])m.Data.Clone() : Sub(Pad(m.Data, old.Length), 0, old.Length);
@@ -355,29 +383,22 @@ namespace DeviceStandIn
             return Reply(m, source, data);
         }
 
-        /// <summary>The confirm code this device takes to set a licence code (-c nr,code); none: it takes none.</summary>
-        public int ConfirmCode { get; set; } = -1;
+        /// <summary>
+        /// ...ACT_DEVICECODEn carries a confirm code and a licence code (two UI). The stand-in takes no
+        /// confirm code: the data is echoed and the licence slot keeps what it holds.
+        /// </summary>
+        private bool DeviceCode(int link)
+        {
+            return device.GetLinkName(link).Contains("ACT_DEVICECODE");
+        }
 
         /// <summary>
-        /// ...ACT_DEVICECODEn carries a confirm code and a licence code (two UI): the code goes to the
-        /// n-th licence slot (...CFG_LICENCECODEn / LICENSECODE_0n) only if the confirm code is this
-        /// device's. The data is echoed either way.
+        /// Licence slots (...CFG_LICENCECODEn / LICENSECODE_0n) and log-licence links (...LOGLICENSE)
+        /// keep the device's "no licence" value: no preset or write changes them.
         /// </summary>
-        private bool DeviceCode(int link, byte[] d)
+        private bool Licence(int link)
         {
-            string ln = device.GetLinkName(link);
-            int i = ln.IndexOf("ACT_DEVICECODE");
-            if (i < 0)
-                return false;
-            int n = int.Parse(ln.Substring(i + 14));
-            List<int> slots = new List<int>();
-            foreach (int l in store.Keys)
-                if (System.Text.RegularExpressions.Regex.IsMatch(device.GetLinkName(l), "CFG_LICEN[CS]ECODE_?[0-9]+$"))
-                    slots.Add(l);
-            slots.Sort();
-            if (ConfirmCode >= 0 && (d[0] | d[1] << 8) == ConfirmCode && n < slots.Count)
-                Put(slots[n], new byte[] { d[2], d[3] });
-            return true;
+            return device != null && System.Text.RegularExpressions.Regex.IsMatch(device.GetLinkName(link), "CFG_LICEN[CS]ECODE_?[0-9]+$|LOGLICENSE$");
         }
 
         /// <summary>
@@ -401,6 +422,21 @@ namespace DeviceStandIn
                 store[get] = v.Length != 3 ? v : new byte[] { (byte)(v[0] >> 4), (byte)(v[0] & 15), (byte)(v[1] >> 4), (byte)(v[1] & 15), (byte)(v[2] >> 4), (byte)(v[2] & 15) };
             }
             return Reply(m, source, store.TryGetValue(get, out v) && v.Length > 0 ? (byte[])v.Clone() : null);
+        }
+
+        /// <summary>
+        /// The clock (IRtcDevice): its get-time link answers hour, minute, second, day, month, year - 2000,
+        /// from the stand-in's start; ...ACT_SETTIME (h m s, or all six) and ...ACT_SETDATE (d m y) set
+        /// their part of it, the ..._NETWORKTIME broadcast all six.
+        /// </summary>
+        private void Clock(int link, byte[] d)
+        {
+            BelriNia.Devices.Functions.IRtcDevice rtc = device as BelriNia.Devices.Functions.IRtcDevice;
+            string ln = rtc != null && d != null ? device.GetLinkName(link) : "";
+            int at = ln.EndsWith("ACT_SETDATE") ? 3 : ln.EndsWith("ACT_SETTIME") || ln.EndsWith("_NETWORKTIME") ? 0 : -1;
+            int get = at >= 0 ? device.GetLinkId(rtc.LinkNameGetTime) : 0;
+            if (get != 0 && store.ContainsKey(get) && store[get].Length == 6)
+                Array.Copy(d, 0, store[get], at, Math.Min(d.Length, 6 - at));
         }
 
         private static byte[] Pad(byte[] a, int len)

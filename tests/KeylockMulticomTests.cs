@@ -112,6 +112,81 @@ namespace Tests
             }
         }
 
+        /// <summary>The codes page writes only the slots the user changed: the others stay empty, not open codes 000000.</summary>
+        [Fact]
+        public void KeylockCodesPageWritesOnlyTheChangedSlots()
+        {
+            using (var s = new StandIn(null, false, KL))
+            using (var form = new Form())
+            {
+                form.Show();
+                var dev = Device<Keylock>(s, KEYLOCK, 4);
+                Assert.NotNull(Write(dev, (int)Keylock.Links.LINK_KEYCODECFG_MASTERCODE, new byte[] { 1, 3, 5, 7, 9, 0 }));
+                GarrevexUserControl uc = Open(typeof(LansaVex.Tabpages.Keylock.tabPageKeylockCode), dev, form);
+                var codes = (List<KeyCode>)uc.GetType().GetField("codes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(uc);
+                Find<TextBox>(uc, "tbMastercode").Text = "135790";
+                Click(uc, "btnCheckMastercode_Click");
+                Assert.True(Tick(uc, () => codes.Count == 29 && codes.All(c => c.Status == KeyCode.enmStatus.ERROR)), "empty slots not read");
+                Find<TextBox>(uc, "tbKeycode1").Text = "111111";
+                Find<TextBox>(uc, "tbKeycode2").Text = "222222";
+                Click(uc, "btnChangeMastercode_Click");
+                Assert.True(Tick(uc, () => codes[0].Status == KeyCode.enmStatus.WRITTEN && codes[1].Status == KeyCode.enmStatus.WRITTEN));
+                Thread.Sleep(500);
+                Click(uc, "btnCheckMastercode_Click");
+                Assert.True(Tick(uc, () => Find<TextBox>(uc, "tbKeycode2").Text == "222222" && codes.Skip(2).All(c => c.Status == KeyCode.enmStatus.ERROR)), "other slots written");
+                Assert.Equal("", Find<TextBox>(uc, "tbKeycode3").Text);
+            }
+        }
+
+        /// <summary>Multicom3's codes are read through the master-coded links: a wrong master code shows none, the right one the device's code.</summary>
+        [Fact]
+        public void MulticomCodesShownOnlyWithTheRightMasterCode()
+        {
+            using (var s = new StandIn(null, false, MC3 + ",3,4711,Hall,v4.2f\" -v \"3,12736,010203040506\" -v \"3,15489,090807060504"))
+            using (var form = new Form())
+            {
+                form.Show();
+                var dev = Device<Multicom3>(s, MC3, 3);
+                GarrevexUserControl uc = Open(typeof(LansaVex.Tabpages.Multicom.tabPageMulticomExtensions), dev, form);
+                var code1 = Find<TextBox>(uc, "tbMulticomcontrolcfgKeylockcode1");
+                int replies = 0;
+                NetworkInterface.EventMessageDelegate h = m => { if (m.Link == (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_GETKEYLOCKCODE1) replies++; };
+                NetworkInterface.EventMessageReceived += h;
+                try
+                {
+                    Find<TextBox>(uc, "tbMastercode").Text = "000000";
+                    Click(uc, "btnCheckMastercode_Click");
+                    Assert.True(Tick(uc, () => replies > 0 && Read(uc)), "no reply");
+                    Tick(uc, () => false, 500);
+                    Assert.Equal("", code1.Text);
+                    Find<TextBox>(uc, "tbMastercode").Text = "123456";
+                    Click(uc, "btnCheckMastercode_Click");
+                    Assert.True(Tick(uc, () => code1.Text == "987654"), "code not shown: " + code1.Text);
+                }
+                finally { NetworkInterface.EventMessageReceived -= h; }
+            }
+        }
+
+        /// <summary>Multicom3 phonebook: a number with letters is refused with a message and nothing is written.</summary>
+        [Fact]
+        public void MulticomPhonebookRefusesANumberWithLetters()
+        {
+            using (var s = new StandIn(null, false, MC3 + ",3,4711,Hall,v4.2f"))
+            using (var form = new Form())
+            {
+                form.Show();
+                var dev = Device<Multicom3>(s, MC3, 3);
+                GarrevexUserControl uc = Open(typeof(LansaVex.Tabpages.Multicom3.tabPageMulticomPhonebook), dev, form);
+                var tb = Find<TextBox>(uc, "tbNumber0");
+                Tick(uc, () => false, 500);
+                tb.Text = "06abc";
+                uc.Write();
+                Assert.DoesNotContain(dev.GetPhoneNumbers(1), p => p.State == PhoneNumber.enmState.WRITING);
+                var ep = (ErrorProvider)typeof(GarrevexUserControl).GetField("errorProvider", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(uc);
+                Assert.NotEqual("", ep.GetError(tb));
+            }
+        }
+
         /// <summary>Backup with extras (codes and names, master code from the project) and restore onto the device.</summary>
         [Fact]
         public void KeylockBackupAndRestoreCarryCodesAndNames()
@@ -182,19 +257,21 @@ namespace Tests
             }
         }
 
-        /// <summary>Code length (6145) as the device reports it, and the log licence switched on the device.</summary>
+        /// <summary>Code length (6145) as the device reports it; the log page's Set License leaves the device's log licence off.</summary>
         [Fact]
         public void KeylockCodeLengthAndLogLicence()
         {
             using (var s = new StandIn(null, false, KL))
+            using (var form = new Form())
             {
+                form.Show();
                 var dev = Device<Keylock>(s, KEYLOCK, 4);
                 Assert.NotNull(Write(dev, 6145, new byte[] { 6 }));
                 dev.ProcessMessages(new List<GarrevexMessage> { dev.Request(6145) });
                 Assert.Equal(6, dev.CodeLength);
 
-                dev.SetLogLicense(true);
-                Assert.True(Wait(() => dev.Request((int)Keylock.Links.LINK_KEYLOCKCONTROLCFG_LOGLICENSE)?.Data?[0] == 1));
+                Find<Button>(Open(typeof(LansaVex.Tabpages.Keylock.tabPageKeylockLog), dev, form), "btnSetLicense").PerformClick();
+                Assert.False(Wait(() => dev.Request((int)Keylock.Links.LINK_KEYLOCKCONTROLCFG_LOGLICENSE)?.Data?[0] != 0, 2000));
             }
         }
     }

@@ -85,6 +85,47 @@ namespace Tests
             }
         }
 
+        /// <summary>Selecting a second MusicControl3 while its page is open reads the page again for that device.</summary>
+        [Fact]
+        public void SecondMc3SelectedShowsItsOwnValues()
+        {
+            using (var s = new StandIn(null, false, MC3 + ",3,4711,Hall,v2.1a", MC3 + ",4,4712,Door,v2.1a"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice a = Device(s, MC3, 3), b = Device(s, MC3, 4);
+                int link = b.GetLinkId("LINK_MUSICCONTROL3CFG_INPUT01REPEAT");
+                Assert.NotNull(a.Request(new GarrevexMessage(a, link, new byte[] { 5, 0 }) { Write = true }));
+                Assert.NotNull(b.Request(new GarrevexMessage(b, link, new byte[] { 9, 0 }) { Write = true }));
+                var tabs = new TabControl { Dock = DockStyle.Fill };
+                form.Controls.Add(tabs);
+                var tm = new TabManager(tabs) { AllDevices = new System.Collections.Generic.List<GarrevexDevice> { a, b } };
+                // The page list as findTabCollection builds it (it looks page types up in the entry assembly, which xunit's domain lacks)
+                const System.Reflection.BindingFlags ANY = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                Type colType = typeof(TabManager).GetNestedType("TabCollection", System.Reflection.BindingFlags.NonPublic);
+                object col = Activator.CreateInstance(colType, true);
+                colType.GetProperty("DeviceType").SetValue(col, a.GetType());
+                foreach (var def in a.GetTabPages())
+                    ((System.Collections.IList)colType.GetProperty("Tabs").GetValue(col)).Add(typeof(TabManager).GetMethod("CreateTabPage", ANY, null, new[] { typeof(Type) }, null).Invoke(tm, new object[] { def.TabType }));
+                ((System.Collections.IList)typeof(TabManager).GetField("tabCollections", ANY).GetValue(tm)).Add(col);
+                tm.LoadTabpages(a, BelriNia.Login.enmLoginLevel.LEVEL3);
+                Assert.True(Wait(() => tabs.TabPages.Count > 1 && tm.CurrentUC != null && tm.CurrentUC.Opened), "no pages");
+                tabs.SelectedIndex = 1;
+                Func<string> repeat = () =>
+                {
+                    var uc = tm.CurrentUC as LansaVex.Tabpages.MusicControl3.tabPageMusicControl3Inputs;
+                    if (uc == null || !uc.Opened) return null;
+                    uc.TimerTick(); // as frmMain's timer does for the shown page
+                    return Find<TextBox>(uc, "tbMusiccontrol3cfgInput01repeat").Text;
+                };
+                Assert.True(Wait(() => repeat() == "5", 15000), "first device: " + repeat());
+                tm.LoadTabpages(b, BelriNia.Login.enmLoginLevel.LEVEL3);
+                Assert.True(Wait(() => repeat() == "9", 15000), "second device: " + repeat());
+                tm.LoadTabpages(a, BelriNia.Login.enmLoginLevel.LEVEL3);
+                Assert.True(Wait(() => repeat() == "5", 15000), "first device again: " + repeat());
+            }
+        }
+
         /// <summary>The typed confirm code goes to the device with the code; the device, not the program, decides: the slot stays.</summary>
         [Fact]
         public void LicenceCodeIsSentWithTheTypedConfirmCodeAndTheDeviceKeepsItsSlot()
@@ -140,6 +181,29 @@ namespace Tests
                     NetworkInterface.EventMessageReceived -= feed;
                     File.Delete(file);
                 }
+            }
+        }
+
+        /// <summary>tabPageClock: a time written there reads back from the device, shown as its date and time.</summary>
+        [Theory]
+        [InlineData(MC3)]
+        [InlineData(16928)] // LightSwitch2
+        public void ClockWrittenOnTheClockPageReadsBackAsDateAndTime(int type)
+        {
+            using (var s = new StandIn(null, false, type + ",3,4711,Hall,v2.1a"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device(s, type, 3);
+                GarrevexUserControl uc = Open(typeof(BelriNia.Tabpages.General.tabPageClock), dev, form);
+                Label shown = Find<Label>(uc, "lblDeviceTime");
+                Assert.True(Wait(() => shown.Text != "-"));
+                dev.Remove((ushort)dev.GetLinkId(((BelriNia.Devices.Functions.IRtcDevice)dev).LinkNameGetTime)); // as a second later: read again, not the cached reply
+                var time = new DateTime(2026, 3, 4, 5, 6, 7);
+                Find<DateTimePicker>(uc, "dtpDateTime").Value = time;
+                Find<Button>(uc, "btnWriteDateTime").PerformClick();
+                Assert.True(Wait(() => shown.Text == time.ToShortDateString() + " " + time.ToLongTimeString()), shown.Text);
+                uc.Close();
             }
         }
 

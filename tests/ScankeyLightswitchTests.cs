@@ -212,6 +212,88 @@ namespace Tests
             }
         }
 
+        /// <summary>The page and the read/write bar beside it, as the program shows them.</summary>
+        static NetworkCommReadWrite WithBar(GarrevexUserControl uc, Form form)
+        {
+            var bar = new NetworkCommReadWrite { Dock = DockStyle.Bottom };
+            form.Controls.Add(bar);
+            uc.Open();
+            Bus.Tick(uc, () => false, 300);
+            return bar;
+        }
+
+        /// <summary>Pages that write through Write() without config links show the bar's Write button.</summary>
+        [Theory]
+        [InlineData(SK2, typeof(LansaVex.Tabpages.Scankey.tabPageScankeyGroups))]
+        [InlineData(LS2, typeof(LansaVex.Tabpages.Lightswitch2.tabPageLightswitch2WeekClock))]
+        [InlineData(16934, typeof(BelriNia.Tabpages.General.tabPageNetworkSettings))]
+        public void WriteButtonShownOnPagesThatWriteThroughWrite(int type, Type page)
+        {
+            using (var s = new StandIn(null, false, type + ",3,4711,Door,v4.1a"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexUserControl uc = Bus.Open(page, Device(s, type, 3), form, false);
+                Assert.True(Bus.Find<Button>(WithBar(uc, form), "btnWrite").Visible);
+                uc.Close();
+            }
+        }
+
+        /// <summary>Groups page: a group written with the bar's Write button reads back on a new page (the lock bits the record holds).</summary>
+        [Fact]
+        public void GroupWrittenWithItsWriteButtonReadsBack()
+        {
+            using (var s = Scankeys(3))
+            using (var form = new Form())
+            {
+                form.Show();
+                var dev = (Scankey)Device(s, SK2, 3);
+                Type page = typeof(LansaVex.Tabpages.Scankey.tabPageScankeyGroups);
+                GarrevexUserControl uc = Bus.Open(page, dev, form);
+                var bar = WithBar(uc, form);
+                Assert.True(Bus.Tick(uc, () => dev.GetGroupByNr(1).State == Group.groupState.READ, 15000));
+                Bus.Find<CheckBox>(uc, "txtLock2").Checked = true;
+                Bus.Find<WeekPlanningControl.WeekPlanningControl>(uc, "weekPlanningControlGroup").WeekPlan.DayPlans[3].HalfHours[20] = -1;
+                Bus.Find<Button>(bar, "btnWrite").PerformClick();
+                Assert.True(Bus.Tick(uc, () => dev.GetGroupByNr(1).State == Group.groupState.WRITTEN, 15000), "not written");
+                uc.Close();
+
+                uc = Bus.Open(page, Fresh(s, dev), form);
+                var plan = Bus.Find<WeekPlanningControl.WeekPlanningControl>(uc, "weekPlanningControlGroup");
+                Assert.True(Bus.Tick(uc, () => plan.WeekPlan.DayPlans[3].HalfHours[20] != 0, 15000), "not read back");
+                Assert.True(Bus.Find<CheckBox>(uc, "txtLock2").Checked);
+                Assert.False(Bus.Find<CheckBox>(uc, "txtLock1").Checked);
+                Assert.Equal(1, plan.WeekPlan.DayPlans.Sum(d => d.HalfHours.Count(h => h != 0)));
+            }
+        }
+
+        /// <summary>Keys page: Add key on a free slot waits for a key at the reader (the stand-in's -r key), then adds it there.</summary>
+        [Fact]
+        public void KeyPresentedAtTheReaderIsAddedThroughAddKey()
+        {
+            using (var s = new StandIn(null, false, SK2 + ",3,4703,Door3,v4.1a\" -k \"3,11294,3,255,11298,11291,11315\" -r \"3,0102030405060708"))
+            using (var form = new Form())
+            {
+                form.Show();
+                var dev = (Scankey)Device(s, SK2, 3);
+                GarrevexUserControl uc = Bus.Open(typeof(LansaVex.Tabpages.Scankey.tabPageScankeyKeys), dev, form);
+                uc.UpdateUI(); // as the tab manager does after opening: the key rows
+                var grid = Bus.Find<DataGridView>(uc, "dgvKeys");
+                Assert.True(Bus.Tick(uc, () => grid.Rows.Count > 5));
+                grid.Rows.Cast<DataGridViewRow>().First(r => ((Key)r.Tag).KeyNr == 5).Selected = true;
+                Bus.Find<Button>(uc, "btnAddKey").PerformClick();
+                Assert.True(Bus.Tick(uc, () => Bus.Find<TextBox>(uc, "txtBoxName").Visible, 15000), "no key detected");
+                Bus.Find<TextBox>(uc, "txtBoxName").Text = "Anna";
+                Bus.Find<Button>(uc, "btnScankey2ReadKeyOK").PerformClick();
+                Assert.True(Bus.Tick(uc, () => dev.GetKey(5).State == Key.keyState.ADDED, 15000), "not added: " + dev.GetKey(5).State);
+                var reader = Fresh(s, dev);
+                Key back = reader.GetKey(5);
+                back.Read(reader);
+                Assert.True(Settle(back, reader, Key.keyState.READ));
+                Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, back.KeyCode);
+            }
+        }
+
         static List<T> Find<T>(Control c) where T : Control
         {
             var r = new List<T>();

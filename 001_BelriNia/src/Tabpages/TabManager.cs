@@ -559,7 +559,8 @@ namespace BelriNia.Tabpages
             try
             {
                 // Only a change of device class forces a rebuild; switching between two devices of
-                // the same class keeps the current pages and just retargets them.
+                // the same class keeps the current pages, retargets the open one and reads it again
+                // (OPEN hands it the device, an opened page goes on to UPDATE, which reads).
                 if (SelectedDevice != currentDevice)
                 {
                     if (SelectedDevice == null || currentDevice == null || SelectedDevice.GetType() != currentDevice.GetType())
@@ -568,6 +569,8 @@ namespace BelriNia.Tabpages
                         selectedTab = null;
                         lastLoad = DateTime.MinValue;
                     }
+                    else
+                        select_tab_state = enmSelectTabState.OPEN;
                     currentDevice = SelectedDevice;
                 }
                 switch (State)

@@ -22,6 +22,7 @@ namespace BelriNia.Tabpages.General
         public tabPageNetworkSettings()
         {
             InitializeComponent();
+            AutoHideNetworkComm = false; // written through Write(), not through config links: the bar's Write button stays
         }
 
         public override void Read()

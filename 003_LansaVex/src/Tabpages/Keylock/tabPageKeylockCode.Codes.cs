@@ -35,9 +35,13 @@ namespace LansaVex.Tabpages.Keylock
 
         private void WriteCodes(LansaVex.Devices.Keylock dev)
         {
+            // Only the slots the user changed are written: an untouched empty slot would go out as 000000.
             foreach (KeyCode code in codes)
             {
-                string text = codeBox(code.Index).Text.PadRight(6).Substring(0, 6);
+                string text = codeBox(code.Index).Text;
+                if (text == (code.Keycode ?? "").Trim())
+                    continue;
+                text = text.PadRight(6).Substring(0, 6);
                 for (int c = 0; c < 6; c++)
                     code.KeycodeBytes[c] = KeycodeConverter.ConvertKeycodeCharToByte(text[c]);
                 code.Save(dev, tbMastercode.Text);

@@ -10,6 +10,7 @@ namespace LansaVex.Tabpages.Lightswitch2
         public tabPageLightswitch2WeekClock()
         {
             InitializeComponent();
+            AutoHideNetworkComm = false; // written through Write(), not through config links: the bar's Write button stays
             tabWeekclocks.SelectedIndexChanged += (s, e) => { if (Opened && ReadOnEnter && Ready) Read(); };
         }
     }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using BelriNia.Translation;
 using LansaVex.Devices;
 using LansaVex.Devices.DeviceParts;
 
@@ -36,6 +38,17 @@ namespace LansaVex.Tabpages.Multicom3
         public override void Write()
         {
             List<PhoneNumber> list = numbers();
+            // A number PhoneNumber.Number would refuse (its characters) is refused here, before anything is written.
+            bool valid = true;
+            for (int i = 0; i < list.Count && i < 4; i++)
+            {
+                System.Windows.Forms.TextBox tb = (System.Windows.Forms.TextBox)Controls.Find("tbNumber" + i, true)[0];
+                bool ok = Regex.IsMatch(tb.Text.Trim(), "^[0-9 #*-]*$");
+                setError(tb, ok ? "" : Interpreter.GetTranslation("txtErrorInNumber"));
+                valid &= ok;
+            }
+            if (!valid)
+                return;
             for (int i = 0; i < list.Count && i < 4; i++)
             {
                 string text = ((System.Windows.Forms.TextBox)Controls.Find("tbNumber" + i, true)[0]).Text.Trim();

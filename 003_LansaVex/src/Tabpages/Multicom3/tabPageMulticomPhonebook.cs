@@ -10,6 +10,7 @@ namespace LansaVex.Tabpages.Multicom3
         public tabPageMulticomPhonebook()
         {
             InitializeComponent();
+            AutoHideNetworkComm = false; // the numbers are written through Write(), not through config links: the bar's Write button stays
         }
     }
 }

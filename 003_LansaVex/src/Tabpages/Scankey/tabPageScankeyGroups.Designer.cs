@@ -38,9 +38,7 @@ namespace LansaVex.Tabpages.Scankey
             this.txtOutputs = L("txtOutputs", "Outputs");
             this.txtLock1 = C("txtLock1", "Lock 1");
             this.txtLock2 = C("txtLock2", "Lock 2");
-            this.txtRelais1 = C("txtRelais1", "Relais 1");
-            this.txtRelais = C("txtRelais", "Relais 2");
-            row2.Controls.AddRange(new System.Windows.Forms.Control[] { this.txtOutputs, this.txtLock1, this.txtLock2, this.txtRelais1, this.txtRelais });
+            row2.Controls.AddRange(new System.Windows.Forms.Control[] { this.txtOutputs, this.txtLock1, this.txtLock2 });
             this.txtUseGroupAsTimeClock = C("txtUseGroupAsTimeClock", "Use group as time clock");
             this.txtNoteNumberOfGroups = L("txtNoteNumberOfGroups", "Note: the scankey holds 24 groups");
             flw.Controls.AddRange(new System.Windows.Forms.Control[] { row1, this.weekPlanningControlGroup, row2, this.txtUseGroupAsTimeClock, this.txtNoteNumberOfGroups });
@@ -62,8 +60,6 @@ namespace LansaVex.Tabpages.Scankey
         private System.Windows.Forms.Label txtOutputs;
         private System.Windows.Forms.CheckBox txtLock1;
         private System.Windows.Forms.CheckBox txtLock2;
-        private System.Windows.Forms.CheckBox txtRelais1;
-        private System.Windows.Forms.CheckBox txtRelais;
         private System.Windows.Forms.CheckBox txtUseGroupAsTimeClock;
         private System.Windows.Forms.Label txtNoteNumberOfGroups;
     }

@@ -8,7 +8,7 @@ namespace LansaVex.Tabpages.Scankey
 {
     /// <summary>
     /// One access group of the scankey at a time: its name, its 7 x 48 half-hour day times and its
-    /// output mask (bit 0 lock 1, bit 1 lock 2, bit 2 relay 1, bit 3 relay 2). Read requests the
+    /// output mask (bit 0 lock 1, bit 1 lock 2: the two bits the group record holds). Read requests the
     /// group, Write saves it; TimerTick drives the group's own read/write state.
     /// </summary>
     public partial class tabPageScankeyGroups : GarrevexUserControl
@@ -18,6 +18,7 @@ namespace LansaVex.Tabpages.Scankey
         public tabPageScankeyGroups()
         {
             InitializeComponent();
+            AutoHideNetworkComm = false; // written through Write(), not through config links: the bar's Write button stays
         }
 
         private IScankeyGroupContainer dev { get { return SelectedDevice as IScankeyGroupContainer; } }
@@ -34,7 +35,7 @@ namespace LansaVex.Tabpages.Scankey
                 foreach (Group g in dev.Groups)
                     cmbGroup.Items.Add(g.ListName);
             bool s3 = SelectedDevice is LansaVex.Devices.Scankey3;
-            txtLock2.Visible = txtRelais.Visible = !s3;
+            txtLock2.Visible = !s3;
             txtUseGroupAsTimeClock.Visible = s3;
             shown = null;
             if (cmbGroup.Items.Count > 0)
@@ -66,7 +67,7 @@ namespace LansaVex.Tabpages.Scankey
             if (g == null)
                 return;
             g.Name = tbName.Text;
-            g.Outputs = (txtLock1.Checked ? 1 : 0) | (txtLock2.Checked ? 2 : 0) | (txtRelais1.Checked ? 4 : 0) | (txtRelais.Checked ? 8 : 0);
+            g.Outputs = (txtLock1.Checked ? 1 : 0) | (txtLock2.Checked ? 2 : 0);
             for (int day = 0; day < 7; day++)
             {
                 int[] bytes = new int[6];
@@ -93,8 +94,6 @@ namespace LansaVex.Tabpages.Scankey
                 ControlFunctions.SetText(tbName, g.Name);
                 txtLock1.Checked = (g.Outputs & 1) != 0;
                 txtLock2.Checked = (g.Outputs & 2) != 0;
-                txtRelais1.Checked = (g.Outputs & 4) != 0;
-                txtRelais.Checked = (g.Outputs & 8) != 0;
                 for (int day = 0; day < 7; day++)
                     for (int i = 0; i < 48; i++)
                         weekPlanningControlGroup.WeekPlan.DayPlans[day].HalfHours[i] = (g.GroupTimes.DayTimes[day].DayBytes[i / 8] & (1 << (i % 8))) != 0 ? -1 : 0;
