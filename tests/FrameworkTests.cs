@@ -112,5 +112,17 @@ namespace Tests
                 Assert.Equal("Done", Interpreter.GetTranslation("txtDone"));
             }
         }
+
+        /// <summary>Texts the screens take from keys: the tab title of every page of an SNI4, a MusicControl3 and a Keylock, and the SNI4's TCP-function choices.</summary>
+        [Fact]
+        public void PageTitlesAndTcpFunctionChoicesHaveTexts()
+        {
+            foreach (int id in new[] { 16918, 16932, 16930 })
+                foreach (TabDefinition.TabDef t in GarrevexDevice.CreateDevice(id).GetTabPages())
+                    using (var uc = (GarrevexUserControl)Activator.CreateInstance(t.TabType))
+                        Assert.True(uc.TabName != "", t.TabType.Name + "_tabName");
+            GarrevexDevice sni = GarrevexDevice.CreateDevice(16918);
+            Assert.Equal(new[] { "No function", "PC", "Tunnel slave", "Tunnel master" }, sni.GetOptions(sni.GetLinkId("LINK_SNICOMMCFG_TCP_FUNCTION_00")));
+        }
     }
 }
