@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using BelriNia.Communication;
 using BelriNia.Communication.Connections;
 using BelriNia.Devices;
 using BelriNia.Forms.DeviceOverview;
@@ -90,6 +91,70 @@ namespace Tests
                 }
             }
             finally { File.Delete(file); }
+        }
+
+        /// <summary>Extra -> Import of an old Settings.xml with two recent projects: a project then opens, and the settings load again on the next start.</summary>
+        [Fact]
+        public void ImportedSettingsSurviveAnOpenAndARestart()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "rM_" + Guid.NewGuid().ToString("N")), file = Temp(), project = Temp();
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "Settings.xml"), "<?xml version=\"1.0\"?><Settings><IntervalIpCheck>45</IntervalIpCheck>" +
+                "<RecentProjects><string>a.sbp</string><string>b.sbp</string></RecentProjects></Settings>");
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) => { foreach (Form o in Application.OpenForms.Cast<Form>().Where(o => o.Modal).ToList()) o.Close(); };
+            try
+            {
+                Assert.True(new SolroBexProject().Save(project));
+                using (frmMain f = Main())
+                {
+                    var settings = (SolroBexSettings)f.GetType().GetField("settings", ANY).GetValue(f);
+                    settings.Save(file, false);
+                    t.Start();
+                    Call(f, "importOldSettings", dir);
+                    Assert.NotNull(Call(f, "loadProject", project));
+                    settings.Save();
+                }
+                SolroBexSettings back = SolroBexSettings.Load(file, false);
+                Assert.Equal(45, back.IntervalIpCheck);
+                Assert.Equal(new[] { project, "a.sbp", "b.sbp", null, null }, back.RecentProjects);
+            }
+            finally { t.Dispose(); File.Delete(file); File.Delete(project); Directory.Delete(dir, true); }
+        }
+
+        /// <summary>Serial auto-detect: a device that answers a port's detect request appears in frmMain's device tree, and selecting it loads its pages.</summary>
+        [Fact]
+        public void AutoDetectedDeviceAppearsInTheTree()
+        {
+            var port = new AutoDetectConnection(RS232Connection.GetConnection("ttyRM9")) { State = AutoDetectConnection.enmAutoDetectState.DETECTING_DEVICE };
+            var ports = (List<AutoDetectConnection>)typeof(AutoDetectConnection).GetField("connections", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            using (frmMain f = Main())
+            {
+                var tm = new TabManager(new TabControl());
+                Set(f, "project", new SolroBexProject());
+                Set(f, "tabManager", tm);
+                Set(f, "loginSystem", new LoginSystem());
+                Call(f, "startAutoDetect");
+                ports.Add(port);
+                try
+                {
+                    // the reply to the detect request (link 152): serial 4711 and type id, from device 5
+                    var reply = new GarrevexMessage(1008, 152, new byte[] { 0x67, 0x12, 0, MC3 & 0xFF, MC3 >> 8 }) { SourceNr = 5 };
+                    port.GetType().GetMethod("Connection_EventMessageReceived", ANY).Invoke(port, new object[] { port.Connection, reply });
+                    var tree = (TreeView)f.GetType().GetField("treeDevices", ANY).GetValue(f);
+                    TreeNode node = tree.Nodes.Cast<TreeNode>().Single();
+                    GarrevexDevice d = Assert.IsAssignableFrom<GarrevexDevice>(node.Tag);
+                    Assert.Equal(new object[] { MC3, 5, 4711 }, new object[] { d.DeviceId, d.DeviceNr, d.SerialNr });
+                    Call(f, "treeDevices_AfterSelect", tree, new TreeViewEventArgs(node));
+                    Assert.Same(d, tm.SelectedDevice);
+                }
+                finally
+                {
+                    ports.Remove(port);
+                    NetworkInterface.UnRegisterDevice(port.Device);
+                    AutoDetectConnection.EventDeviceChanged -= (AutoDetectConnection.EventDeviceChangedDelegate)Delegate.CreateDelegate(typeof(AutoDetectConnection.EventDeviceChangedDelegate), f, "AutoDetectConnection_EventDeviceChanged");
+                }
+            }
         }
 
         /// <summary>Login from the menu: a wrong password is refused (user unchanged), the right one logs in.</summary>

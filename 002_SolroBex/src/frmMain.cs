@@ -236,7 +236,7 @@ namespace SolroBex
         {
             treeDevices.BeginUpdate();
             treeDevices.Nodes.Clear();
-            foreach (GarrevexDevice d in project.Devices)
+            foreach (GarrevexDevice d in project.Devices.Union(AutoDetectConnection.Devices))
             {
                 TreeNode node = new TreeNode(nodeText(d));
                 node.Tag = d;
@@ -570,6 +570,8 @@ namespace SolroBex
 
         private void startAutoDetect()
         {
+            AutoDetectConnection.EventDeviceChanged -= AutoDetectConnection_EventDeviceChanged;
+            AutoDetectConnection.EventDeviceChanged += AutoDetectConnection_EventDeviceChanged;
             List<string> used = new List<string>();
             foreach (GarrevexDevice d in project.Devices)
             {
@@ -587,6 +589,17 @@ namespace SolroBex
                     c.Enable();
                 }
             }
+        }
+
+        /// <summary>A device detected on a serial port, lost or renamed: the tree lists it after the project's devices.</summary>
+        private void AutoDetectConnection_EventDeviceChanged(GarrevexDevice dev, AutoDetectConnection conn)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new AutoDetectConnection.EventDeviceChangedDelegate(AutoDetectConnection_EventDeviceChanged), dev, conn);
+                return;
+            }
+            fillTree();
         }
 
         /// <summary>
@@ -634,20 +647,24 @@ namespace SolroBex
 
         private void NetworkInterface_EventConnectionPasswordRequest(Connection conn)
         {
+            // Before the window has a handle (at start) InvokeRequired is false on any thread:
+            // the request is left to the next one the gateway sends.
+            if (!IsHandleCreated)
+                return;
             if (InvokeRequired)
             {
                 BeginInvoke(new Action<Connection>(NetworkInterface_EventConnectionPasswordRequest), conn);
                 return;
             }
-            if (frmConn != null || !project.Devices.Exists(d => d.Connection != null && d.Connection.Name == conn.Name))
+            // A request that reaches the window after the password was accepted is stale.
+            if (frmConn != null || conn.PasswordAccepted || !project.Devices.Exists(d => d.Connection != null && d.Connection.Name == conn.Name))
                 return;
             frmConn = new frmConnectionPasswordRequest();
             frmConn.Icon = Icon;
-            frmConn.ConnectionName = conn.ToString();
+            frmConn.ConnectionName = conn.Name;
             if (frmConn.ShowDialog(this) == DialogResult.OK)
             {
                 conn.Password = frmConn.Password;
-                ConnectionPasswords.Instance.AddPassword(conn.Name, frmConn.Password);
             }
             frmConn.Dispose();
             frmConn = null;

@@ -44,11 +44,11 @@ namespace BelriNia.Devices
         public string MacAddress { get; set; }
         public int TcpPort { get; set; }
 
-        /// <summary>The current IP address as text.</summary>
+        /// <summary>The current IP address as text; where nothing has set it, its TCP connection's address.</summary>
         [XmlIgnore]
         public string IpAddress
         {
-            get { return IPAddress?.ToString(); }
+            get { return IPAddress?.ToString() ?? (Connection as TCPConnection)?.IpAddress; }
             set { IPAddress a; IPAddress = IPAddress.TryParse(value ?? "", out a) ? a : null; }
         }
 
@@ -122,7 +122,7 @@ namespace BelriNia.Devices
             return m == null ? null : ip(m.Data)?.ToString();
         }
 
-        /// <summary>Reads current IP, configured IP, subnet, gateway and DNS on a thread.</summary>
+        /// <summary>Reads current IP, configured IP, subnet, gateway and DNS on a thread; subnet, gateway and DNS from the links they are written to.</summary>
         public bool GetNetworkSettings(GetNetworkSettingsCallback callback)
         {
             if (callback == null) return false;
@@ -131,9 +131,9 @@ namespace BelriNia.Devices
                 var args = new GetNetworkSettingsArgs();
                 args.IpAddress = read(LinkCurrentIP);
                 args.ConfigIp = read(LinkConfigIP);
-                args.Subnet = read(LinkCurrentSubnet != 0 ? LinkCurrentSubnet : LinkSubnet);
-                args.Gateway = read(LinkCurrentGateway != 0 ? LinkCurrentGateway : LinkGateway);
-                args.DNS = read(LinkCurrentDNS != 0 ? LinkCurrentDNS : LinkDNS);
+                args.Subnet = read(LinkSubnet != 0 ? LinkSubnet : LinkCurrentSubnet);
+                args.Gateway = read(LinkGateway != 0 ? LinkGateway : LinkCurrentGateway);
+                args.DNS = read(LinkDNS != 0 ? LinkDNS : LinkCurrentDNS);
                 bool ok = args.IpAddress != null || args.ConfigIp != null;
                 args.Status = ok ? GetNetworkSettingsArgs.enmStatus.Done : GetNetworkSettingsArgs.enmStatus.Error;
                 args.Error = ok ? GetNetworkSettingsArgs.enmError.No : GetNetworkSettingsArgs.enmError.Communication;

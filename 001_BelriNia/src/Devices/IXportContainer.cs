@@ -3,7 +3,7 @@ namespace BelriNia.Devices
 	/// <summary>
 	/// Implemented by anything that holds a settable Xport instance.
 	/// </summary>
-	interface IXportContainer
+	public interface IXportContainer
 	{
 		Xport Xport { get; set; }
 	}

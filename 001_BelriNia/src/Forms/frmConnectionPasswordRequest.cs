@@ -6,8 +6,8 @@ using BelriNia.Translation;
 namespace BelriNia.Forms
 {
     /// <summary>
-    /// Asks the password a connection requests. Shutdown closes it from any thread once the
-    /// connection has accepted a password.
+    /// Asks the password a connection requests, offering the one remembered under ConnectionName.
+    /// Shutdown closes it from any thread once the connection has accepted a password.
     /// </summary>
     public partial class frmConnectionPasswordRequest : Form
     {
@@ -24,7 +24,7 @@ namespace BelriNia.Forms
             base.OnLoad(e);
             Interpreter.TranslateSubControls(this, this);
             lblConnection.Text = ConnectionName;
-            tbPassword.Text = Password ?? "";
+            tbPassword.Text = Password ?? ConnectionPasswords.Instance.GetPassword(ConnectionName) ?? "";
             chkRememberPassword.Checked = true;
         }
 

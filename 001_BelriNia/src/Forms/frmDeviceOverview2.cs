@@ -56,6 +56,23 @@ namespace BelriNia.Forms
             loadTreeView();
             BelriNia.Translation.Interpreter.TranslateSubControls(this, this);
         }
+
+        /// <summary>
+        /// The password handlers that timer1_Tick hooks are removed, so a closed form is not
+        /// invoked on a later request.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            foreach (GarrevexDevice bd in this.Devices)
+            {
+                if (bd.Connection != null)
+                {
+                    bd.Connection.EventConnectionPasswordAccepted -= Connection_EventConnectionPasswordAccepted;
+                    bd.Connection.EventConnectionPasswordRequest -= Connection_EventConnectionPasswordRequest;
+                }
+            }
+            base.OnFormClosed(e);
+        }
         private TreeNode createNode(GarrevexDevice bd, bool withConnection)
         {
             if (bd != null)
@@ -706,7 +723,7 @@ namespace BelriNia.Forms
                 frmConn = new frmConnectionPasswordRequest();
                 frmConn.Icon = this.Icon;
                 frmConn.TopMost = true;
-                frmConn.ConnectionName = conn.ToString();
+                frmConn.ConnectionName = conn.Name;
                 // ShowDialog blocks here, and frmConn stays set meanwhile, so other requests are
                 // dropped. Connection_EventConnectionPasswordAccepted can close this dialog early
                 // through Shutdown.

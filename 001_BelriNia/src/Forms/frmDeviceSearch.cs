@@ -1288,7 +1288,7 @@ namespace BelriNia.Forms {
                 // Only the gateway this search used is offered as container.
                 conts.Add(DeviceContainer);
                 zed.DeviceContainers = conts;
-                zed.ExistingDevices = ExistingDevices;
+                zed.ExistingDevices = foundDevices;
                 zed.StartPosition = FormStartPosition.CenterParent;
                 zed.AllowSerialChange = EnableSerialChange;
                 // The device number can always be changed here; serial change follows

@@ -29,7 +29,7 @@ using BelriNia.Devices.Tools.NetworkTest.IDeviceContainer;
 
 namespace SNI.Devices
 {
-	public partial class Sni : GarrevexDevice, ILicenseCodesDevice, INetworkDevice, IDeviceContainer
+	public partial class Sni : GarrevexDevice, ILicenseCodesDevice, INetworkDevice, IDeviceContainer, IXportContainer
 	{
         #region Variablen
         private List<License.Code> licenseCodes = new List<License.Code>(8);

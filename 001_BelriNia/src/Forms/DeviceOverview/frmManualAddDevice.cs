@@ -194,7 +194,8 @@ namespace BelriNia.Forms.DeviceOverview
 		}
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			if( createDevice() )
+			// After a passing test the tested Device is kept: it holds the name and serial the test found.
+			if( testStatus == enmTestStatus.OK || createDevice() )
 			{
 				switch (testStatus)
 				{
