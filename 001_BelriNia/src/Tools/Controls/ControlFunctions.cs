@@ -52,16 +52,14 @@ namespace BelriNia.Tools.Controls
                     return;
                 }
                 string key = c.GetHashCode() + what;
-                bool first;
                 lock (pending)
                 {
-                    first = pending.Count == 0;
                     if (!pending.ContainsKey(key))
                         order.Add(key);
                     pending[key] = new KeyValuePair<Control, Action>(c, a);
                 }
-                if (first)
-                    h.BeginInvoke((Action)Update);
+                // Posted for every change: a post to a form that closes before it runs is lost.
+                h.BeginInvoke((Action)Update);
             }
             catch (ObjectDisposedException) { }
             catch (InvalidOperationException) { }
