@@ -137,6 +137,48 @@ namespace Tests
             }
         }
 
+        /// <summary>System page: the debug level written there reads back, and the device keeps its number (it still answers).</summary>
+        [Theory]
+        [InlineData(17029)] // MotorControl3
+        [InlineData(0x428A)] // MotorControl_1V
+        [InlineData(0x4236)] // PulseSplitter
+        public void DebugLevelWrittenOnTheSystemPageReadsBack(int type)
+        {
+            using (var s = new StandIn(null, false, type + ",4,4711,Unit,v9.9a"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device(s, type, 4);
+                Type system = dev.GetTabPages().Single(d => d.TabType.Name.EndsWith("System")).TabType;
+                var uc = Open(system, dev, form);
+                var nud = Links(uc.ControlManager, uc).Select(l => l.Control).OfType<NumericUpDown>().Single(c => c.Tag.ToString().EndsWith("CFG_DEBUGLEVEL"));
+                nud.Value = 7;
+                uc.Write();
+                Settle(uc, "write");
+                Assert.Equal(new byte[] { 7 }, Held(dev, dev.GetLinkId(nud.Tag.ToString())));
+                uc.Close();
+                Assert.Equal(7, Find<NumericUpDown>(Open(system, dev, form), nud.Name).Value);
+            }
+        }
+
+        /// <summary>EC controller IO and info pages, SDI-12 v1.0a sensor settings: every setting the page links is one the device has.</summary>
+        [Theory]
+        [InlineData(17035, "v1.0a", typeof(LansaVex.Tabpages.JGA2083.tabPageJGA2083IO))]
+        [InlineData(17035, "v1.0a", typeof(LansaVex.Tabpages.EC_Controller.tabPageECControllerDeviceInfo))]
+        [InlineData(0x4288, "v1.0a", typeof(LansaVex.Tabpages.SDI12_Interface.tabPageSDI12InterfaceSensorSettings))]
+        public void PagesLinkOnlySettingsTheDeviceHas(int type, string version, Type page)
+        {
+            using (var s = new StandIn(null, false, type + ",1,4711,Unit," + version))
+            using (var form = new Form())
+            {
+                form.Show();
+                var uc = Open(page, Device(s, type), form);
+                var missing = Links(uc.ControlManager, uc).Where(l => l.Type == ControlLink.enmType.CONFIG && l.DataSettings == null).ToList();
+                Assert.True(missing.Count == 0, string.Join(", ", missing.Select(l => l.Control.Name + " " + l.Control.Tag)));
+                uc.Close();
+            }
+        }
+
         /// <summary>Factory reset: confirmed when the device echoes it within 5 s; a later, unasked echo confirms nothing.</summary>
         [Fact]
         public void Sdi12FactoryResetIsConfirmedByTheEchoOnly()

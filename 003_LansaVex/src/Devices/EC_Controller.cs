@@ -296,12 +296,22 @@ namespace LansaVex.Devices
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_DIG_OUT_FUNCTION_01, "DTYPE_DIGOUT_FUNC", "VTYPE_UCHAR"));
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_DIG_OUT_FUNCTION_02, "DTYPE_DIGOUT_FUNC", "VTYPE_UCHAR"));
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_DIG_OUT_FUNCTION_03, "DTYPE_DIGOUT_FUNC", "VTYPE_UCHAR"));
+                dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_DIG_OUT_PULS_TIME_00, "DTYPE_VALUE", "VTYPE_UI"));
+                dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_DIG_OUT_PULS_TIME_01, "DTYPE_VALUE", "VTYPE_UI"));
+                dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_DIG_OUT_PULS_TIME_02, "DTYPE_VALUE", "VTYPE_UI"));
+                dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_DIG_OUT_PULS_TIME_03, "DTYPE_VALUE", "VTYPE_UI"));
+                dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_DIG_OUT_PAUSE_TIME_00, "DTYPE_VALUE", "VTYPE_UI"));
+                dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_DIG_OUT_PAUSE_TIME_01, "DTYPE_VALUE", "VTYPE_UI"));
+                dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_DIG_OUT_PAUSE_TIME_02, "DTYPE_VALUE", "VTYPE_UI"));
+                dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_DIG_OUT_PAUSE_TIME_03, "DTYPE_VALUE", "VTYPE_UI"));
 
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_INPUT_TYPE_00, "DTYPE_BOOL_NONC", "VTYPE_BOOL"));
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_INPUT_TYPE_01, "DTYPE_BOOL_NONC", "VTYPE_BOOL"));
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_INPUT_FUNCTION_00, "DTYPE_INPUT_FUNC", "VTYPE_UCHAR"));
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_INPUT_FUNCTION_01, "DTYPE_INPUT_FUNC", "VTYPE_UCHAR"));
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERIOCFG_CHECKSUM, "DTYPE_VALUE", "VTYPE_UI"));
+                // The uptime in seconds, as GetUptime shows it.
+                dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERRAM_UPTIME, "DTYPE_TIMESEC_4D0", "VTYPE_ULONG"));
 
                 // Every link whose name starts with LINK_ECCONTROLLERMIR is added as a yes/no
                 // bool, including LINK_ECCONTROLLERMIR_BASE. New MIR links therefore pick up a

@@ -351,7 +351,7 @@ namespace LansaVex.Devices
 
         public override string LinkNameDebugLevel => "";
 
-        public override string LinkNameGetDeviceNr => Links.LINK_MOTORCONTROL3CFG_DEBUGLEVEL.ToString();
+        public override string LinkNameGetDeviceNr => Links.LINK_MOTORCONTROL3CFG_DEVICENR.ToString();
 
         public override string LinkNameGetName => Links.LINK_MOTORCONTROL3CFG_DEVICENAME___00.ToString();
 

@@ -97,11 +97,7 @@ namespace LansaVex.Devices
         /// </summary>
         public override string LinkNameCanBusSpeed { get { return ""; } }
         public override string LinkNameDebugLevel { get { return ""; } }
-        /// <summary>
-        /// The device number link points at the debug level address, not at DEVICENR. Any change
-        /// here moves where the tool reads the device number from.
-        /// </summary>
-        public override string LinkNameGetDeviceNr { get { return Links.LINK_MOTORCONTROL1VCFG_DEBUGLEVEL.ToString(); } }
+        public override string LinkNameGetDeviceNr { get { return Links.LINK_MOTORCONTROL1VCFG_DEVICENR.ToString(); } }
         public override string LinkNameGetName { get { return Links.LINK_MOTORCONTROL1VCFG_DEVICENAME___00.ToString(); } }
         public override string LinkNameGetSerialNr { get { return Links.LINK_MOTORCONTROL1VCFG_SERIALNR.ToString(); } }
 

@@ -738,8 +738,9 @@ namespace BelriNia.Tabpages.ControlLinks
             {
                 var setting = selectedDevice.GetDataSetting(links[0]);
                 // The data type of the setting can change on the device side; when it does, the
-                // link is rebuilt and CONFIG fields read their value again.
-                if (dType != dataSettings.DataType)
+                // link is rebuilt and CONFIG fields read their value again. A setting that appears
+                // later (its table in use once the device's version is known) counts as a change.
+                if (setting != null && dType != setting.DataType)
                 {
                     Update();
                     if (type == enmType.CONFIG)

@@ -27,7 +27,10 @@ namespace BelriNia.Tabpages.General
             ThreadManager.Start(() =>
             {
                 GarrevexMessage m = dev.Request(rtc.LinkNameGetTime);
-                ControlFunctions.SetText(lblDeviceTime, m == null ? "-" : dev.ConvertByteArrToString(dev.GetDataSetting(rtc.LinkNameGetTime), m.Data));
+                // The device decodes its clock reply; ObjectValue holds the date and time it reads.
+                BelriNia.Data.ControlData cd = m == null ? null : dev.ProcessMessages(new System.Collections.Generic.List<GarrevexMessage> { m }, true);
+                DateTime? time = cd?.ObjectValue as DateTime?;
+                ControlFunctions.SetText(lblDeviceTime, time == null ? "-" : time.Value.ToShortDateString() + " " + time.Value.ToLongTimeString());
             }, "tabPageClock.Read");
         }
 

@@ -11,9 +11,10 @@ namespace LansaVex.Tabpages.JGA2083.UserControls
 {
     /// <summary>
     /// Hosts four editors, one per analog input; each editor learns which input it edits only from
-    /// its AnalogInputNumber, set to 1 through 4 at construction.
+    /// its AnalogInputNumber, set to 1 through 4 at construction. A plain UserControl, so the page
+    /// finds the four editors as its own sub-controls and gives them its device, Open and ticks.
     /// </summary>
-    public class ucJGA2083AnalogInputs : BelriNia.Tabpages.GarrevexSubUserControl
+    public class ucJGA2083AnalogInputs : UserControl
     {
         private System.ComponentModel.IContainer components;
         /// <summary>
