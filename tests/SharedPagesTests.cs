@@ -134,7 +134,7 @@ namespace Tests
         [Fact]
         public void NetworkSettingsPageReadsAndWrites()
         {
-            string presets = "\" -v \"3,15864,C0A8010A\" -v \"3,15865,FFFFFF00\" -v \"3,15866,C0A80101\" -v \"3,15867,C0A80102\" -v \"3,12832,C0A8010A";
+            string presets = "\" -v \"3,15864,C0A8010A\" -v \"3,12836,FFFFFF00\" -v \"3,12840,C0A80101\" -v \"3,12844,C0A80102\" -v \"3,12832,C0A8010A";
             using (var s = new StandIn(null, false, MC5 + ",3,4711,Hall,v5.0h" + presets))
             using (var form = new Form())
             {

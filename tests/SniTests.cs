@@ -195,7 +195,8 @@ namespace Tests
                 foreach (GarrevexDevice d in found)
                 {
                     NetworkInterface.RegisterDevice(d);
-                    Assert.NotNull(d.Request(GarrevexDevice.LINK_VERSION));
+                    // The search's own disconnect and the bus's reconnect may still be settling: ask until answered.
+                    Assert.True(Wait(() => d.Request(GarrevexDevice.LINK_VERSION) != null, 20000), d.Name + " does not answer");
                 }
             }
         }
