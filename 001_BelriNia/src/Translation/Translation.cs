@@ -250,6 +250,8 @@ namespace BelriNia.Translation
 
         public static void Load()
         {
+            // Assemblies loaded since the first lookup (the device parts) are searched from now on.
+            resourceManagers = null;
             string path = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
             // Files live under CommonApplicationData\Manufacturer\ProgramName; a default
             // manufacturer is used when none was set.
