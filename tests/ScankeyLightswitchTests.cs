@@ -13,6 +13,7 @@ using BelriNia.Tabpages.ControlLinks;
 using LansaVex.Devices;
 using LansaVex.Devices.ScankeyPart;
 using Xunit;
+using static Tests.Bus;
 
 namespace Tests
 {
@@ -26,60 +27,6 @@ namespace Tests
         {
             BroadcastAddress.Address = IPAddress.Loopback;
             NetworkInterface.Start();
-        }
-
-        static bool Wait(Func<bool> done, int ms = 8000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done())
-            {
-                if (sw.ElapsedMilliseconds > ms) return false;
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return true;
-        }
-
-        static GarrevexDevice Device(StandIn s, int typeId, int nr)
-        {
-            Connection con = TCPConnection.GetConnection(s.Address);
-            con.Connect();
-            Assert.True(Wait(() => con.Connected));
-            GarrevexDevice dev = GarrevexDevice.CreateDevice(typeId);
-            dev.DeviceNr = nr;
-            dev.Connection = con;
-            NetworkInterface.RegisterDevice(dev);
-            return dev;
-        }
-
-        static IEnumerable<ControlLink> Links(GarrevexUserControl uc, Control c)
-        {
-            ControlLink l = uc.ControlManager.GetControlLink(c);
-            if (l != null) yield return l;
-            foreach (Control child in c.Controls)
-                foreach (ControlLink x in Links(uc, child))
-                    yield return x;
-        }
-
-        static GarrevexUserControl Open(Type page, GarrevexDevice dev, Form form)
-        {
-            var uc = (GarrevexUserControl)Activator.CreateInstance(page);
-            uc.Dock = DockStyle.Fill;
-            form.Controls.Clear();
-            form.Controls.Add(uc);
-            uc.TabManager = new TabManager(new TabControl());
-            uc.ReadOnEnter = true;
-            uc.Ready = true;
-            uc.SelectedDevice = dev;
-            uc.Open();
-            Assert.True(Wait(() =>
-            {
-                uc.TimerTick();
-                return Links(uc, uc).All(l => l.Type != ControlLink.enmType.CONFIG || l.State != ControlLink.enmControlState.READING && l.State != ControlLink.enmControlState.NOT_READED);
-            }, 20000), page.Name + " not read");
-            var bad = Links(uc, uc).Where(l => l.Type == ControlLink.enmType.CONFIG && (l.State == ControlLink.enmControlState.TIMEOUT || l.State == ControlLink.enmControlState.ERROR)).ToList();
-            Assert.True(bad.Count == 0, page.Name + ": " + string.Join(", ", bad.Select(l => l.Control.Name + " " + l.State)));
-            return uc;
         }
 
         [Theory]
