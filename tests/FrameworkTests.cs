@@ -110,6 +110,9 @@ namespace Tests
                 Assert.NotEqual("x", grp.Text);
                 Assert.Equal("", Interpreter.GetTranslation("txtNoSuchKeyAnywhere"));
                 Assert.Equal("Done", Interpreter.GetTranslation("txtDone"));
+                // The Language menu titles each language's entry by these keys, in the current language.
+                foreach (string language in new[] { "de_DE", "en_US", "fr_FR", "nl_NL" })
+                    Assert.NotEqual("", Interpreter.GetTranslation("txtLanguage_" + language));
             }
         }
 
@@ -117,6 +120,10 @@ namespace Tests
         [Fact]
         public void PageTitlesAndTcpFunctionChoicesHaveTexts()
         {
+            // The program's order: the device parts loaded, then the texts (frmMain.Init).
+            foreach (string name in new[] { "LansaVex", "SNI" })
+                Assembly.Load(name);
+            Translator.Load();
             foreach (int id in new[] { 16918, 16932, 16930 })
                 foreach (TabDefinition.TabDef t in GarrevexDevice.CreateDevice(id).GetTabPages())
                     using (var uc = (GarrevexUserControl)Activator.CreateInstance(t.TabType))
