@@ -143,15 +143,19 @@ namespace Tests
 
                 var results = new List<Scankey.CopyKeysAsyncResult>();
                 Scankey.CopyKeysAsync(new List<Key> { k }, src, dst, r => { lock (results) results.Add(r); });
-                Assert.True(Wait(() => { lock (results) return results.Count > 0 && results.Last().CopyIndex == 1 && results.Last().State == Scankey.enmCopyState.DONE; }, 30000),
-                    string.Join(",", results.Select(r => r.State + "/" + r.Error)));
-                Assert.DoesNotContain(results, r => r.State == Scankey.enmCopyState.ERROR);
+                bool done = Wait(() => { lock (results) return results.Count > 0 && results.Last().CopyIndex == 1 && results.Last().State == Scankey.enmCopyState.DONE; }, 30000);
+                // The copy thread may still report while the results are read.
+                lock (results)
+                {
+                    Assert.True(done, string.Join(",", results.Select(r => r.State + "/" + r.Error)));
+                    Assert.DoesNotContain(results, r => r.State == Scankey.enmCopyState.ERROR);
+                }
                 Key copied = dst.GetKey(9);
                 copied.Read(dst);
                 Assert.True(Wait(() => { copied.TimerTick(dst); return copied.Status == Key.keyStatus.USED; }));
                 Assert.Equal(k.KeyCode, copied.KeyCode);
 
-                results.Clear();
+                lock (results) results.Clear();
                 Scankey.CopyKeysAsync(src.Keys.Take(50).ToList(), src, dst, r => { lock (results) results.Add(r); });
                 Assert.True(Wait(() => { lock (results) return results.Count > 0; }));
                 Scankey.CancelCopyKeys();
