@@ -54,9 +54,6 @@ namespace Tests
 
         public void Dispose()
         {
-            // The bus keeps one connection per address: one left retrying a dead port backs off for 10 s,
-            // which a later stand-in on the same port would meet.
-            TCPConnection.GetConnection(Address).Disconnect();
             try { if (!process.HasExited) process.Kill(); process.WaitForExit(5000); } catch { }
             process.Dispose();
         }
