@@ -82,11 +82,11 @@ namespace DeviceStandIn
                             break;
                         case "-r":
                             f = args[++i].Split(',');
-                            bus.Devices.Find(d => d.Nr == Number(f[0])).PresentedKey = Enumerable.Range(0, 8).Select(k => Convert.ToByte(f[1].Substring(k * 2, 2), 16)).ToArray();
+                            bus.Devices.Find(d => d.Nr == Number(f[0])).PresentedKey = SimDevice.Hex(f[1]);
                             break;
                         case "-v":
                             f = args[++i].Split(',');
-                            bus.Devices.Find(d => d.Nr == Number(f[0])).Preset(Number(f[1]), Enumerable.Range(0, f[2].Length / 2).Select(k => Convert.ToByte(f[2].Substring(k * 2, 2), 16)).ToArray());
+                            bus.Devices.Find(d => d.Nr == Number(f[0])).Preset(Number(f[1]), SimDevice.Hex(f[2]));
                             break;
                         default: throw new ArgumentException("unknown argument " + args[i]);
                     }

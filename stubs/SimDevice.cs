@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using BelriNia.Communication;
 using BelriNia.Communication.Connections;
@@ -29,7 +30,7 @@ namespace DeviceStandIn
         private readonly Dictionary<int, byte[]> store = new Dictionary<int, byte[]>();
         private readonly GarrevexDevice device;
         private readonly List<int> nameLinks = new List<int>();
-        private int nrLink, masterLink;
+        private int nrLink, masterLink, clockLink;
         /// <summary>Write links the device class pairs with another read link (GetWriteLink): a write there changes the read link.</summary>
         private readonly Dictionary<int, int> readOf = new Dictionary<int, int>();
 
@@ -58,10 +59,10 @@ namespace DeviceStandIn
                     store[l] = new byte[6];
             nrLink = device.GetLinkId(device.LinkNameGetDeviceNr);
             BelriNia.Devices.Functions.IRtcDevice rtc = device as BelriNia.Devices.Functions.IRtcDevice;
-            int clock = rtc != null ? device.GetLinkId(rtc.LinkNameGetTime) : 0;
+            clockLink = rtc != null ? device.GetLinkId(rtc.LinkNameGetTime) : 0;
             DateTime now = DateTime.Now;
-            if (clock != 0 && store.ContainsKey(clock))
-                store[clock] = new byte[] { (byte)now.Hour, (byte)now.Minute, (byte)now.Second, (byte)now.Day, (byte)now.Month, (byte)(now.Year - 2000) };
+            if (clockLink != 0 && store.ContainsKey(clockLink))
+                store[clockLink] = new byte[] { (byte)now.Hour, (byte)now.Minute, (byte)now.Second, (byte)now.Day, (byte)now.Month, (byte)(now.Year - 2000) };
             foreach (int l in store.Keys)
                 if (device.GetWriteLink(l) != l)
                     readOf[device.GetWriteLink(l)] = l;
@@ -270,11 +271,7 @@ namespace DeviceStandIn
                     foreach (string f in logItems[0].Split('+'))
                     {
                         int c = f.IndexOf(':');
-                        string hex = f.Substring(c + 1);
-                        byte[] data = new byte[hex.Length / 2];
-                        for (int i = 0; i < data.Length; i++)
-                            data[i] = Convert.ToByte(hex.Substring(i * 2, 2), 16);
-                        r.Add(Reply(new GarrevexMessage(m.SourceNr, c < 0 ? link : int.Parse(f.Substring(0, c)), null), Address, data));
+                        r.Add(Reply(new GarrevexMessage(m.SourceNr, c < 0 ? link : int.Parse(f.Substring(0, c)), null), Address, Hex(f.Substring(c + 1))));
                     }
                 return r;
             }
@@ -431,12 +428,16 @@ namespace DeviceStandIn
         /// </summary>
         private void Clock(int link, byte[] d)
         {
-            BelriNia.Devices.Functions.IRtcDevice rtc = device as BelriNia.Devices.Functions.IRtcDevice;
-            string ln = rtc != null && d != null ? device.GetLinkName(link) : "";
+            string ln = clockLink != 0 && d != null ? device.GetLinkName(link) : "";
             int at = ln.EndsWith("ACT_SETDATE") ? 3 : ln.EndsWith("ACT_SETTIME") || ln.EndsWith("_NETWORKTIME") ? 0 : -1;
-            int get = at >= 0 ? device.GetLinkId(rtc.LinkNameGetTime) : 0;
-            if (get != 0 && store.ContainsKey(get) && store[get].Length == 6)
-                Array.Copy(d, 0, store[get], at, Math.Min(d.Length, 6 - at));
+            if (at >= 0 && store.ContainsKey(clockLink) && store[clockLink].Length == 6)
+                Array.Copy(d, 0, store[clockLink], at, Math.Min(d.Length, 6 - at));
+        }
+
+        /// <summary>The bytes a hex text ("0A1B…") spells, two digits a byte.</summary>
+        public static byte[] Hex(string hex)
+        {
+            return Enumerable.Range(0, hex.Length / 2).Select(k => Convert.ToByte(hex.Substring(k * 2, 2), 16)).ToArray();
         }
 
         private static byte[] Pad(byte[] a, int len)
