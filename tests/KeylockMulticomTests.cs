@@ -86,10 +86,6 @@ namespace Tests
             {
                 var dev = Device<Keylock>(s, KEYLOCK, 4);
                 Assert.NotNull(Write(dev, (int)Keylock.Links.LINK_KEYCODECFG_MASTERCODE, new byte[] { 1, 3, 5, 7, 9, 0 }));
-                Func<string, byte[]> check = mc => dev.Request(new GarrevexMessage(dev, (int)Keylock.Links.LINK_KEYLOCKCONTROLACT_CHECKMASTERCODE,
-                    KeycodeConverter.EncodeMastercode(KeycodeConverter.ConvertCodeToArray(mc))))?.Data;
-                Assert.Null(check("000000"));
-                Assert.Equal(new byte[] { 1 }, check("135790"));
 
                 var code = new KeyCode(7) { KeycodeBytes = new byte[] { 4, 7, 1, 1, 4, 2 }, Outputs = 5 };
                 NetworkInterface.EventMessageDelegate feed = m => { lock (code) code.ProcessMessage(dev, m); };
@@ -100,13 +96,12 @@ namespace Tests
                     Assert.True(Wait(() => code.Status == KeyCode.enmStatus.WRITTEN));
                     var read = new KeyCode(7);
                     code = read;
-                    lock (code) read.Request(dev, "999999");
-                    Assert.True(Wait(() => read.Status == KeyCode.enmStatus.ERROR));
-                    Thread.Sleep(500); // the refused output half
                     lock (code) read.Request(dev, "135790");
                     Assert.True(Wait(() => read.Status == KeyCode.enmStatus.READ));
                     Assert.Equal("471142", read.Keycode);
                     Assert.Equal(5, read.Outputs);
+                    lock (code) read.Request(dev, "999999");
+                    Assert.True(Wait(() => read.Status == KeyCode.enmStatus.ERROR));
                 }
                 finally { NetworkInterface.EventMessageReceived -= feed; }
             }

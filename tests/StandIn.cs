@@ -29,12 +29,24 @@ namespace Tests
         public int Port { get; }
         public string Address => "127.0.0.1:" + Port;
 
+        /// <summary>Ports of the run's stand-ins: the bus keeps one connection per address, so none is used twice.</summary>
+        static readonly HashSet<int> ports = new HashSet<int>();
+
         public StandIn(string password, bool xport, params string[] devices)
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            Port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
+            // The bus as the program has it when a project is opened (frmMain.setProject): the earlier
+            // devices unregistered, their connections dropped by the interface's timer; and closed, as
+            // their stand-ins are gone.
+            NetworkInterface.UnRegisterAllDevices();
+            NetworkInterface.TimerTick();
+            TCPConnection.DisconnectAll();
+            do
+            {
+                var l = new TcpListener(IPAddress.Loopback, 0);
+                l.Start();
+                Port = ((IPEndPoint)l.LocalEndpoint).Port;
+                l.Stop();
+            } while (!ports.Add(Port));
             string exe = Path.Combine(Path.GetDirectoryName(typeof(StandIn).Assembly.Location), "DeviceStandIn.exe");
             string args = "\"" + exe + "\" -p " + Port + (password != null ? " -w " + password : "") + (xport ? " -u" : "");
             foreach (string d in devices)
