@@ -10,7 +10,6 @@ using BelriNia.Communication;
 using BelriNia.Devices;
 using BelriNia.Tabpages;
 using BelriNia.Tabpages.ControlLinks;
-using BelriNia.Tools.Converters;
 using LansaVex.Devices;
 using LansaVex.Devices.DeviceParts;
 using Xunit;
