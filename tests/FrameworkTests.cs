@@ -72,8 +72,7 @@ namespace Tests
                 uc.Write();
                 Assert.True(Tick(uc, () => l.State == ControlLink.enmControlState.AVAILABLE && ep.GetError(tb) == ""));
                 Assert.False(uc.ControlManager.Changed());
-                dev.Remove((ushort)link);
-                Assert.Equal(8, dev.Request(link).Data[0]);
+                Assert.True(ReadsBack(dev, link, 8));
                 uc.Close();
             }
         }

@@ -80,8 +80,7 @@ namespace Tests
                 ControlLink l = uc.ControlManager.GetControlLink(tb);
                 Assert.True(Wait(() => { uc.TimerTick(); return l.State == ControlLink.enmControlState.AVAILABLE; }));
                 int link = dev.GetLinkId("LINK_MUSICCTRLCFG_VOLUMEMUSIC");
-                dev.Remove((ushort)link);
-                Assert.Equal(7, dev.Request(link).Data[0]);
+                Assert.True(ReadsBack(dev, link, 7));
             }
         }
 

@@ -139,6 +139,13 @@ namespace Tests
             return uc;
         }
 
+        /// <summary>
+        /// Reads the link from the device until its first byte is the value: while replies are slow the page
+        /// resends its reads, and their late answers (what the device held before a write) still come in.
+        /// </summary>
+        public static bool ReadsBack(GarrevexDevice dev, int link, byte value) =>
+            Wait(() => { dev.Remove((ushort)link); return dev.Request(link)?.Data?[0] == value; });
+
         public static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
 
         public static bool Tick(GarrevexUserControl uc, Func<bool> done, int ms = 8000) => Wait(() => { uc.TimerTick(); return done(); }, ms);
