@@ -643,6 +643,12 @@ namespace BelriNia.Backup
                     Thread.Sleep(threadSleepTime);
 
                 }
+                if (oldBackupState != backupState && backupState != enmBackupState.CANCELED)
+                {
+                    if (EventBackupStateChanged != null)
+                        EventBackupStateChanged(backupState, oldBackupState);
+                    oldBackupState = backupState;
+                }
             }
             catch (Exception ex)
             {
