@@ -25,7 +25,10 @@ namespace BelriNia.Communication
                     if (instance == null)
                     {
                         instance = new ConnectionPasswords();
-                        instance.Save();
+                        if (!File.Exists(instance.fileLocation))
+                        {
+                            instance.Save();
+                        }
                     }
                 }
                 return instance;
