@@ -279,23 +279,24 @@ namespace BelriNia.Communication.Connections
             receivedMessagesLocker.Lock(() =>
             {
                 receivedMessages.Enqueue(bm);
-            });
 
-            if (reportMessages != null)
-            {
-                if (reportMessages.IsAlive == false)
-                    reportMessages = null;
-            }
-            if (reportMessages == null)
-            {
-                reportMessages = ThreadManager.Start(reportThread, "Connection.reportMessage [" + Name + "]");
-            }
+                if (reportMessages != null)
+                {
+                    if (reportMessages.IsAlive == false)
+                        reportMessages = null;
+                }
+                if (reportMessages == null)
+                {
+                    reportMessages = ThreadManager.Start(reportThread, "Connection.reportMessage [" + Name + "]");
+                }
+            });
 
         }
 
         private void reportThread()
         {
-            while (receivedMessages.Count > 0)
+            bool done = false;
+            while (!done)
             {
                 GarrevexMessage bm = null;
                 receivedMessagesLocker.Lock(() =>
@@ -304,6 +305,11 @@ namespace BelriNia.Communication.Connections
                     {
                         bm = receivedMessages.Dequeue();
                         rx_message_count_sec++;
+                    }
+                    else
+                    {
+                        reportMessages = null;
+                        done = true;
                     }
                 });
 
