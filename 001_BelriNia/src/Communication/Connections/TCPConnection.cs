@@ -412,15 +412,19 @@ namespace BelriNia.Communication.Connections
                                 {
                                     if (isClientConnected(tcpClient))
                                     {
-                                        String endPoint = tcpClient.Client.RemoteEndPoint.ToString();
+                                        IPEndPoint remoteEndPoint = tcpClient.Client.RemoteEndPoint as IPEndPoint;
+                                        IPAddress configuredAddress;
                                         // If the socket is attached to a different endpoint than
                                         // the configured one, the link is dropped but
-                                        // shouldBeConnected is set back so that a reconnect
-                                        // follows.
-                                        if ((this.IpAddress + ":" + this.Port.ToString()) != endPoint)
+                                        // shouldBeConnected is set back and the state is set to
+                                        // ERROR so that a reconnect follows. A configured host
+                                        // name is checked by port only.
+                                        if ((remoteEndPoint == null) || (remoteEndPoint.Port != this.Port) ||
+                                            (IPAddress.TryParse(this.IpAddress, out configuredAddress) && !remoteEndPoint.Address.Equals(configuredAddress)))
                                         {
                                             Disconnect();
                                             shouldBeConnected = true;
+                                            State = enmConnectionState.ERROR;
                                         }
                                         else
                                         {
@@ -660,7 +664,20 @@ namespace BelriNia.Communication.Connections
                                         buffer[buffer.Length - 2] = 0x0A; // \n
                                         buffer[buffer.Length - 1] = 0x0D; // \r
 
-                                        stream.BeginWrite(buffer, 0, buffer.Length, new AsyncCallback(SendCallback), m);
+                                        stream.BeginWrite(buffer, 0, buffer.Length, new AsyncCallback(ar =>
+                                        {
+                                            try
+                                            {
+                                                stream.EndWrite(ar);
+                                            }
+                                            catch (Exception writeEx)
+                                            {
+                                                Connection.log.Error("[TcpConnection] Exception during Send", writeEx);
+                                                State = enmConnectionState.ERROR;
+                                                return;
+                                            }
+                                            SendCallback(ar);
+                                        }), m);
                                         returnValue = true;
                                     }
                                     catch (Exception ex)
