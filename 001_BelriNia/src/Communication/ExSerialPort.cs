@@ -70,7 +70,7 @@ namespace BelriNia.Communication
             {
                 if (this.Container != null)
                 {
-                    this.Container.Dispose();
+                    this.Container.Remove(this);
                 }
             }
 
