@@ -63,7 +63,7 @@ namespace BelriNia.Communication
 
             /// <summary>
             /// Two entries are equal when they share connection, link number (bit 15 ignored),
-            /// write flag and source number. Add uses this to refuse duplicates.
+            /// write flag, source number and destination number. Add uses this to refuse duplicates.
             /// </summary>
             public override bool Equals(Object obj)
             {
@@ -74,7 +74,8 @@ namespace BelriNia.Communication
                     if (re.connection == this.connection &&                        
                         (re.message.Link & 0x7FFF) == (this.message.Link & 0x7FFF) &&
                         re.message.Write == this.message.Write &&
-                        re.message.SourceNr == this.message.SourceNr)
+                        re.message.SourceNr == this.message.SourceNr &&
+                        re.message.DestinationNr == this.message.DestinationNr)
                     {
                         return true;
                     }
@@ -222,6 +223,8 @@ namespace BelriNia.Communication
                 // An equal entry already present keeps its retry count, so the message is not
                 // added twice.
                 if (!retryEntries.Contains(rte)) retryEntries.Add(rte);
+
+                if (stopThread) startThread();
             });
 
             return;
