@@ -802,14 +802,16 @@ namespace BelriNia.Devices
 					while (!tcp.Connected)
 					{
 						// Connect runs before the count is checked, so up to eleven attempts are
-						// made; on failure the method returns without raising
-						// EventXportTestCommunctionDone.
+						// made; on failure EventXportTestCommunctionDone is raised before the
+						// method returns.
 						tcp.Connect();
 
 						tries++;
 
 						if (tries > 10)
 						{
+							if (EventXportTestCommunctionDone != null)
+								EventXportTestCommunctionDone(this);
 							return;
 						}
 
@@ -864,6 +866,10 @@ namespace BelriNia.Devices
 		private void realTcp_EventMessageReceived(Connection conn, GarrevexMessage m)
 		{
 			ProcessMessage(m);
+
+			// Link als erhalten merken
+			if (linksRequested.Contains((m.Link & 0x7fff)))
+				linksRequested.Remove((m.Link & 0x7fff));
 		}
 
         /// <summary>
