@@ -336,6 +336,11 @@ namespace BelriNia.Errors
 
         private void clearList()
         {
+            foreach (IGarrevexErrorProvider p in checkList)
+            {
+                if (p.ErrorHandler != null)
+                    p.ErrorHandler.ErrorChangedEvent -= new ErrorHandler.ErrorChangedDelegate(ErrorChanged);
+            }
             checkList.Clear();
         }
 
