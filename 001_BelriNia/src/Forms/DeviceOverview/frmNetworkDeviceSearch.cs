@@ -136,7 +136,7 @@ namespace BelriNia.Forms.DeviceOverview
 									{
 										if (devx.ConnectedVia.Contains(cd.IpAddress))
 										{
-											device.ConnectedVia = TCPConnection.Prefix + " " + cd.IpAddress + ":" + td.TcpPort.ToString();
+											devx.ConnectedVia = TCPConnection.Prefix + " " + cd.IpAddress + ":" + td.TcpPort.ToString();
 										}
 									}
 								}
