@@ -700,5 +700,23 @@ namespace BelriNia.Forms.DeviceOverview
             }
             Close();
         }
+
+        /// <summary>
+        /// However the form is closed (Close, Use or the title bar), a running test ends here: its
+        /// handler is removed and the connection it holds open is closed.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (selectedConnection != null)
+            {
+                selectedConnection.EventMessageReceived -= selectedConnection_EventMessageReceived;
+                if (state != enmConnectionTestState.IDLE && selectedConnection.Connected == true)
+                {
+                    selectedConnection.Disconnect();
+                }
+            }
+            state = enmConnectionTestState.IDLE;
+            base.OnFormClosed(e);
+        }
     }
 }
