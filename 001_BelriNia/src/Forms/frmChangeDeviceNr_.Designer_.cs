@@ -15,7 +15,7 @@ namespace BelriNia.Forms
     public class frmChangeDeviceNr : Form
     {
         /// <summary>
-        /// True only while changeDeviceNr runs; it blocks OK and user closing.
+        /// True while a device number change runs; it blocks OK and user closing.
         /// </summary>
         private bool busy;
         private GarrevexDevice selectedDevice;
@@ -173,6 +173,7 @@ namespace BelriNia.Forms
                         System.Windows.Forms.Application.DoEvents();
                         System.Threading.Thread.Sleep(1000);
 
+                        this.busy = false;
                         // Unsubscribing after the final state keeps a later run from calling this
                         // handler twice.
                         this.selectedDevice.EventChangeDeviceNrEvent -= new GarrevexDevice.EventChangeDeviceNrEventDelegate(selectedDevice_EventChangeDeviceNrEvent);
@@ -261,6 +262,7 @@ namespace BelriNia.Forms
                             // Subscribe before the thread starts so that no state event from the
                             // device is missed. The handler removes itself after DONE or ERROR,
                             // and each new start subscribes again.
+                            this.busy = true;
                             this.selectedDevice.EventChangeDeviceNrEvent += new GarrevexDevice.EventChangeDeviceNrEventDelegate(selectedDevice_EventChangeDeviceNrEvent);
                             Tools.ThreadManager.Start(new System.Threading.ParameterizedThreadStart(this.selectedDevice.ChangeDeviceNrThread), "frmChangeDevcieNr.ChangeDeviceNr", new object[] { newDeviceNr });
                             Tools.Controls.ControlFunctions.SetEnabled(this.btnCancel, false);
