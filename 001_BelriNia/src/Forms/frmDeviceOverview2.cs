@@ -37,6 +37,10 @@ namespace BelriNia.Forms
 
         GarrevexDevice selectedDevice;
         /// <summary>
+        /// Connections whose password events this form has subscribed to.
+        /// </summary>
+        private List<Connection> hookedConnections = new List<Connection>();
+        /// <summary>
         /// Set only while a password dialog is on screen.
         /// </summary>
         frmConnectionPasswordRequest frmConn;
@@ -57,22 +61,17 @@ namespace BelriNia.Forms
             BelriNia.Translation.Interpreter.TranslateSubControls(this, this);
         }
 
-        /// <summary>
-        /// The password handlers that timer1_Tick hooks are removed, so a closed form is not
-        /// invoked on a later request.
-        /// </summary>
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
-            foreach (GarrevexDevice bd in this.Devices)
+            foreach (Connection c in hookedConnections)
             {
-                if (bd.Connection != null)
-                {
-                    bd.Connection.EventConnectionPasswordAccepted -= Connection_EventConnectionPasswordAccepted;
-                    bd.Connection.EventConnectionPasswordRequest -= Connection_EventConnectionPasswordRequest;
-                }
+                c.EventConnectionPasswordAccepted -= Connection_EventConnectionPasswordAccepted;
+                c.EventConnectionPasswordRequest -= Connection_EventConnectionPasswordRequest;
             }
+            hookedConnections.Clear();
             base.OnFormClosed(e);
         }
+
         private TreeNode createNode(GarrevexDevice bd, bool withConnection)
         {
             if (bd != null)
@@ -435,6 +434,10 @@ namespace BelriNia.Forms
                 {
                     if (bd.Connection != null)
                     {
+                        if (!hookedConnections.Exists(c => ReferenceEquals(c, bd.Connection)))
+                        {
+                            hookedConnections.Add(bd.Connection);
+                        }
                         // Removing the handler before adding it keeps one subscription per
                         // connection even though this runs on every tick. Removing a handler that
                         // is not attached does nothing. Because this runs on every tick, devices
@@ -640,7 +643,7 @@ namespace BelriNia.Forms
 
             foreach (GarrevexDevice bd in devices)
             {
-                if (bd.Connection.Name == connectionName)
+                if (bd.Connection != null && bd.Connection.Name == connectionName)
                 {
                     bd.Connection = selectedDevice.Connection;
                 }
@@ -748,7 +751,7 @@ namespace BelriNia.Forms
             bool deviceFound = false;
             foreach (GarrevexDevice d in this.Devices)
             {
-                if (d.Connection.Name == conn.Name)
+                if (d.Connection != null && d.Connection.Name == conn.Name)
                 {
                     deviceFound = true;
                     break;
