@@ -144,7 +144,8 @@ namespace BelriNia.Forms {
         {
             base.OnClosing(e);
             // Unsubscribes so the connection no longer calls into a closed form.
-            if (DeviceContainer!=null)DeviceContainer.Connection.EventMessageReceived -= Connection_EventMessageReceived;
+            // Skipped while the search still runs; FormClosing then refuses the close.
+            if (DeviceContainer!=null && !e.Cancel && !searchBusy)DeviceContainer.Connection.EventMessageReceived -= Connection_EventMessageReceived;
 
         }
         protected override void OnLoad(EventArgs e)
@@ -700,7 +701,8 @@ namespace BelriNia.Forms {
                                             GarrevexDevice.CompareType = GarrevexDevice.enmCompareType.SEARCH_DEVICE;
                                             while (searchDeviceMessages.Count > 0)
                                             {
-                                                GarrevexMessage m = searchDeviceMessages.Dequeue();
+                                                GarrevexMessage m;
+                                                lock (searchDeviceMessages) m = searchDeviceMessages.Dequeue();
                                                 // Bit 15 of Link is masked off, so 0x92 and 0x8092
                                                 // both count as a SEARCH_DEVICE reply. Null entries
                                                 // in the queue are ignored.
@@ -1004,6 +1006,7 @@ namespace BelriNia.Forms {
             finally
             {
                 // Processed with the search and closes connection to free up ports (always)
+                GarrevexDevice.CompareType = GarrevexDevice.enmCompareType.FULL;
                 if (DeviceContainer != null && DeviceContainer.Connection != null)
                     DeviceContainer.Connection.Disconnect();
                 // searchBusy is cleared only after Disconnect, so FormClosing keeps the dialog
@@ -1063,7 +1066,7 @@ namespace BelriNia.Forms {
                     switch (m.Link & 0x7FFF)
                     {
                         case 0x92:
-                            searchDeviceMessages.Enqueue(m); break;
+                            lock (searchDeviceMessages) searchDeviceMessages.Enqueue(m); break;
                         case 0x95:
                             versionMessages.Enqueue(m); 
                             // The version reply carries the same 24-bit little-endian serial in
