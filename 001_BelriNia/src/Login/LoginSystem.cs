@@ -278,6 +278,7 @@ namespace BelriNia.Login
                         {
 
                             BinaryFormatter formatter = new BinaryFormatter();
+                            formatter.Binder = new LoginBinder();
                             result = (LoginSystem)formatter.Deserialize(cryptoStream);
                             if (result != null)
                             {
@@ -314,6 +315,28 @@ namespace BelriNia.Login
                 }
             }
             return result;
+        }
+
+        private sealed class LoginBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName, true);
+                Type check = type;
+                while (check.IsArray)
+                {
+                    check = check.GetElementType();
+                }
+                if (check.IsGenericType && check.GetGenericTypeDefinition() == typeof(List<>))
+                {
+                    check = check.GetGenericArguments()[0];
+                }
+                if (check.Assembly == typeof(LoginSystem).Assembly || check.IsPrimitive || check == typeof(string))
+                {
+                    return type;
+                }
+                throw new System.Runtime.Serialization.SerializationException("Unexpected type: " + typeName);
+            }
         }
 
         #endregion
