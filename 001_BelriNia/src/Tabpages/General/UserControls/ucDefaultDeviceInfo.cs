@@ -29,6 +29,8 @@ namespace BelriNia.Tabpages.General.UserControls
         [DefaultValue(false)]
         public bool UptimeVisible { get; set; }
         private System.ComponentModel.IContainer components = null;
+        private bool deviceNrUsed = true;
+        private bool nameUsed = true;
 
         /// <summary>
         /// Constructor, sets the default visibility, can be changed by the user
@@ -55,14 +57,15 @@ namespace BelriNia.Tabpages.General.UserControls
                 {
                     //Init the linknames
                     ControlFunctions.SetTag(txtBoxDeviceName, SelectedDevice.LinkNameGetName);
+                    nameUsed = true;
                     ControlFunctions.SetVisible(txtBoxDeviceName, true);
                     ControlFunctions.SetVisible(txtName, true);
                 }
                 else
                 {
-                    // NameVisible is cleared for good in the same way, so opening later with a
-                    // named device still hides the name unless the caller sets it to true again.
-                    this.NameVisible = false;
+                    // A device without a name link hides the name while it is selected;
+                    // NameVisible itself keeps the value the caller set.
+                    nameUsed = false;
                     ControlFunctions.SetVisible(txtBoxDeviceName, false);
                     ControlFunctions.SetVisible(txtName, false);
                 }
@@ -88,13 +91,13 @@ namespace BelriNia.Tabpages.General.UserControls
                 }
             }
             //Set visibility, for both name and device number
-            ControlFunctions.SetVisible(txtName, NameVisible);
-            ControlFunctions.SetVisible(txtBoxDeviceName, NameVisible);
-            // Once the device reports it does not use a device number, DeviceNrVisible stays
-            // false; nothing here sets it back to true for a later device.
-            if(SelectedDevice != null) { if (!SelectedDevice.DeviceNrUsed) { this.DeviceNrVisible = false; } }
-            ControlFunctions.SetVisible(txtDeviceNr, DeviceNrVisible);
-            ControlFunctions.SetVisible(lblDeviceNr, DeviceNrVisible);
+            ControlFunctions.SetVisible(txtName, NameVisible && nameUsed);
+            ControlFunctions.SetVisible(txtBoxDeviceName, NameVisible && nameUsed);
+            // A device that does not use a device number hides the row while it is selected;
+            // DeviceNrVisible itself keeps the value the caller set.
+            if(SelectedDevice != null) { deviceNrUsed = SelectedDevice.DeviceNrUsed; }
+            ControlFunctions.SetVisible(txtDeviceNr, DeviceNrVisible && deviceNrUsed);
+            ControlFunctions.SetVisible(lblDeviceNr, DeviceNrVisible && deviceNrUsed);
             ControlFunctions.SetVisible(txtUptime, UptimeVisible);
             ControlFunctions.SetVisible(lblUptime, UptimeVisible);
             // The base Open runs last, after all tags and visibility are set.
@@ -107,10 +110,10 @@ namespace BelriNia.Tabpages.General.UserControls
             base.TimerTick();
 
             //Change visibility
-            ControlFunctions.SetVisible(txtName, this.NameVisible);
-            ControlFunctions.SetVisible(txtBoxDeviceName, this.NameVisible);
-            ControlFunctions.SetVisible(txtDeviceNr, DeviceNrVisible);
-            ControlFunctions.SetVisible(lblDeviceNr, DeviceNrVisible);
+            ControlFunctions.SetVisible(txtName, this.NameVisible && nameUsed);
+            ControlFunctions.SetVisible(txtBoxDeviceName, this.NameVisible && nameUsed);
+            ControlFunctions.SetVisible(txtDeviceNr, DeviceNrVisible && deviceNrUsed);
+            ControlFunctions.SetVisible(lblDeviceNr, DeviceNrVisible && deviceNrUsed);
             ControlFunctions.SetVisible(txtUptime, UptimeVisible);
             ControlFunctions.SetVisible(lblUptime, UptimeVisible);
             ControlFunctions.SetText(lblDeviceType, SelectedDevice.DisplayName);
