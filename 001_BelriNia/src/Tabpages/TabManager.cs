@@ -151,14 +151,14 @@ namespace BelriNia.Tabpages
         }
 
         /// <summary>
-        /// Becoming visible with a device reloads at LEVEL_OFF; this rebuilds only when the stored
-        /// level differs or the device class changed.
+        /// Becoming visible with a device reloads at the stored login level; this rebuilds only when
+        /// the stored level differs or the device class changed.
         /// </summary>
         private void tabControl_VisibleChanged(object sender, EventArgs e)
         {
             if (tabControl.Visible && this.SelectedDevice != null)
             {
-                this.LoadTabpages(this.SelectedDevice, Login.enmLoginLevel.LEVEL_OFF);
+                this.LoadTabpages(this.SelectedDevice, this.CurrentLoginLevel);
             }
         }
 
@@ -554,8 +554,7 @@ namespace BelriNia.Tabpages
             }
 
             // The page-building machine runs after the selection machine on the same tick; any
-            // exception in it is swallowed, so a failed step leaves State unchanged and the same
-            // step is retried on the next tick.
+            // exception in it is logged, the tab control is shown again and the machine goes idle.
             try
             {
                 // Only a change of device class forces a rebuild; switching between two devices of
@@ -735,8 +734,11 @@ namespace BelriNia.Tabpages
                         break;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                log.Error("[TabMngr] Exception in building tab pages", ex);
+                State = enmState.IDLE;
+                tabControl.Visible = true;
             }
         }
 
@@ -954,9 +956,10 @@ namespace BelriNia.Tabpages
             foreach (TabPage tab in this.tabControl.TabPages)
             {
                 GarrevexUserControl uc = findUserControl(tab);
-                if (uc != null)
+                Type ucType = uc != null ? uc.GetType() : getUserControlType(tab);
+                if (ucType != null)
                 {
-                    if (uc.GetType() == tabType)
+                    if (ucType == tabType)
                     {
                         selectedTab = tab;
                         break;
