@@ -13,9 +13,9 @@ namespace BelriNia.Tools.Converters {
         /// <param name="dateTime"></param>
         /// <returns></returns>
         public static string ToString(DateTime dateTime) {
-            // Uppercase YYYY is not among the tokens replaced below, so it stays as literal text
-            // in the output.
-            return ToString(dateTime, "dd-MM-YYYY HH:mm:ss");
+            // There is no two-digit month token below, so the month is filled in here before the
+            // remaining tokens are replaced.
+            return ToString(dateTime, "dd-" + dateTime.ToString("MM") + "-yyyy HH:mm:ss");
         }
 
         /// <summary>
