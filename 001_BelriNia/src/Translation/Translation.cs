@@ -59,7 +59,7 @@ namespace BelriNia.Translation
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return name == null ? 0 : name.GetHashCode();
         }
 
         /// <summary>
@@ -427,6 +427,11 @@ namespace BelriNia.Translation
                         linkedTranslation = linkedTranslation.Substring(0, linkedTranslation.IndexOf(" "));
                     }
                     linkedTranslation = linkedTranslation.Substring(2);
+                    if (linkedTranslation == name)
+                    {
+                        addMissing(linkedTranslation);
+                        return null;
+                    }
 
                     string linkStr = GetTranslation(linkedTranslation,lang);
                     if (linkStr != null)
