@@ -288,9 +288,9 @@ namespace SolroBex
             )
         {
             {
-                // FileMode.Open with the default access mode also opens the file for writing, so a
-                // read-only file or folder can make this throw.
-                using (FileStream stream = new FileStream(Path.Combine(path, "Settings.xml"), FileMode.Open))
+                // The file is opened for reading only, so a read-only file or folder can still be
+                // imported.
+                using (FileStream stream = new FileStream(Path.Combine(path, "Settings.xml"), FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
                     XmlDocument doc = new XmlDocument();
 
