@@ -199,6 +199,7 @@ namespace SolroBex.HourRegistration.Forms
             }
             // The duration is shown only when both ends exist. With start 08:00 and stop 16:30 on
             // the same day the span is 8h30m. Stop before start gives a negative span.
+            this.errorProvider1.SetError((Control)this.lblDuration, "");
             if (this.start == (Entry)null || this.stop == (Entry)null)
                 return;
             TimeSpan timeSpan = this.stop.Occurred - this.start.Occurred;
@@ -377,13 +378,19 @@ namespace SolroBex.HourRegistration.Forms
             string error3 = this.errorProvider1.GetError((Control)this.lblDuration);
             this.getCommentary();
             // The comparison is untrimmed, so a whitespace-only edit still counts as a change. The
-            // text is saved trimmed to start, or to stop when there is no start.
+            // text is saved trimmed to start, clearing the stop commentary, or to stop when there
+            // is no start.
             if (this.txtBoxCommentary.Text != this.getCommentary())
             {
                 if (this.start != (Entry)null)
                 {
                     this.start.Commentary = this.txtBoxCommentary.Text.Trim();
                     this.startChanged = true;
+                    if (this.stop != (Entry)null && !string.IsNullOrEmpty(this.stop.Commentary))
+                    {
+                        this.stop.Commentary = "";
+                        this.stopChanged = true;
+                    }
                 }
                 else if (this.stop != (Entry)null)
                 {
