@@ -262,8 +262,8 @@ namespace SolroBex
                         // A wrapper whose first child is also AutoDetectSettings is not
                         // deserialized itself. The break leads into the child loop, which
                         // deserializes each inner element. An empty element has no FirstChild and
-                        // throws, so Convert returns null.
-                        if (node.FirstChild.Name == "AutoDetectSettings")
+                        // takes the same path, so nothing is added for it.
+                        if (node.FirstChild == null || node.FirstChild.Name == "AutoDetectSettings")
                             break;
                         using (StringReader strReader = new StringReader(node.OuterXml))
                         {
