@@ -209,13 +209,18 @@ namespace LansaVex.Devices.DeviceParts
             {
                 for (int i = 0; i < 4; i ++) 
                 {
-                    // A one-byte reply on any set link completes the whole write; the remaining
-                    // chunks are not checked.
+                    // A one-byte reply on a set link acknowledges that chunk; the write completes
+                    // once all four chunks are acknowledged.
                     if(message.Link == this.parent.SetPhoneNumberLink(i) && 
                         message.Data.Length == 1 &&
                         message.Data[0] == this.NumberIndex)
                     {
                         /*response ok*/
+                        this.receivedMessages[i] = message;
+                        if (Array.IndexOf(this.receivedMessages, null) >= 0)
+                        {
+                            return true;
+                        }
                         this.state = enmState.WRITTEN;
                         if(this.EventPhoneNumberWritten != null)
                         {
