@@ -331,9 +331,8 @@ namespace LansaVex.Devices
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERCOMMCFG_NTP_SERVER, "DTYPE_IPADDRESS", "VTYPE_ARRAY04"));
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERCOMMCFG_GATEWAY, "DTYPE_IPADDRESS", "VTYPE_ARRAY04"));
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERCOMMCFG_DNS_SERVER, "DTYPE_IPADDRESS", "VTYPE_ARRAY04"));
-                // SENDDEVICESTATUSINTERVAL is added twice here, and again in the backup template.
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERCOMMCFG_SENDDEVICESTATUSINTERVAL, "DTYPE_TIMEMS_5D0", "VTYPE_UI"));
-                dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERCOMMCFG_SENDDEVICESTATUSINTERVAL, "DTYPE_TIMEMS_5D0", "VTYPE_UI"));
+                dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERCOMMCFG_SENDDEVICEINFOINTERVAL, "DTYPE_TIMEMS_5D0", "VTYPE_UI"));
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERCOMMCFG_HOSTNAME___00, "DTYPE_STRING", "VTYPE_ARRAY06"));
                 dataSettings.DataSettings.Add(new BelriNia.Data.DataSetting(Links.LINK_ECCONTROLLERCOMMCFG_HOSTNAME___01, "DTYPE_STRING", "VTYPE_ARRAY06"));
                 
@@ -385,9 +384,9 @@ namespace LansaVex.Devices
 
                     bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCFG_MASTER_PAUSE_TIME, 1));
                     bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCFG_MASTER_EC_SETPOINT, 2));
-                    // This item is stored as one byte, but its data setting is VTYPE_UI and the
+                    // This item is stored as two bytes, as its data setting is VTYPE_UI and the
                     // link below it starts two numbers higher.
-                    bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCFG_MASTER_STOP_PRODUCTION, 1));
+                    bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCFG_MASTER_STOP_PRODUCTION, 2));
                     bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCFG_MASTER_CLOSE_CONTROL_VALVES_AT_START, 1));
                     bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCFG_MASTER_CLOSE_CONTROL_VALVES_AT_STOP, 1));
                     bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCFG_MASTER_CONTROL_VALVES_FULL_OPEN_TIME, 1));
@@ -508,7 +507,7 @@ namespace LansaVex.Devices
                     bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCOMMCFG_GATEWAY, 4));
                     bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCOMMCFG_DNS_SERVER, 4));
                     bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCOMMCFG_SENDDEVICESTATUSINTERVAL, 2));
-                    bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCOMMCFG_SENDDEVICESTATUSINTERVAL, 2));
+                    bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCOMMCFG_SENDDEVICEINFOINTERVAL, 2));
                     bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCOMMCFG_HOSTNAME___00, 6));
                     bt.BackupItems.Add(new BackupItem(Links.LINK_ECCONTROLLERCOMMCFG_HOSTNAME___01, 6));
                     
