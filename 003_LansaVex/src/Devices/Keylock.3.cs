@@ -419,7 +419,7 @@ namespace LansaVex.Devices
 				case enmRestoreState.CHECK_MASTERCODE_RECEIVE:
 					if (bm.Link == 6656)
 					{
-						if (bm.Data != null)
+						if (bm.Data != null && bm.Data[0] != 0)
 						{
 							restoreState = enmRestoreState.SET_KEYCODES;
 							restoreRetryCount = 0;
