@@ -710,7 +710,7 @@ namespace LansaVex.Devices
             return new List<Output>
             {
                 new UnlockOutput("Lock 1", (int)Links.LINK_MULTICOMCONTROLRAM_OUTPUT, 2,  0, (int)Links.LINK_MULTICOMCONTROLCFG_DRIVETIMELOCK1),
-                new UnlockOutput("Lock 2", (int)Links.LINK_MULTICOMCONTROLRAM_OUTPUT, 2,  1, (int)Links.LINK_MULTICOMCONTROLCFG_DRIVETIMELOCK1),
+                new UnlockOutput("Lock 2", (int)Links.LINK_MULTICOMCONTROLRAM_OUTPUT, 2,  1, (int)Links.LINK_MULTICOMCONTROLCFG_DRIVETIMELOCK2),
                 new Output("Buzzer", (int)Links.LINK_MULTICOMCONTROLRAM_OUTPUT, 2, 4),
                 new UnlockOutput("Relais 1", (int)Links.LINK_MULTICOMCONTROLRAM_OUTPUT, 2,  2, (int)Links.LINK_MULTICOMCONTROLCFG_DRIVETIMEREL1)
             }.ToArray();
@@ -844,6 +844,7 @@ namespace LansaVex.Devices
                     // A fresh item object is made for each run, so the counts used as indexes
                     // (phone numbers and key codes) start at zero.
                     extraBackupItems = new Multicom3ExtraBackupItem();
+                    BelriNia.Communication.NetworkInterface.EventMessageReceived -= BackupRestore_ProcessMessage;
                     BelriNia.Communication.NetworkInterface.EventMessageReceived += BackupRestore_ProcessMessage;
                     backupState = enmBackupState.REQUEST_PHONENR;
                     backupMasterCodeToUse = "";
@@ -1180,6 +1181,7 @@ namespace LansaVex.Devices
             switch (restoreState)
             {
                 case enmRestoreState.START:
+                    BelriNia.Communication.NetworkInterface.EventMessageReceived -= BackupRestore_ProcessMessage;
                     BelriNia.Communication.NetworkInterface.EventMessageReceived += BackupRestore_ProcessMessage;
                     restoreKeycodes.Clear();
                     restorePhoneNrs.Clear();
@@ -1198,11 +1200,11 @@ namespace LansaVex.Devices
                             Outputs[i].CustomName = extraRestoreItems.OutputNames[i];
                         }
                     }
-                    foreach (String pnr in extraRestoreItems.PhoneNumber)
+                    foreach (String pnr in extraRestoreItems.PhoneNumber ?? new List<String>())
                     {
                         restorePhoneNrs.Enqueue(pnr);
                     }
-                    foreach (KeyLockCode keyLockCode in extraRestoreItems.KeyLockCodes)
+                    foreach (KeyLockCode keyLockCode in extraRestoreItems.KeyLockCodes ?? new List<KeyLockCode>())
                     {
                         restoreKeycodes.Enqueue(keyLockCode);
                     }
@@ -1565,10 +1567,10 @@ namespace LansaVex.Devices
                         switch (message.Link)
                         {
                             case (int)Multicom3.Links.LINK_MULTICOMCONTROLACT_CHECKMASTERCODE:
-                                // In the restore path, any reply to the check that carries data
-                                // moves on to writing key codes. A reply with no data sends the
-                                // user to the prompt.
-                                if (message.Data != null)
+                                // In the restore path, a reply whose first data byte is not 0
+                                // moves on to writing key codes. A refusal (first byte 0) or a
+                                // reply with no data sends the user to the prompt.
+                                if (message.Data != null && message.Data[0] != 0)
                                 {
                                     restoreState = enmRestoreState.SEND_KEYCODE;
                                     restoreRetryCount = 0;
@@ -2064,7 +2066,7 @@ namespace LansaVex.Devices
                     backupTemplateV1.BackupItems.Add(new BackupItem(12692, "LINK_MULTICOMCONTROLCFG_CLAXONTIME", 2));
                     backupTemplateV1.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCONTROLCFG_SPEAKTIME, 2));
                     backupTemplateV1.BackupItems.Add(new BackupItem(12696, "LINK_MULTICOMCONTROLCFG_EXTERNTIME", 2));
-                    backupTemplateV1.BackupItems.Add(new BackupItem(12696, "LINK_MULTICOMCONTROLCFG_BUZZERTIME", 2));
+                    backupTemplateV1.BackupItems.Add(new BackupItem(12698, "LINK_MULTICOMCONTROLCFG_BUZZERTIME", 2));
                     backupTemplateV1.BackupItems.Add(new BackupItem(12704, "LINK_MULTICOMCONTROLCFG_WAITTIMENEXTNR1", 2));
                     backupTemplateV1.BackupItems.Add(new BackupItem(12706, "LINK_MULTICOMCONTROLCFG_WAITTIMENEXTNR2", 2));
                     backupTemplateV1.BackupItems.Add(new BackupItem(12708, "LINK_MULTICOMCONTROLCFG_WAITTIMENEXTNR3", 2));
