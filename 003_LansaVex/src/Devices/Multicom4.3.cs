@@ -219,6 +219,7 @@ namespace LansaVex.Devices
                     extraBackupItems = new Multicom4ExtraBackupItem();
                     // Replies arrive through this handler into receivedBackupMessages while the
                     // backup runs; it is removed again in the DONE state.
+                    NetworkInterface.EventMessageReceived -= BackupRestore_ProcessMessage;
                     NetworkInterface.EventMessageReceived += BackupRestore_ProcessMessage;
                     backupState = enmBackupState.REQUEST_PHONENR;
                     // Reset on every start so a code entered during an earlier backup is not
@@ -288,6 +289,7 @@ namespace LansaVex.Devices
                     // for phone numbers.
                     if (backupPhoneNumber.State == PhoneNumber.enmState.TIMEOUT)
                     {
+                        NetworkInterface.EventMessageReceived -= BackupRestore_ProcessMessage;
                         throw new TimeoutException();
                     }
                     else if (backupPhoneNumber.State == PhoneNumber.enmState.READED)
@@ -357,7 +359,10 @@ namespace LansaVex.Devices
                     }
                     // The fourth timeout raises, so the check is sent at most four times.
                     if (backupRetryCount > 3)
+                    {
+                        NetworkInterface.EventMessageReceived -= BackupRestore_ProcessMessage;
                         throw new TimeoutException();
+                    }
                     break;
 
                 case enmBackupState.REQUEST_KEYLOCKCODE:
@@ -452,7 +457,10 @@ namespace LansaVex.Devices
                         backupState = enmBackupState.REQUEST_KEYLOCKCODE;
                     }
                     if (backupRetryCount > 3)
+                    {
+                        NetworkInterface.EventMessageReceived -= BackupRestore_ProcessMessage;
                         throw new TimeoutException();
+                    }
                     break;
 
                 case enmBackupState.DONE:
