@@ -117,6 +117,7 @@ namespace LansaVex.Devices
                     // The handler is subscribed here and nowhere in this method removed, so the
                     // master code and keycode replies reach BackupRestore_ProcessMessage for the
                     // rest of the session.
+                    NetworkInterface.EventMessageReceived -= BackupRestore_ProcessMessage;
                     NetworkInterface.EventMessageReceived += BackupRestore_ProcessMessage;
 
                     restoreKeycodes.Clear();
@@ -136,13 +137,15 @@ namespace LansaVex.Devices
                             Outputs[i].CustomName = extraRestoreItems.OutputNames[i];
                     }
 
-                    // This foreach throws if PhoneNumber is null, so the null checks below only
-                    // matter when the lists are present.
-                    foreach (string phoneNumber in extraRestoreItems.PhoneNumber)
-                        restorePhoneNrs.Enqueue(phoneNumber);
+                    // A missing list leaves its queue empty; the null checks below then report
+                    // it as absent.
+                    if (extraRestoreItems.PhoneNumber != null)
+                        foreach (string phoneNumber in extraRestoreItems.PhoneNumber)
+                            restorePhoneNrs.Enqueue(phoneNumber);
 
-                    foreach (KeyLockCodeMC4 keylockCode in extraRestoreItems.KeyLockCodes)
-                        restoreKeycodes.Enqueue(keylockCode);
+                    if (extraRestoreItems.KeyLockCodes != null)
+                        foreach (KeyLockCodeMC4 keylockCode in extraRestoreItems.KeyLockCodes)
+                            restoreKeycodes.Enqueue(keylockCode);
 
                     // The flag starts true so a missing list reports as "no phone numbers", the
                     // same as an empty one.
