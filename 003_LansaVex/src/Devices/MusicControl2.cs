@@ -730,8 +730,16 @@ namespace LansaVex.Devices
 
 						// Uses the bytes exactly as received. An hour above 23, a month of 0 or a
 						// day past the month's end makes the DateTime constructor throw
-						// ArgumentOutOfRangeException.
-						DateTime dateTime = new DateTime(year, mon, day, hour, min, sec);
+						// ArgumentOutOfRangeException, and such a reply is not decoded.
+						DateTime dateTime;
+						try
+						{
+							dateTime = new DateTime(year, mon, day, hour, min, sec);
+						}
+						catch (ArgumentOutOfRangeException)
+						{
+							break;
+						}
 
 						// The formatted text is for display, and ObjectValue carries the DateTime
 						// itself for callers that need to compare or sync.
@@ -751,7 +759,8 @@ namespace LansaVex.Devices
                     return base.ProcessMessages(messages, unit);
             }
 
-            // Reached only when a melody or clock message carried too few bytes.
+            // Reached when a melody or clock message carried too few bytes, or the clock reply
+            // held an invalid time.
             return null;
         }
         /// <summary>
