@@ -84,7 +84,7 @@ namespace LansaVex.Devices
             // Same one-byte timing form as SILENCETIMEOUT, at 0x24. Widening it to UI would shift
             // CHRESERVED26 and everything after it.
             desT.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL3CFG_LONGPULSETIMEOUT, DATA_SETTING_TYPE.DTYPE_TIMESEC_5D0, VALUE_TYPE.VTYPE_UCHAR));
-            desT.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL3CFG_CHRESERVED25, DATA_SETTING_TYPE.DTYPE_VALUE, VALUE_TYPE.VTYPE_UNKNOWN));
+            desT.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL3CFG_CHRESERVED25, DATA_SETTING_TYPE.DTYPE_VALUE, VALUE_TYPE.VTYPE_UCHAR));
             // On the count these two reserved bytes are 0x26 and 0x27, just ahead of the volumes
             // at 0x28.
             desT.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL3CFG_CHRESERVED26, DATA_SETTING_TYPE.DTYPE_VALUE, VALUE_TYPE.VTYPE_UCHAR));
