@@ -1038,12 +1038,7 @@ namespace LansaVex.Devices
             {
                 if (reset)
                 {
-                    // The timer starts only on a reset request. Retries from TimerTick leave it
-                    // running and do not restart it. Because of this, the 1000 ms check stays true
-                    // after the first timeout, and a resend happens on every tick after that.
                     nameParts = 0;
-                    swStateTimeout.Reset();
-                    swStateTimeout.Start();
                     name = "";
                     name0 = "";
                     name1 = "";
@@ -1051,6 +1046,10 @@ namespace LansaVex.Devices
                     retryCount = 0;
                 }
 
+                // The timer restarts on every call, including retries from TimerTick, so each
+                // retry gets its own 1000 ms window.
+                swStateTimeout.Reset();
+                swStateTimeout.Start();
                 state = enmState.READING;
 
                 var data = new byte[1];
@@ -1081,8 +1080,8 @@ namespace LansaVex.Devices
                 this.name = newName;
                 if (!retry)
                     retryCount = 0;
-                // Start does not reset the stopwatch, so elapsed time carries over from any
-                // earlier run and from previous retries.
+                // The stopwatch restarts on every write, so each retry gets its own 1000 ms window.
+                swStateTimeout.Reset();
                 swStateTimeout.Start();
                 state = enmState.WRITING;
 
