@@ -34,8 +34,13 @@ namespace LansaVex.Devices
                 // Time links come in pairs: the "MIR" name maps to a "CFG" link, with the hour
                 // link added first and the minute link second. Callers rely on this primary and
                 // secondary order.
-                lid.Add(GetLinkId(linkName.Replace("MIR", "CFG") + "HOUR"));
-                lid.Add(GetLinkId(linkName.Replace("MIR", "CFG") + "MINUTE"));
+                string baseName = linkName.Replace("MIR", "CFG");
+                if (baseName.EndsWith("HOUR"))
+                    baseName = baseName.Substring(0, baseName.Length - "HOUR".Length);
+                else if (baseName.EndsWith("MINUTE"))
+                    baseName = baseName.Substring(0, baseName.Length - "MINUTE".Length);
+                lid.Add(GetLinkId(baseName + "HOUR"));
+                lid.Add(GetLinkId(baseName + "MINUTE"));
                 return lid;
             }
             //Case 5CAMIR.*
