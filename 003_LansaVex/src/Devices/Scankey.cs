@@ -2092,8 +2092,8 @@ namespace LansaVex.Devices
 						case enmLogCollectState.SAVE:
 							if (currentLogItem != null)
 							{
-								// LOG_ERROR items are never saved. The state machine then stays in
-								// SAVE.
+								// LOG_ERROR items are never saved. The state machine then moves on
+								// to the next item.
 								if (currentLogItem.LogStatusId != (int)enmLogStatus.LOG_ERROR)
 								{
 									logRow = new DatabaseRow();
@@ -2116,6 +2116,10 @@ namespace LansaVex.Devices
 									}
 
 									logCollectState = enmLogCollectState.WAIT;
+								}
+								else
+								{
+									logCollectState = enmLogCollectState.STOP;
 								}
 							}
 
