@@ -58,7 +58,7 @@ namespace LansaVex.Devices.ScankeyPart
             {
                 // True only when every day is WRITTEN; day states are not serialized, so a loaded
                 // schedule reports false.
-                foreach (GroupDayTimes gdt in dayTimes)
+                foreach (GroupDayTimes gdt in DayTimes)
                 {
                     if (gdt.State != GroupDayTimes.enmStatus.WRITTEN)
                         return false;
