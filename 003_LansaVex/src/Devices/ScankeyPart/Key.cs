@@ -458,6 +458,7 @@ namespace LansaVex.Devices.ScankeyPart
 
             if (clear)
             {
+                retryCount = 0;
                 lock (keyMessages)
                 {
                     keyMessages.Clear();
@@ -478,6 +479,7 @@ namespace LansaVex.Devices.ScankeyPart
 
             if (clear)
             {
+                retryCount = 0;
                 lock (keyMessages)
                 {
                     keyMessages.Clear();
@@ -533,6 +535,8 @@ namespace LansaVex.Devices.ScankeyPart
         /// </summary>
         public void Delete(IScankeyKeyContainer parent)
         {
+            if (state != keyState.DELETING)
+                retryCount = 0;
             swStateTimeout.Reset(); swStateTimeout.Start();
             status = keyStatus.NOT_USED;
             Name = "";
@@ -629,7 +633,7 @@ namespace LansaVex.Devices.ScankeyPart
                                                     // These values are the baseline that Edit compares
                                                     // against and that Delete checks to decide whether
                                                     // to send.
-                                                    this.originalKeyCode = key.keyCode;
+                                                    this.originalKeyCode = (byte[])key.keyCode.Clone();
                                                     this.originalGroupNr = key.groupNr;
                                                     this.originalTagType = key.TagType;
 
