@@ -300,7 +300,7 @@ namespace LansaVex.Devices
 
         public string GetDriveTime()
         {
-            GarrevexMessage msg = Request(TempToAnalog.Links.LINK_TEMPTOCURRENTINFO_INPUT);
+            GarrevexMessage msg = Request(TempToAnalog.Links.LINK_TEMPTOCURRENTINFO_DRIVETIME);
             if (msg != null)
             {
                 return DataType.CreateDataType("DTYPE_TIMESEC_3D0").ConvertToString(msg.Data[1], true);
