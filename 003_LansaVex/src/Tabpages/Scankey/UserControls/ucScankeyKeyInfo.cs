@@ -375,7 +375,7 @@ namespace LansaVex.Tabpages.Scankey.UserControls
 								// WAIT_FOR_KEY, it waits for a key to be presented instead.
 								if (orignalState == enmState.ADD_KEY)
 								{
-									receivedKey.KeyNr = key.KeyNr;
+									receivedKey.KeyNr = 65535;
 									state = enmState.SHOW_KEY;
 								}
 								else
