@@ -294,6 +294,9 @@ namespace LansaVex.Tabpages.Scankey
             {
                 if (MessageBox.Show(Interpreter.GetTranslation("txtAreYouSure") + Environment.NewLine + Interpreter.GetTranslation("txtStopCopying"), Interpreter.GetTranslation("txtWarning"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
+                    // Only a copy thread that is running resets the cancel flag when it ends.
+                    if (copyState == enmCopyState.COPY)
+                        Devices.Scankey.CancelCopyKeys();
                     copyState = enmCopyState.IDLE;
                     ControlFunctions.SetVisible(ucCopyProgressBar, false);
 
@@ -1129,6 +1132,10 @@ namespace LansaVex.Tabpages.Scankey
         /// </summary>
         private void dgvKeys_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (dgvKeys.SelectedRows.Count == 0)
+            {
+                return;
+            }
             DataGridViewRow row = dgvKeys.SelectedRows[0];
             if (row.Tag != null && row.Tag is Key)
             {
@@ -1259,6 +1266,10 @@ namespace LansaVex.Tabpages.Scankey
 
         private void btnSearchKey_Click(object sender, EventArgs e)
         {
+            if (dgvKeys.SelectedRows.Count == 0)
+            {
+                return;
+            }
             DataGridViewRow row = dgvKeys.SelectedRows[0];
             if (row.Tag != null && row.Tag is Key)
             {
@@ -1269,6 +1280,10 @@ namespace LansaVex.Tabpages.Scankey
 
         private void btnEditKey_Click(object sender, EventArgs e)
         {
+            if (dgvKeys.SelectedRows.Count == 0)
+            {
+                return;
+            }
             DataGridViewRow row = dgvKeys.SelectedRows[0];
             if (row.Tag != null && row.Tag is Key)
             {
@@ -1314,6 +1329,10 @@ namespace LansaVex.Tabpages.Scankey
 
         private void btnCopyKeyToScankeys_Click(object sender, EventArgs e)
         {
+            if (dgvKeys.SelectedRows.Count == 0)
+            {
+                return;
+            }
             DataGridViewRow row = dgvKeys.SelectedRows[0];
             if (row.Tag != null && row.Tag is Key)
             {
