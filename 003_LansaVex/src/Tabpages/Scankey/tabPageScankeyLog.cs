@@ -42,6 +42,10 @@ namespace LansaVex.Tabpages.Scankey
          {
             ControlFunctions.SetTag(cmbLogEnabled, "LINK_SCANKEY3CFG_ENABLELOG", true);
          }
+         else
+         {
+            ControlFunctions.SetTag(cmbLogEnabled, "LINK_SCANKEY2CFG_ENABLELOG", true);
+         }
 
          // Firmware below 4.0g gets a fixed "not available" text instead of the last-log status.
          if (SelectedDevice.SoftwareVersion < new BelriNia.Tools.Types.SoftwareVersion(4, 0, 'g'))
@@ -288,6 +292,10 @@ namespace LansaVex.Tabpages.Scankey
                {
                   MessageBox.Show(Interpreter.GetTranslation("txtTablesNotFound"), Interpreter.GetTranslation("txtError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                }
+               else if (!DateTime.TryParse(mskTxtFrom.Text, out DateTime timeFrom) || !DateTime.TryParse(mskTxtTo.Text, out DateTime timeTo))
+               {
+                  MessageBox.Show(Interpreter.GetTranslation("txtErrorInValue"), Interpreter.GetTranslation("txtError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+               }
                else
                {
                   #region Query creation
@@ -310,9 +318,9 @@ namespace LansaVex.Tabpages.Scankey
 
                   // Only hour and minute come from the masked box; the date comes from the picker.
                   // For example, picker 3 May with "08:30" gives 3 May 08:30:00.
-                  DateTime time = (DateTime)mskTxtFrom.ValidateText();
+                  DateTime time = timeFrom;
                   DateTime dtFrom = new DateTime(dateTimeFrom.Value.Year, dateTimeFrom.Value.Month, dateTimeFrom.Value.Day, time.Hour, time.Minute, time.Second);
-                  time = (DateTime)mskTxtTo.ValidateText();
+                  time = timeTo;
                   // The To time also has seconds 0, and BETWEEN includes both ends, so "23:59"
                   // reaches up to 23:59:00 of the To date.
                   DateTime dtTo = new DateTime(dateTimeTo.Value.Year, dateTimeTo.Value.Month, dateTimeTo.Value.Day, time.Hour, time.Minute, time.Second);
