@@ -463,6 +463,7 @@ namespace SNI.Devices
                     //wait for start signel
                 case enmRestoreState.START:
                     this.restoreState = enmRestoreState.SEND_SET_IP;
+                    this.restoreRetryCount = 0;
 
                     // Removing before adding keeps exactly one handler attached when a restore is
                     // started more than once.
