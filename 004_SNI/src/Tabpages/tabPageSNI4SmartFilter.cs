@@ -68,7 +68,7 @@ namespace SNI.TabPages
                         if (smItem != null)
                         {
                             currentIndex++;
-                            if (currentIndex > sni.GetSmartFilterSize())
+                            if (currentIndex >= sni.GetSmartFilterSize())
                                 currentIndex = 0;
 
                             setRow(smItem);
