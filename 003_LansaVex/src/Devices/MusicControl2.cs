@@ -792,7 +792,7 @@ namespace LansaVex.Devices
 			dataSettings.DataSettings.Add(new DataSetting(Links.LINK_MUSICCTRLCFG_DEBUGLEVEL				, "DTYPE_DEBUGLEVEL", "VTYPE_CHAR"));
 			dataSettings.DataSettings.Add(new DataSetting(Links.LINK_MUSICCTRLCFG_SERIALNR					, "DTYPE_VALUE", "VTYPE_ARRAY03"));
 			dataSettings.DataSettings.Add(new DataSetting(Links.LINK_MUSICCTRLCFG_CANSPEED					, "DTYPE_CANSPEED", "VTYPE_CHAR"));
-			dataSettings.DataSettings.Add(new DataSetting(Links.LINK_MUSICCTRLCFG_CHRESERVED17				, "DTYPE_VALUE", "VTYPE_UNKNOWN"));
+			dataSettings.DataSettings.Add(new DataSetting(Links.LINK_MUSICCTRLCFG_CHRESERVED17				, "DTYPE_VALUE", "VTYPE_CHAR"));
 			dataSettings.DataSettings.Add(new DataSetting(Links.LINK_MUSICCTRLCFG_LANGUAGE					, "DTYPE_VALUE", "VTYPE_CHAR"));
 			dataSettings.DataSettings.Add(new DataSetting(Links.LINK_MUSICCTRLCFG_BOOLUSEOLDMENU			, "DTYPE_BOOL_YESNO", "VTYPE_BOOL"));
 			dataSettings.DataSettings.Add(new DataSetting(Links.LINK_MUSICCTRLCFG_FREQDETECTLEVEL			, "DTYPE_TIMEMIN_2D0", "VTYPE_CHAR"));
