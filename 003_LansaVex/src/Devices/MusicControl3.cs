@@ -155,9 +155,14 @@ namespace LansaVex.Devices
                         // The device reports a two-digit year, so 24 becomes 2024; a value already
                         // at or above 2000 is kept as is.
                         if (year < 2000) year += 2000;
-                        // Out-of-range fields from the device make the DateTime constructor throw,
-                        // and nothing here catches it.
-                        DateTime time = new DateTime(year, month, day, hour, minute, seconds);
+                        // Out-of-range fields from the device make the DateTime constructor throw;
+                        // such a reply is not decoded.
+                        DateTime time;
+                        try {
+                            time = new DateTime(year, month, day, hour, minute, seconds);
+                        } catch (ArgumentOutOfRangeException) {
+                            break;
+                        }
                         return new ControlData(message.Data, BelriNia.Tools.Converters.DateTimeConverter.ToString(time, "HH:mm:ss (dddd dd MMMM yyyy)"))
                         {
                             RawValue = message.Data,

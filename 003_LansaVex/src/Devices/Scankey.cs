@@ -531,12 +531,21 @@ namespace LansaVex.Devices
 							int month = (int)m.Data[4];
 							int year = (int)m.Data[5];
 							// The reader may send a two-digit year, e.g. 24 becomes 2024. Invalid
-							// field values make the DateTime constructor throw.
+							// field values make the DateTime constructor throw; such a reply is not
+							// decoded.
 							if (year < 2000)
 							{
 								year += 2000;
 							}
-							DateTime dt = new DateTime(year, month, day, hour, minute, second);
+							DateTime dt;
+							try
+							{
+								dt = new DateTime(year, month, day, hour, minute, second);
+							}
+							catch (ArgumentOutOfRangeException)
+							{
+								break;
+							}
 							ControlData ret = (new ControlData(m.Data, BelriNia.Tools.Converters.DateTimeConverter.ToString(dt, "HH:mm:ss (dddd dd MMMM yyyy)")));
 							ret.RawValue = m.Data;
 							ret.ObjectValue = dt;
