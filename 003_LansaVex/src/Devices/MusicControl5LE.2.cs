@@ -25,6 +25,10 @@ namespace LansaVex.Devices
 				// A time mirror turns MIR into CFG, then the "HOUR" and "MINUTE" suffixes give the
 				// two settings it mirrors.
 				var n = linkName.Replace("MIR", "CFG");
+				if (n.EndsWith("HOUR"))
+					n = n.Substring(0, n.Length - "HOUR".Length);
+				else if (n.EndsWith("MINUTE"))
+					n = n.Substring(0, n.Length - "MINUTE".Length);
 				ids.Add(GetLinkId(n + "HOUR"));
 				ids.Add(GetLinkId(n + "MINUTE"));
 				// The result is always ordered hour first, then minute.
