@@ -176,6 +176,8 @@ namespace LansaVex.Devices.ScankeyPart
         {
             // Kept so that resends from TimerTick use the same outputs value.
             this.outputs = outputs;
+            if (state != enmStatus.WRITING)
+                retryCount = 0;
             scankey.WriteGroup(groupNr, this,outputs);
 
             swStateTimeout.Reset();
