@@ -260,7 +260,7 @@ namespace LansaVex.Devices {
 		protected Output[] getStdOutputs() {
 			return (new List<Output> {
 				new UnlockOutput("Lock 1", 0x380c, 2, (byte)0, 0x3190),
-				new UnlockOutput("Lock 2", 0x380c, 2, (byte)1, 0x3190),
+				new UnlockOutput("Lock 2", 0x380c, 2, (byte)1, 0x3192),
 				new Output("Buzzer", 0x380c, 2, (byte)4),
 				new UnlockOutput("Relais 1", 0x380c, 2, (byte)2, 0x319c),
 }).ToArray();
