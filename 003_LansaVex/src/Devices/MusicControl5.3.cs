@@ -93,8 +93,8 @@ namespace LansaVex.Devices
             msg.Data[1] = Convert.ToByte(index);
             msg.Data[2] = Convert.ToByte(audio_output);
             msg.Data[3] = 0;
-            // This writes the 16-bit volume starting at byte 2, so it overwrites the audio output
-            // just stored there and byte 3. Volume is scaled by ten; for example, 2.5 is sent as
+            // SetDataSI counts 16-bit words, so word 2 is bytes 4 and 5, after the audio output
+            // and byte 3. Volume is scaled by ten; for example, 2.5 is sent as
             // 25. Convert.ToByte and Convert.ToInt16 throw if type, index, output or the scaled
             // volume fall outside their range.
             msg.SetDataSI(2, Convert.ToInt16(volume * 10));
