@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
+using BelriNia.Backup;
 using BelriNia.Communication;
 using BelriNia.Devices;
 using BelriNia.Tabpages;
@@ -116,6 +118,24 @@ namespace Tests
             }
         }
 
+        /// <summary>Live status: the drive time the transmitter reports shows on its info page.</summary>
+        [Fact]
+        public void DriveTimeOfTheTransmitterShowsLive()
+        {
+            using (var s = new StandIn(null, false, PT1000ToAnalog.DeviceID + ",1,4711,Pt,v2.0a"))
+            using (var form = new Form())
+            {
+                form.Show();
+                GarrevexDevice dev = Device(s, PT1000ToAnalog.DeviceID);
+                Hold(dev, TempToAnalog.Links.LINK_TEMPTOCURRENTINFO_INPUT, 0, 7, 0x2E, 0xFB, 0, 0);
+                Hold(dev, TempToAnalog.Links.LINK_TEMPTOCURRENTINFO_DRIVETIME, 0, 42, 0, 0, 0, 0);
+                string expected = BelriNia.Data.DataTypes.DataType.CreateDataType("DTYPE_TIMESEC_3D0").ConvertToString(42, true);
+                var uc = Open(dev.GetTabPages()[0].TabType, dev, form);
+                Label shown = Find<Label>(uc, "lblDriveTimePot");
+                Assert.True(Wait(() => { uc.TimerTick(); return shown.Text == expected; }), shown.Text + " instead of " + expected);
+            }
+        }
+
         /// <summary>Motor settings: a drive time changed on the motor page is written and read back from the device.</summary>
         [Fact]
         public void MotorDriveTimeWrittenOnThePageReadsBack()
@@ -217,6 +237,40 @@ namespace Tests
                 Assert.True(Wait(() => { uc.TimerTick(); return Find<Label>(uc, "lblSdi12InterfaceactBypassgetdata").Text == "0+7"; }));
                 Assert.Equal(new byte[] { 1 }, Held(dev, SDI12_Interface.Links.LINK_SDI12_INTERFACEACT_BYPASSSTARTSTOP));
                 Assert.Equal("0M!", System.Text.Encoding.ASCII.GetString(Held(dev, SDI12_Interface.Links.LINK_SDI12_INTERFACEACT_BYPASSSETDATA)));
+            }
+        }
+
+        /// <summary>EC controller: the device-info interval, changed after a backup, comes back with the restore.</summary>
+        [Fact]
+        public void EcControllerRestoreBringsTheDeviceInfoIntervalBack()
+        {
+            using (var s = new StandIn(null, false, EC_Controller.DeviceID + ",1,4711,EC,v1.0a"))
+            {
+                GarrevexDevice dev = Device(s, EC_Controller.DeviceID);
+                int link = (int)EC_Controller.Links.LINK_ECCONTROLLERCOMMCFG_SENDDEVICEINFOINTERVAL;
+                Func<byte[], byte[]> write = d => dev.Request(new GarrevexMessage(dev, link, d) { Write = true })?.Data;
+                Assert.Equal(new byte[] { 0x34, 0x12 }, write(new byte[] { 0x34, 0x12 }));
+                var bm = new BackupManager { Device = dev, MaxResponseTime = 1000 };
+                NetworkInterface.EventMessageDelegate feed = m => bm.ProcessMessage(m);
+                NetworkInterface.EventMessageReceived += feed;
+                string file = Path.Combine(Path.GetTempPath(), "ec_backup_" + s.Port + ".xml");
+                try
+                {
+                    bm.StartBackup(file);
+                    Assert.True(Wait(() => !bm.BackupBusy, 60000));
+                    Assert.Equal(BackupManager.enmBackupState.DONE, bm.BackupState);
+                    Assert.Equal(new byte[] { 0, 0 }, write(new byte[] { 0, 0 }));
+                    bm.StartRestore(file);
+                    Assert.True(Wait(() => !bm.RestoreBusy, 60000));
+                    Assert.Equal(BackupManager.enmRestoreState.DONE, bm.RestoreState);
+                    dev.Remove((ushort)link);
+                    Assert.Equal(new byte[] { 0x34, 0x12 }, dev.Request(link)?.Data);
+                }
+                finally
+                {
+                    NetworkInterface.EventMessageReceived -= feed;
+                    File.Delete(file);
+                }
             }
         }
     }

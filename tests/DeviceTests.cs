@@ -139,6 +139,47 @@ namespace Tests
             }
         }
 
+        /// <summary>A gateway configured by host name stays up once it answers.</summary>
+        [Fact]
+        public void GatewayByHostNameStaysEstablished()
+        {
+            using (var s = new StandIn(null, false, "0x7001,5,123456,Hall,v4.1a"))
+            {
+                Connection con = TCPConnection.GetConnection("localhost:" + s.Port);
+                con.Connect();
+                Assert.True(Wait(() => con.State == Connection.enmConnectionState.ESTABLISHED), con.State.ToString());
+                Assert.False(Wait(() => con.State != Connection.enmConnectionState.ESTABLISHED, 2000), con.State.ToString());
+                con.Disconnect();
+            }
+        }
+
+        /// <summary>The same request to two devices that don't answer is resent to each and times out for each.</summary>
+        [Fact]
+        public void UnansweredRequestsToTwoDevicesBothTimeOut()
+        {
+            using (var s = new StandIn(null, false, "0x7001,5,123456,Hall,v4.1a"))
+            {
+                Connection con = Open(s);
+                int waitTime = RetryManager.WaitTime;
+                RetryManager.WaitTime = 200;
+                try
+                {
+                    int timeouts = 0;
+                    foreach (int nr in new[] { 8, 9 })
+                    {
+                        var m = new GarrevexMessage(Device(UNKNOWN_A, nr, con), GarrevexDevice.LINK_VERSION);
+                        m.EventReplyTimeout += r => Interlocked.Increment(ref timeouts);
+                        NetworkInterface.Send(m);
+                    }
+                    Assert.True(Wait(() => timeouts == 2, 10000), timeouts + " timeouts");
+                }
+                finally
+                {
+                    RetryManager.WaitTime = waitTime;
+                }
+            }
+        }
+
         /// <summary>tabPageBackup's job: settings to a file, changed, restored from the file.</summary>
         [Fact]
         public void BackupToFileAndRestoreBringsSettingsBack()
@@ -169,6 +210,35 @@ namespace Tests
                     Assert.Equal(BackupManager.enmRestoreState.DONE, bm.RestoreState);
                     dev.Remove((ushort)link);
                     Assert.Equal(new byte[] { 0x34, 0x12 }, dev.Request(link)?.Data);
+                }
+                finally
+                {
+                    NetworkInterface.EventMessageReceived -= feed;
+                    File.Delete(file);
+                }
+            }
+        }
+
+        /// <summary>A backup item answered without data ends the backup in ERROR, and the listeners hear of it.</summary>
+        [Fact]
+        public void BackupReportsReadErrorToItsListeners()
+        {
+            using (var s = new StandIn(null, false, "0x422C,1,4711,Print,v2.0a"))
+            {
+                GarrevexDevice dev = Device(CURRENTPRINT, 1, Open(s));
+                var bm = new BackupManager { Device = dev, MaxResponseTime = 1000 };
+                var states = new List<BackupManager.enmBackupState>();
+                bm.EventBackupStateChanged += (state, old) => { lock (states) states.Add(state); };
+                NetworkInterface.EventMessageDelegate feed = m => bm.ProcessMessage(
+                    bm.BackupState == BackupManager.enmBackupState.GET_COLLECT_ITEMS ? new GarrevexMessage(m.Device, m.Link) : m);
+                NetworkInterface.EventMessageReceived += feed;
+                string file = Path.Combine(Path.GetTempPath(), "htest_backup_" + s.Port + ".xml");
+                try
+                {
+                    bm.StartBackup(file);
+                    Assert.True(Wait(() => !bm.BackupBusy, 20000));
+                    Assert.Equal(BackupManager.enmBackupState.ERROR, bm.BackupState);
+                    Assert.True(Wait(() => { lock (states) return states.Contains(BackupManager.enmBackupState.ERROR); }, 1000), string.Join(",", states));
                 }
                 finally
                 {

@@ -281,5 +281,58 @@ namespace Tests
                 }
             }
         }
+
+        /// <summary>frmDeviceSearch stopped while it collects the bus's replies: device comparisons go back to FULL.</summary>
+        [Fact]
+        public void SearchStoppedDuringTheReplyWindowRestoresFullCompare()
+        {
+            using (var s = new StandIn(null, false, "16901,800,4242,Gateway,v3.3a", MC3 + ",5,4711,Hall,v2.1a"))
+            {
+                Connection con = TCPConnection.GetConnection(s.Address);
+                con.Connect();
+                Assert.True(Bus.Wait(() => con.Connected));
+                var sni = new SNI.Devices.Sni { DeviceNr = 800, Connection = con };
+                NetworkInterface.RegisterDevice(sni);
+                using (var f = new frmDeviceSearch { DeviceContainer = sni, ExistingDevices = new List<GarrevexDevice> { sni }, AutoSearch = true })
+                {
+                    f.Show();
+                    Assert.True(Bus.Wait(() => GarrevexDevice.CompareType == GarrevexDevice.enmCompareType.SEARCH_DEVICE, 20000), "no reply window");
+                    Get<Button>(f, "btnStop").PerformClick();
+                    Assert.True(Bus.Wait(() => Get<Button>(f, "btnSearch").Enabled, 20000), "search not ended");
+                    Assert.Equal(GarrevexDevice.enmCompareType.FULL, GarrevexDevice.CompareType);
+                }
+            }
+        }
+
+        /// <summary>A password request while the device list also holds a device without a connection still brings the prompt.</summary>
+        [Fact]
+        public void PasswordPromptComesWithADeviceWithoutConnectionInTheList()
+        {
+            using (var s = new StandIn("geheim", false, MC3 + ",5,4711,Hall,v2.1a"))
+            {
+                Connection con = TCPConnection.GetConnection(s.Address);
+                GarrevexDevice d = Device(5, 4711, con);
+                GarrevexDevice loose = GarrevexDevice.CreateDevice(MC3);
+                loose.DeviceNr = 4;
+                using (frmDeviceOverview2 f = Overview(d, loose))
+                {
+                    int prompts = 0;
+                    Drive(f, o =>
+                    {
+                        if (o is frmConnectionPasswordRequest p && p.Visible && Get<TextBox>(p, "tbPassword").Text == "")
+                        {
+                            prompts++;
+                            Get<TextBox>(p, "tbPassword").Text = "geheim";
+                            Get<Button>(p, "btnOK").PerformClick();
+                        }
+                    }, () =>
+                    {
+                        con.Connect();
+                        Assert.True(Bus.Wait(() => con.PasswordAccepted, 20000), "password not accepted");
+                    });
+                    Assert.Equal(1, prompts);
+                }
+            }
+        }
     }
 }

@@ -130,5 +130,28 @@ namespace Tests
             GarrevexDevice sni = GarrevexDevice.CreateDevice(16918);
             Assert.Equal(new[] { "No function", "PC", "Tunnel slave", "Tunnel master" }, sni.GetOptions(sni.GetLinkId("LINK_SNICOMMCFG_TCP_FUNCTION_00")));
         }
+
+        /// <summary>ErrorCollector: the device list given again (as frmMain does after the device list closes) reports an error change once.</summary>
+        [Fact]
+        public void ErrorChangeIsReportedOnceAfterTheDeviceListIsGivenAgain()
+        {
+            GarrevexDevice sni = GarrevexDevice.CreateDevice(16901);
+            var list = new System.Collections.Generic.List<GarrevexDevice> { sni };
+            int reported = 0;
+            BelriNia.Errors.ErrorCollector.ErrorsChangedDelegate h = e => reported++;
+            BelriNia.Errors.ErrorCollector.Instance.Subscribe(list);
+            BelriNia.Errors.ErrorCollector.Instance.Subscribe(list);
+            BelriNia.Errors.ErrorCollector.Instance.ErrorsChangedEvent += h;
+            try
+            {
+                Assert.True(sni.ErrorHandler.Add(sni.ErrorHandler.AllErrors[0].Nr));
+                Assert.Equal(1, reported);
+            }
+            finally
+            {
+                BelriNia.Errors.ErrorCollector.Instance.ErrorsChangedEvent -= h;
+                BelriNia.Errors.ErrorCollector.Instance.Subscribe(new System.Collections.Generic.List<GarrevexDevice>());
+            }
+        }
     }
 }

@@ -6,6 +6,7 @@ using BelriNia.Database;
 using SolroBex.HourRegistration;
 using SolroBex.HourRegistration.Forms;
 using SolroBex.HourRegistration.UserControls;
+using SolroBex.Settings;
 using Xunit;
 
 namespace Tests
@@ -75,6 +76,47 @@ namespace Tests
 
             HourRegistrationManager.DeleteEntry(entries[0]);
             Assert.Single(HourRegistrationManager.GetEntries(day, day.AddDays(1)));
+        }
+
+        /// <summary>frmPeriod for Ann on the two entries, shown (24-hour work off).</summary>
+        static frmPeriod Period(Entry start, Entry stop)
+        {
+            SolroBexSettings.CurrentSettings = new SolroBexSettings();
+            var ann = new Employee { KeyNr = 12, Name = "Ann" };
+            var frm = new frmPeriod { Employees = new List<Employee> { ann }, SelectedEmployee = ann, Start = start, Stop = stop };
+            frm.Show();
+            return frm;
+        }
+
+        /// <summary>frmPeriod: a stop moved back onto the start's date clears the "not on the same date" error, so OK closes the dialog.</summary>
+        [Fact]
+        public void PeriodDialogTakesOkOnceStopIsBackOnTheStartDate()
+        {
+            DateTime day = new DateTime(2024, 3, 4);
+            using (frmPeriod frm = Period(new Entry { Occurred = day.AddHours(8) }, new Entry { Occurred = day.AddDays(1).AddHours(16.5) }))
+            {
+                ((DateTimePicker)all(frm).First(c => c.Name == "dtStop")).Value = day;
+                Assert.Equal(day.AddHours(16.5), frm.Stop.Occurred);
+                ((Button)all(frm).First(c => c.Name == "btnOK")).PerformClick();
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+        }
+
+        /// <summary>frmPeriod: the start and stop commentary, edited as one text, comes back once, not followed by the stop's old text.</summary>
+        [Fact]
+        public void PeriodDialogKeepsEditedCommentaryOnce()
+        {
+            DateTime day = new DateTime(2024, 3, 4);
+            Entry start = new Entry { Occurred = day.AddHours(8), Commentary = "early" }, stop = new Entry { Occurred = day.AddHours(16.5), Commentary = "late" };
+            string text = "early" + Environment.NewLine + "very late";
+            using (frmPeriod frm = Period(start, stop))
+            {
+                all(frm).First(c => c.Name == "txtBoxCommentary").Text = text;
+                ((Button)all(frm).First(c => c.Name == "btnOK")).PerformClick();
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+            using (frmPeriod frm = Period(start, stop))
+                Assert.Equal(text, all(frm).First(c => c.Name == "txtBoxCommentary").Text.TrimEnd());
         }
     }
 }

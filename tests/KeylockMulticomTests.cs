@@ -268,5 +268,69 @@ namespace Tests
                 Assert.False(Wait(() => dev.Request((int)Keylock.Links.LINK_KEYLOCKCONTROLCFG_LOGLICENSE)?.Data?[0] != 0, 2000));
             }
         }
+
+        /// <summary>Multicom3 phone number: with the fourth chunk not acknowledged, the number is not reported written.</summary>
+        [Fact]
+        public void PhoneNumberIsWrittenOnlyWhenAllChunksAreAcknowledged()
+        {
+            using (var s = new StandIn(null, false, MC3 + ",3,4711,Hall,v4.2f" + string.Concat(Enumerable.Range(0, 3).Select(i => "\" -i \"3," + (15365 + i) + ",1,255,0," + (15369 + i)))))
+            {
+                var dev = Device<Multicom3>(s, MC3, 3);
+                PhoneNumber p = dev.GetPhoneNumber(2);
+                p.Number = "0123456789";
+                p.Write();
+                Assert.False(Wait(() => p.State == PhoneNumber.enmState.WRITTEN, 3000));
+            }
+        }
+
+        /// <summary>Keylock restore: a device that refuses the backup's master code (check answered 0) gets no key codes; the user is asked, and told the codes differ.</summary>
+        [Fact]
+        public void KeylockRestoreStopsAtARefusedMasterCode()
+        {
+            // the check (6656) answers LOGENABLED's byte, 0: the device's refusal
+            using (var s = new StandIn(null, false, KL + "\" -j \"4,6656," + (int)Keylock.Links.LINK_KEYLOCKCONTROLCFG_LOGENABLED))
+            using (var t = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                var dev = Device<Keylock>(s, KEYLOCK, 4);
+                Assert.NotNull(Write(dev, (int)Keylock.Links.LINK_KEYCODECFG_MASTERCODE, new byte[] { 1, 3, 5, 7, 9, 0 }));
+                var item = new Keylock.KeylockExtraBackupItem { Mastercode = 0, InputNames = new string[0], OutputNames = new string[0] };
+                item.Codes[1].KeycodeBytes = new byte[] { 2, 4, 6, 8, 0, 2 };
+                t.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
+                t.Start();
+                object gate = new object();
+                NetworkInterface.EventMessageDelegate feed = m => { if (m.Device == dev) lock (gate) dev.ProcessRestoreMessage(m); };
+                NetworkInterface.EventMessageReceived += feed;
+                try
+                {
+                    Assert.True(dev.RestoreExtraItemsStart(item));
+                    Assert.True(Wait(() => { lock (gate) return dev.RestoreExtraItemsDone(); }, 15000));
+                    var notes = new List<string>();
+                    for (BackupNotification n; (n = dev.RestoreExtraNotification()) != null; ) notes.Add(n.Text);
+                    Assert.Contains(BelriNia.Translation.Interpreter.GetTranslation("txtRestoreMastercodeDifferentToDevice"), notes);
+                }
+                finally { NetworkInterface.EventMessageReceived -= feed; }
+            }
+        }
+
+        /// <summary>Multicom3 restore: a device that refuses the backup's master code (check answered 0) gets no key codes; the user is asked, and told the codes differ.</summary>
+        [Fact]
+        public void MulticomRestoreStopsAtARefusedMasterCode()
+        {
+            // the check (15488) answers RINGCOUNT's byte, 0: the device's refusal
+            using (var s = new StandIn(null, false, MC3 + ",3,4711,Hall,v4.2f\" -j \"3,15488," + (int)Multicom3.Links.LINK_MULTICOMCONTROLCFG_RINGCOUNT))
+            using (var t = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                var dev = Device<Multicom3>(s, MC3, 3);
+                var item = new Multicom3.Multicom3ExtraBackupItem { MasterCode = new Multicom3.KeyLockCode("135790"), InputNames = new string[0], OutputNames = new string[0] };
+                item.KeyLockCodes.Add(new Multicom3.KeyLockCode("246802") { Outputs = 1 });
+                t.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
+                t.Start();
+                Assert.True(dev.RestoreExtraItemsStart(item));
+                Assert.True(Wait(() => dev.RestoreExtraItemsDone(), 15000));
+                var notes = new List<string>();
+                for (BackupNotification n; (n = dev.RestoreExtraNotification()) != null; ) notes.Add(n.Text);
+                Assert.Contains(BelriNia.Translation.Interpreter.GetTranslation("txtRestoreMastercodeDifferentToDevice"), notes);
+            }
+        }
     }
 }

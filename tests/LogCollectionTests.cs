@@ -120,6 +120,20 @@ namespace Tests
             }
         }
 
+        /// <summary>A Scankey log item with the error status is not saved, and the item after it is still collected.</summary>
+        [Fact]
+        public void ScankeyLogErrorItemIsSkippedAndTheNextItemCollected()
+        {
+            using (StandIn s = Start("16903,5,4711,Door,v4.1a",
+                "-l 5,11301,11303,11301:01ff0000+11302:011805030810,11301:02400000+11302:021805040915,11301:00000000+11302:000000000000"))
+            {
+                GarrevexDevice sk = Device(s, 16903, 5);
+                Write(sk, 8473, 1);
+                Assert.True(new LogCollector { ItemTimeout = 10 }.Collect((ILogableDevice)sk));
+                Assert.Equal(2, (int)Assert.Single(Rows("SELECT * FROM Log"))["LogIdCtrl"]);
+            }
+        }
+
         /// <summary>Keylock and Multicom4 with their log enabled but without the device's log licence: nothing is collected.</summary>
         [Fact]
         public void KeylockAndMulticom4LogsAreNotCollectedWithoutTheDevicesLicence()

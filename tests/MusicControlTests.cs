@@ -206,6 +206,24 @@ namespace Tests
             }
         }
 
+        /// <summary>A clock that was never set (all fields 0) is read back as no time, not as an exception.</summary>
+        [Theory]
+        [InlineData(MC2O)]
+        [InlineData(MC3)]
+        public void UnsetClockReadsAsNoTime(int type)
+        {
+            using (var s = new StandIn(null, false, type + ",3,4711,Hall,v2.1a"))
+            {
+                GarrevexDevice dev = Device(s, type, 3);
+                int link = dev.GetLinkId(((BelriNia.Devices.Functions.IRtcDevice)dev).LinkNameGetTime);
+                Assert.NotNull(dev.Request(new GarrevexMessage(dev, link, new byte[6]) { Write = true }));
+                dev.Remove((ushort)link);
+                GarrevexMessage m = dev.Request(link);
+                Assert.NotNull(m);
+                Assert.Null(dev.ProcessMessages(new System.Collections.Generic.List<GarrevexMessage> { m }, true));
+            }
+        }
+
         /// <summary>Factory reset: the device's echo within 5 s confirms it; the clock frame packs the weekday into the day byte.</summary>
         [Fact]
         public void FactoryResetIsConfirmedAndClockIsSetInDeviceFormat()

@@ -93,6 +93,21 @@ namespace Tests
             finally { File.Delete(file); }
         }
 
+        /// <summary>An old-format project with an empty auto-detect list still converts with its devices.</summary>
+        [Fact]
+        public void OldFormatProjectWithEmptyAutoDetectListConverts()
+        {
+            string file = Temp("<?xml version=\"1.0\"?><Project xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"><Name>old</Name><Devices>" +
+                "<GarrevexDevice xsi:type=\"MusicControl3\"><Name>Hall</Name><DeviceNr>5</DeviceNr></GarrevexDevice></Devices><AutoDetectSettings /></Project>");
+            try
+            {
+                SolroBexProject p = ProjectConverter.Convert(file);
+                Assert.NotNull(p);
+                Assert.Equal(5, p.Devices.Single().DeviceNr);
+            }
+            finally { File.Delete(file); }
+        }
+
         /// <summary>Extra -> Import of an old Settings.xml with two recent projects: a project then opens, and the settings load again on the next start.</summary>
         [Fact]
         public void ImportedSettingsSurviveAnOpenAndARestart()
@@ -214,6 +229,24 @@ namespace Tests
                     Assert.True(Bus.Wait(() => d.Name.Trim() == "Hall" && d.SerialNr == 4711, 20000), "not found: " + d.Name + " " + d.SerialNr);
                     ((Button)t.Controls.Find("btnClose", true)[0]).PerformClick();
                     Assert.Equal(DialogResult.OK, t.DialogResult);
+                }
+            }
+        }
+
+        /// <summary>The connection test window closed while the test runs: the connection it opened is closed with it.</summary>
+        [Fact]
+        public void ConnectionTestClosedWhileRunningReleasesTheConnection()
+        {
+            using (var s = new StandIn(null, false))
+            {
+                Connection con = TCPConnection.GetConnection(s.Address);
+                using (var t = new frmTestConnection { Connections = new List<Connection> { con } })
+                {
+                    t.Show();
+                    ((Button)t.Controls.Find("btnStart", true)[0]).PerformClick();
+                    Assert.True(Bus.Wait(() => con.Connected, 10000), "not connected");
+                    t.Close(); // as the title bar's close button does
+                    Assert.True(Bus.Wait(() => !con.Connected, 3000), "connection still open");
                 }
             }
         }

@@ -104,6 +104,33 @@ namespace Tests
             }
         }
 
+        /// <summary>A new code copied into a read key (as the key info panel copies a presented key) is written by Edit.</summary>
+        [Fact]
+        public void KeyCodeCopiedIntoReadKeyIsWrittenByEdit()
+        {
+            using (var s = Scankeys(3))
+            {
+                var dev = (Scankey)Device(s, SK2, 3);
+                Key k = dev.GetKey(5);
+                k.KeyCode = new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 };
+                k.GroupNr = 2;
+                k.Add(dev);
+                Assert.True(Settle(k, dev, Key.keyState.ADDED));
+                var reader = Fresh(s, dev);
+                Key back = reader.GetKey(5);
+                back.Read(reader);
+                Assert.True(Settle(back, reader, Key.keyState.READ));
+
+                new Key(5) { KeyCode = new byte[] { 8, 7, 6, 5, 4, 3, 2, 1 }, GroupNr = 2, TagType = back.TagType }.Copy(back);
+                back.Edit(reader);
+                Assert.True(Settle(back, reader, Key.keyState.EDITED));
+                Key again = (reader = Fresh(s, reader)).GetKey(5);
+                again.Read(reader);
+                Assert.True(Settle(again, reader, Key.keyState.READ));
+                Assert.Equal(new byte[] { 8, 7, 6, 5, 4, 3, 2, 1 }, again.KeyCode);
+            }
+        }
+
         /// <summary>Groups page: a group's day times and output mask written and read back.</summary>
         [Fact]
         public void GroupTimesAndOutputsWriteAndReadBack()
