@@ -181,7 +181,7 @@ namespace SNI.Devices
             message.EventReplyReceived -= this.backupProcessMessage;
             // The top bit of the link is masked off, so replies that set bit 15 still match the
             // request links 31973 to 31976.
-            switch ((int)message.Link & 0x7FFF)
+            switch (message.Link & 0x7FFF)
             {
                 default:
                     break;
@@ -191,7 +191,7 @@ namespace SNI.Devices
                     // duplicate replies for a finished step are dropped.
                     if (this.backupState == enmBackupState.GET_REQUEST_IP)
                     {
-                        ControlData data = base.ProcessMessage(message) as ControlData;
+                        ControlData data = base.ProcessMessage(message);
                         // A reply that is not ControlData leaves the state unchanged, so the
                         // timeout path sends the request again.
                         if (data != null)
@@ -210,7 +210,7 @@ namespace SNI.Devices
                 {
                     if (this.backupState == enmBackupState.GET_REQUEST_SUBNET)
                     {
-                        ControlData data = base.ProcessMessage(message) as ControlData;
+                        ControlData data = base.ProcessMessage(message);
                         if (data != null)
                         {
                             this.sniBackupExtraItem.Subnet = data.StringValue;
@@ -225,7 +225,7 @@ namespace SNI.Devices
                 {
                     if (this.backupState == enmBackupState.GET_REQUEST_GATEWAY)
                     {
-                        ControlData data = base.ProcessMessage(message) as ControlData;
+                        ControlData data = base.ProcessMessage(message);
                         if (data != null)
                         {
                             this.sniBackupExtraItem.Gateway = data.StringValue;
@@ -240,7 +240,7 @@ namespace SNI.Devices
                 {
                     if (this.backupState == enmBackupState.GET_REQUEST_DNS)
                     {
-                        ControlData data = base.ProcessMessage(message) as ControlData;
+                        ControlData data = base.ProcessMessage(message);
                         if (data != null)
                         {
                             this.sniBackupExtraItem.DnsServer = data.StringValue;
