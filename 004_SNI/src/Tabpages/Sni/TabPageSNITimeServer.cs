@@ -102,12 +102,12 @@ namespace SNI.Tabpages.Sni
                         {
                             /* parse current time */
                             DateTime dateTime = new DateTime(
-                                (int)(2000 + message.Data[5]),          //Year
-                                (int)message.Data[4],                   //Month
-                                (int)(message.Data[3] & 0x1F),          //Day
-                                (int)message.Data[0],                   //Hour
-                                (int)message.Data[1],                   //Minute
-                                (int)message.Data[2]);                  //Second
+                                (2000 + message.Data[5]),          //Year
+                                message.Data[4],                   //Month
+                                (message.Data[3] & 0x1F),          //Day
+                                message.Data[0],                   //Hour
+                                message.Data[1],                   //Minute
+                                message.Data[2]);                  //Second
 
                             ControlFunctions.SetText(lblCurrentTime, dateTime.ToString(@"dd-MM-yyyy HH:mm:ss"));
                         }
@@ -171,7 +171,7 @@ namespace SNI.Tabpages.Sni
             GarrevexMessage mS = new GarrevexMessage(3276) { Data = new byte[6] };
             // Stored as an offset from 2000, the inverse of the 2000 + Data[5] parse above. It
             // fits a byte only for years 2000 to 2255.
-            byte year = (byte)(DateTime.Now.Year - (ushort)2000);
+            byte year = (byte)(DateTime.Now.Year - 2000);
             // Low 5 bits hold the day (1-31), bits 5-7 the Monday-based weekday. Example: the 15th
             // on a Wednesday (2) gives 15 | (2 << 5) = 79. ProcessMessage masks with 0x1F to
             // recover the day.
