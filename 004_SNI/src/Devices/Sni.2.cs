@@ -185,7 +185,7 @@ namespace SNI.Devices
             {
                 default:
                     break;
-                case 0x7CE5://link 31973
+                case (int)Links.LINK_SNICONTROLACT_XPORTGETIP://link 31973
                 {
                     // A reply only counts when it matches the step being waited on; late or
                     // duplicate replies for a finished step are dropped.
@@ -206,7 +206,7 @@ namespace SNI.Devices
 
                     break;
                 }
-                case 0x7CE6: //link 31974
+                case (int)Links.LINK_SNICONTROLACT_XPORTGETSUBNET: //link 31974
                 {
                     if (this.backupState == enmBackupState.GET_REQUEST_SUBNET)
                     {
@@ -221,7 +221,7 @@ namespace SNI.Devices
 
                     break;
                 }
-                case 0x7CE7: //link 31975
+                case (int)Links.LINK_SNICONTROLACT_XPORTGETGATEWAY: //link 31975
                 {
                     if (this.backupState == enmBackupState.GET_REQUEST_GATEWAY)
                     {
@@ -236,7 +236,7 @@ namespace SNI.Devices
 
                     break;
                 }
-                case 0x7CE8: //link 31976
+                case (int)Links.LINK_SNICONTROLACT_XPORTGETDNS: //link 31976
                 {
                     if (this.backupState == enmBackupState.GET_REQUEST_DNS)
                     {
@@ -284,7 +284,7 @@ namespace SNI.Devices
                         break;
 
               		case enmBackupState.SEND_REQUEST_IP:
-                        message = new GarrevexMessage(this, 31973);
+                        message = new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETIP);
                         message.EventReplyReceived += this.backupProcessMessage;
                         base.Connection.SendMessage(message);
                         this.backupState = enmBackupState.GET_REQUEST_IP;
@@ -292,7 +292,7 @@ namespace SNI.Devices
                         break;
 
                     case enmBackupState.SEND_REQUEST_SUBNET:
-                        message = new GarrevexMessage(this, 31974);
+                        message = new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETSUBNET);
                         message.EventReplyReceived += this.backupProcessMessage;
                         this.Connection.SendMessage(message);
                         this.backupState = enmBackupState.GET_REQUEST_SUBNET;
@@ -300,7 +300,7 @@ namespace SNI.Devices
                         break;
 
                     case enmBackupState.SEND_REQUEST_GATEWAY:
-                        message = new GarrevexMessage(this, 31975);
+                        message = new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETGATEWAY);
                         message.EventReplyReceived += this.backupProcessMessage;
                         this.Connection.SendMessage(message);
                         this.backupState = enmBackupState.GET_REQUEST_GATEWAY;
@@ -308,7 +308,7 @@ namespace SNI.Devices
                         break;
 
                     case enmBackupState.SEND_REQUEST_DNS:
-                        message = new GarrevexMessage(this, 31976);
+                        message = new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETDNS);
                         message.EventReplyReceived += this.backupProcessMessage;
                         this.Connection.SendMessage(message);
                         this.backupState = enmBackupState.GET_REQUEST_DNS;
@@ -371,7 +371,7 @@ namespace SNI.Devices
             message.EventReplyReceived -= this.restoreProcessMessage;
             switch (message.Link)
             {
-                case 0x7CE0: //link 31968
+                case (int)Links.LINK_SNICONTROLACT_XPORTSETIP: //link 31968
                 {
                     if (this.restoreState == enmRestoreState.GET_SET_IP)
                     {
@@ -382,7 +382,7 @@ namespace SNI.Devices
 
                     break;
                 }
-                case 0x7CE1: //link 31969
+                case (int)Links.LINK_SNICONTROLACT_XPORTSETSUBNET: //link 31969
                 {
                     if (this.restoreState == enmRestoreState.GET_SET_SUBNET)
                     {
@@ -391,7 +391,7 @@ namespace SNI.Devices
 
                     break;
                 }
-                case 0x7CE2: //link 31970
+                case (int)Links.LINK_SNICONTROLACT_XPORTSETGATEWAY: //link 31970
                 {
                     if (this.restoreState == enmRestoreState.GET_SET_GATEWAY)
                     {
@@ -400,7 +400,7 @@ namespace SNI.Devices
 
                     break;
                 }
-                case 0x7CE3: //link 31971
+                case (int)Links.LINK_SNICONTROLACT_XPORTSETDNS: //link 31971
                 {
                     if (this.restoreState == enmRestoreState.GET_SET_DNS)
                     {
@@ -408,7 +408,7 @@ namespace SNI.Devices
                     }
                     break;
                 }
-                case 0x7C20: //link 31776
+                case (int)Links.LINK_SNICONTROLACT_RESETXPORT: //link 31776
                 {
                     break;
                 }
@@ -474,7 +474,7 @@ namespace SNI.Devices
                 case enmRestoreState.SEND_SET_IP:
                     //write out ip
                     byte[] data = ConvertStringToByteArr(new DataSetting("DTYPE_IP", "VTYPE_ARRAY04"), this.sniRestoreExtraItem.IpAddress);
-                    message = new GarrevexMessage(this, 0x7CE0, data);
+                    message = new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTSETIP, data);
                     message.EventReplyReceived += this.restoreProcessMessage;
                     this.Connection.SendMessage(message);
                     this.restoreState = enmRestoreState.GET_SET_IP;
@@ -490,7 +490,7 @@ namespace SNI.Devices
                     else
                     {
                         byte[] data2 = ConvertStringToByteArr(new DataSetting("DTYPE_IP", "VTYPE_ARRAY04"), this.sniRestoreExtraItem.Subnet);
-                        message = new GarrevexMessage(this, 0x7CE1, data2);
+                        message = new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTSETSUBNET, data2);
                         message.EventReplyReceived += this.restoreProcessMessage;
                         this.Connection.SendMessage(message);
                         this.restoreState = enmRestoreState.GET_SET_SUBNET;
@@ -499,7 +499,7 @@ namespace SNI.Devices
 
                 case enmRestoreState.SEND_SET_GATEWAY:
                     byte[] data3 = ConvertStringToByteArr(new DataSetting("DTYPE_IP", "VTYPE_ARRAY04"), this.sniRestoreExtraItem.Gateway);
-                    message = new GarrevexMessage(this, 0x7CE2, data3);
+                    message = new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTSETGATEWAY, data3);
                     message.EventReplyReceived += this.restoreProcessMessage;
                     this.Connection.SendMessage(message);
                     this.restoreState = enmRestoreState.GET_SET_GATEWAY;
@@ -507,7 +507,7 @@ namespace SNI.Devices
 
                 case enmRestoreState.SEND_SET_DNS:
                     byte[] data4 = ConvertStringToByteArr(new DataSetting("DTYPE_IP", "VTYPE_ARRAY04"), this.sniRestoreExtraItem.DnsServer);
-                    message = new GarrevexMessage(this, 0x7CE3, data4);
+                    message = new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTSETDNS, data4);
                     message.EventReplyReceived += this.restoreProcessMessage;
                     this.Connection.SendMessage(message);
                     this.restoreState = enmRestoreState.GET_SET_DNS;
@@ -537,7 +537,7 @@ namespace SNI.Devices
                 case enmRestoreState.RESET_XPORT:
                         //Not going to bother checking for links here,
                         //just go ahead and send resest command to xport
-                        this.Connection.SendMessage(new GarrevexMessage(this, 0x7C20), false);
+                        this.Connection.SendMessage(new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_RESETXPORT), false);
                         this.restoreState = enmRestoreState.RESET_XPORT_WAIT;
                         break;
 
