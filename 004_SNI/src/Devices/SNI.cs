@@ -490,12 +490,12 @@ namespace SNI.Devices
 
 		public override List<int> GetErrorLinks()
 		{
-			List<int> Links = new List<int>();
-			Links.AddRange(base.GetErrorLinks());
+			List<int> links = new List<int>();
+			links.AddRange(base.GetErrorLinks());
 			// 31872 is added last, so error links from the base class keep their positions and
 			// offsets in ParseError.
-			Links.Add(31872);
-			return Links;
+			links.Add(31872);
+			return links;
 		}
 
 		protected override bool ParseError(GarrevexMessage message)
