@@ -494,7 +494,7 @@ namespace SNI.Devices
 			links.AddRange(base.GetErrorLinks());
 			// 31872 is added last, so error links from the base class keep their positions and
 			// offsets in ParseError.
-			links.Add(31872);
+			links.Add((int)Links.LINK_SNICONTROLACT_GETNETWORKSTATUS);
 			return links;
 		}
 
@@ -506,7 +506,7 @@ namespace SNI.Devices
 				int offset = links.IndexOf(message.Link);
                 if (message.Data != null)
                 {
-                    if (message.Link != 31872)
+                    if (message.Link != (int)Links.LINK_SNICONTROLACT_GETNETWORKSTATUS)
                     {
                         for (int i = 0; i < message.Data.Length; i++)
                         {
@@ -626,14 +626,14 @@ namespace SNI.Devices
             // gateway, DNS) map to writes 31968..31971. GetReadLink is the exact inverse.
             switch (baseLink)
             {
-                case 31973:
-                    return 31968;
-                case 31974:
-                    return 31969;
-                case 31975:
-                    return 31970;
-                case 31976:
-                    return 31971;
+                case (int)Links.LINK_SNICONTROLACT_XPORTGETIP:
+                    return (int)Links.LINK_SNICONTROLACT_XPORTSETIP;
+                case (int)Links.LINK_SNICONTROLACT_XPORTGETSUBNET:
+                    return (int)Links.LINK_SNICONTROLACT_XPORTSETSUBNET;
+                case (int)Links.LINK_SNICONTROLACT_XPORTGETGATEWAY:
+                    return (int)Links.LINK_SNICONTROLACT_XPORTSETGATEWAY;
+                case (int)Links.LINK_SNICONTROLACT_XPORTGETDNS:
+                    return (int)Links.LINK_SNICONTROLACT_XPORTSETDNS;
                 default:
                     return base.GetWriteLink(baseLink);
             }
@@ -645,14 +645,14 @@ namespace SNI.Devices
         {
             switch (baseLink)
             {
-                case 31968:
-                    return 31973;
-                case 31969:
-                    return 31974;
-                case 31970:
-                    return 31975;
-                case 31971:
-                    return 31976;
+                case (int)Links.LINK_SNICONTROLACT_XPORTSETIP:
+                    return (int)Links.LINK_SNICONTROLACT_XPORTGETIP;
+                case (int)Links.LINK_SNICONTROLACT_XPORTSETSUBNET:
+                    return (int)Links.LINK_SNICONTROLACT_XPORTGETSUBNET;
+                case (int)Links.LINK_SNICONTROLACT_XPORTSETGATEWAY:
+                    return (int)Links.LINK_SNICONTROLACT_XPORTGETGATEWAY;
+                case (int)Links.LINK_SNICONTROLACT_XPORTSETDNS:
+                    return (int)Links.LINK_SNICONTROLACT_XPORTGETDNS;
                 default:
                     return base.GetReadLink(baseLink);
             }
@@ -755,7 +755,7 @@ namespace SNI.Devices
 								DeviceNr = m.SourceNr;
 							}
 							break;
-						case 31797: // SW VERSION
+						case (int)Links.LINK_SNICONTROLACT_GETXPORTSWVERSION: // SW VERSION
 							{
 								// The software version comes from data bytes 2 and 3, so shorter
 								// replies are ignored.
@@ -769,15 +769,15 @@ namespace SNI.Devices
 								}
 							}
 							break;
-						case 31792:	// DHCP
-						case 31968:	// IP
-						case 31969:	// Subnet
-						case 31970:	// Gateway
-						case 31971:	// DNS
-                        case 31973:	// IP
-                        case 31974:	// Subnet
-                        case 31975:	// Gateway
-                        case 31976:	// DNS
+						case (int)Links.LINK_SNICONTROLACT_GETIPNUMBER:	// DHCP
+						case (int)Links.LINK_SNICONTROLACT_XPORTSETIP:	// IP
+						case (int)Links.LINK_SNICONTROLACT_XPORTSETSUBNET:	// Subnet
+						case (int)Links.LINK_SNICONTROLACT_XPORTSETGATEWAY:	// Gateway
+						case (int)Links.LINK_SNICONTROLACT_XPORTSETDNS:	// DNS
+                        case (int)Links.LINK_SNICONTROLACT_XPORTGETIP:	// IP
+                        case (int)Links.LINK_SNICONTROLACT_XPORTGETSUBNET:	// Subnet
+                        case (int)Links.LINK_SNICONTROLACT_XPORTGETGATEWAY:	// Gateway
+                        case (int)Links.LINK_SNICONTROLACT_XPORTGETDNS:	// DNS
                             {
 								if (m.Data != null)
 								{
@@ -794,7 +794,7 @@ namespace SNI.Devices
 									{
 										switch (m.Link)
 										{
-											case 31792:// DHCP
+											case (int)Links.LINK_SNICONTROLACT_GETIPNUMBER:// DHCP
 												{
                                                     if (Xport != null)
                                                     {
@@ -802,24 +802,24 @@ namespace SNI.Devices
                                                     }
                                                 }
                                                 break;
-                                            case 31973:		// IP
+                                            case (int)Links.LINK_SNICONTROLACT_XPORTGETIP:		// IP
 												{
 													Xport.ConfigIpAddress = ip;
                                                     // BoolValue marks a configured address of 0.0.0.0.
                                                     tmpCd.BoolValue = ip == "0.0.0.0"; ;
                                                 }
 												break;
-											case 31974:		// Subnet
+											case (int)Links.LINK_SNICONTROLACT_XPORTGETSUBNET:		// Subnet
 												{
 													Xport.Subnet = ip;
 												}
 												break;
-											case 31975:		// Gateway
+											case (int)Links.LINK_SNICONTROLACT_XPORTGETGATEWAY:		// Gateway
 												{
 													Xport.Gateway = ip;
 												}
 												break;
-											case 31976:		// DNS
+											case (int)Links.LINK_SNICONTROLACT_XPORTGETDNS:		// DNS
 												{
 													Xport.DnsServer = ip;
 												}
@@ -833,7 +833,7 @@ namespace SNI.Devices
 								}
 							}
 							break;
-						case 28674:	// Search sender
+						case (int)Links.LINK_SNICONTROLCFG_DEVICENR:	// Search sender
 							{
 								// Only a search reply from source 1001 (the TCP communicating
 								// number) updates DeviceNr from the payload, and it then still
@@ -847,7 +847,7 @@ namespace SNI.Devices
 								return base.ProcessMessages(messages, unit);
 							}
 
-						case 31977: // MAC Address
+						case (int)Links.LINK_SNICONTROLACT_XPORTGETMAC: // MAC Address
 							{
 								if (m.Data != null)
 								{
@@ -969,40 +969,40 @@ namespace SNI.Devices
             // null are requested.
             if (Xport == null)
             {
-                retValue.Add(new GarrevexMessage(this, 31792));
-                retValue.Add(new GarrevexMessage(this, 31973));
-                retValue.Add(new GarrevexMessage(this, 31977));
-                retValue.Add(new GarrevexMessage(this, 31974));
-                retValue.Add(new GarrevexMessage(this, 31976));
-                retValue.Add(new GarrevexMessage(this, 31975));
+                retValue.Add(new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_GETIPNUMBER));
+                retValue.Add(new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETIP));
+                retValue.Add(new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETMAC));
+                retValue.Add(new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETSUBNET));
+                retValue.Add(new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETDNS));
+                retValue.Add(new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETGATEWAY));
             }
             else
             {
                 if (Xport.IpAddress == null)
                 {
-                    retValue.Add(new GarrevexMessage(this, 31792));
+                    retValue.Add(new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_GETIPNUMBER));
                 }
                 if (Xport.ConfigIpAddress == null)
                 {
-                    retValue.Add(new GarrevexMessage(this, 31973));
+                    retValue.Add(new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETIP));
                 }
                 if (Xport.MacAddress == null)
                 {
-                    retValue.Add(new GarrevexMessage(this, 31977));
+                    retValue.Add(new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETMAC));
                 }
 
                 if (Xport.Subnet == null)
                 {
-                    retValue.Add(new GarrevexMessage(this, 31974));
+                    retValue.Add(new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETSUBNET));
                 }
                 if (Xport.DnsServer == null)
                 {
-                    retValue.Add(new GarrevexMessage(this, 31976));
+                    retValue.Add(new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETDNS));
                 }
 
                 if (Xport.Gateway == null)
                 {
-                    retValue.Add(new GarrevexMessage(this, 31975));
+                    retValue.Add(new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_XPORTGETGATEWAY));
                 }
             }
 
