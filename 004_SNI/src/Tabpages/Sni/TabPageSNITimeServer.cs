@@ -33,7 +33,7 @@ namespace SNI.Tabpages.Sni
             
             base.RequestStatus();
             /* request status */
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, 31784));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_GETDATETIME));
 
         }
 
@@ -84,7 +84,7 @@ namespace SNI.Tabpages.Sni
         protected override bool ProcessMessage(GarrevexMessage message)
         {
             /* set the clock */
-            if (message.Link == 31784)
+            if (message.Link == (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_GETDATETIME)
             {
             
                 // Only 6-byte payloads are parsed. Other lengths are ignored but still count as
