@@ -20,7 +20,7 @@ namespace SNI.Tabpages.Sni
         /// </summary>
         protected override bool ProcessMessage(GarrevexMessage message)
         {
-            if (message.Link == 31759)
+            if (message.Link == (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_CONFIGFACTORY)
             {
                 ControlFunctions.SetText(this.lblFactorySettingsStatus, Interpreter.GetTranslation("txtReady"));
                 statusTextTimeout = 20;
@@ -57,7 +57,7 @@ namespace SNI.Tabpages.Sni
                 // comes.
                 statusTextTimeout = 20;
                 ControlFunctions.SetText(this.lblFactorySettingsStatus, Interpreter.GetTranslation("txtBusy"));
-                NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, 31759));
+                NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_CONFIGFACTORY));
             }
         }
     }
