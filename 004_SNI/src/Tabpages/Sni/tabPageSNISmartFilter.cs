@@ -69,7 +69,7 @@ namespace SNI.Tabpages.Sni
 
             // Each tick asks for one index from 0 to 127, so a full sweep takes 128 ticks. Replies
             // come back on the same link and are handled in ProcessMessage.
-            NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, 31856, new byte[] { (byte) currentIndex }));
+            NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_GETDETECTEDDEVICES, new byte[] { (byte) currentIndex }));
 
             currentIndex++;
             if (currentIndex > 127)
@@ -163,7 +163,7 @@ namespace SNI.Tabpages.Sni
 
         protected override bool ProcessMessage(GarrevexMessage message)
         {
-            if (message.Link == 31856)
+            if (message.Link == (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_GETDETECTEDDEVICES)
             {
                 // Replies shorter than 4 bytes are ignored, as is device number 0. The channel
                 // code is taken from byte 1.
@@ -187,7 +187,7 @@ namespace SNI.Tabpages.Sni
         private void btnClear_Click(object sender, EventArgs e)
         {
             // The device is told to clear its list and the local grid is emptied at the same time.
-            NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, 31857));
+            NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_CLEARSMARTFILTERLIST));
             this.ClearRows(dgvKnownDevices);
         }
 
