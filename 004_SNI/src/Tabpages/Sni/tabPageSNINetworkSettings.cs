@@ -86,7 +86,7 @@ namespace SNI.Tabpages.Sni
             base.RequestStatus();
 
             // Get IP in use
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, 31792), false);
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_GETIPNUMBER), false);
         }
 
         public override void Read()
@@ -101,10 +101,10 @@ namespace SNI.Tabpages.Sni
             ControlFunctions.SetColor(radioAutoDhcp, ControlFunctions.CONTROL_COLOR_WAIT);
             ControlFunctions.SetColor(radioManual, ControlFunctions.CONTROL_COLOR_WAIT);
             // IP in use
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, 31792), false);
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_GETIPNUMBER), false);
 
             // configured IP; 0.0.0.0 means DHCP
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, 31973));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_XPORTGETIP));
         }
 
 
@@ -132,7 +132,7 @@ namespace SNI.Tabpages.Sni
                 // An all-zero configured IP selects DHCP on the device. For manual mode, nothing
                 // is sent here.
                 byte[] setZeroIp = new byte[4]{0, 0, 0, 0 };
-                NetworkInterface.Send(new GarrevexMessage(SelectedDevice, 31968, setZeroIp));
+                NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_XPORTSETIP, setZeroIp));
             }
 
             #endregion
@@ -225,7 +225,7 @@ namespace SNI.Tabpages.Sni
 		{
             switch (message.Link)
             {
-                case 31792:
+                case (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_GETIPNUMBER:
 
                     #region "SNI2"
 
@@ -242,8 +242,8 @@ namespace SNI.Tabpages.Sni
 
                     break;
 
-                case 31968:
-                case 31973:
+                case (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_XPORTSETIP:
+                case (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_XPORTGETIP:
 
                     #region "SNI 2+3"
 
@@ -288,7 +288,7 @@ namespace SNI.Tabpages.Sni
 
         private void btnReset_Click(object sender, EventArgs e)
         {
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, 31776));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)SNI.Devices.Sni.Links.LINK_SNICONTROLACT_RESETXPORT));
 
             #region "	SNI2"
 
