@@ -687,7 +687,7 @@ namespace LansaVex.Devices
                         cdMelody.RawValue = msg.Data;
 
                         // Set string value
-                        cdMelody.Value = (long)msg.Data[0];
+                        cdMelody.Value = msg.Data[0];
 						// Reverses the shift made in ConvertStringToByteArr: raw 22 becomes combo
 						// index 14 and raw 33 becomes 25. Raw values up to 20 are used directly as
 						// indexes.
