@@ -297,8 +297,8 @@ namespace LansaVex.Devices
             try
             {
                 DataType time = new DTYPE_TIME_HHMM();
-                byte[] time_start = (byte[])time.ConvertFromString(str_time_start, null);
-                byte[] time_stop = (byte[])time.ConvertFromString(str_time_stop, null);
+                byte[] time_start = time.ConvertFromString(str_time_start, null);
+                byte[] time_stop = time.ConvertFromString(str_time_stop, null);
 
                 GarrevexMessage msg = Request(Links.LINK_MUSICCONTROL5INFO_TIME);
                 if (msg != null)
