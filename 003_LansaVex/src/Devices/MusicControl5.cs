@@ -156,7 +156,7 @@ namespace LansaVex.Devices
                 string strError_EN = Enum.GetName(typeof(DeviceErrors), e);
 
                 //erstelle den Interfacetexte zu den Codes                
-                Error error = new Error((int)e, strError_EN, (IGarrevexErrorProvider)this);
+                Error error = new Error((int)e, strError_EN, this);
 
                 string strText = error.Text;
 
