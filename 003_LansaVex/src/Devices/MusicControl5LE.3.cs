@@ -298,8 +298,8 @@ namespace LansaVex.Devices
       try
       {
         DataType t = new DTYPE_TIME_HHMM();
-        byte[] time_start = (byte[])t.ConvertFromString(str_time_start, null);
-        byte[] time_end = (byte[])t.ConvertFromString(str_time_stop, null);
+        byte[] time_start = t.ConvertFromString(str_time_start, null);
+        byte[] time_end = t.ConvertFromString(str_time_stop, null);
 
         GarrevexMessage m = Request(Links.LINK_MUSICCONTROL5INFO_TIME);
         if (m != null)
@@ -386,7 +386,7 @@ namespace LansaVex.Devices
           int byte_index = (index / 2);
           int sub_index = (index % 2);
 
-          int data = (int)m.Data[byte_index];
+          int data = m.Data[byte_index];
           data >>= sub_index * 4;
           data &= 0x0f;
           return (enmInputEventState)data;
