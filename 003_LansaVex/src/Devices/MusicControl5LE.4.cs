@@ -43,7 +43,7 @@ namespace LansaVex.Devices
             // "-" is returned when the board gives no reply, so the caller can tell no answer
             // apart from an idle board.
             result = "-";
-            msg = Request((object)Links.LINK_MUSICCONTROL5INFO_CURRENT_EVENT);
+            msg = Request(Links.LINK_MUSICCONTROL5INFO_CURRENT_EVENT);
             if (msg != null)
             {
                 // Only the first data byte is used and is cast straight to enmEvent; any byte
@@ -66,7 +66,7 @@ namespace LansaVex.Devices
 
             // "-" stands for no reply, as in GetCurrentEvent.
             result = "-";
-            msg = Request((object)Links.LINK_MUSICCONTROL5INFO_TEMP);
+            msg = Request(Links.LINK_MUSICCONTROL5INFO_TEMP);
             if (msg != null)
             {
                 // From here on a reply always yields both lines, "Current: n", a newline, then
