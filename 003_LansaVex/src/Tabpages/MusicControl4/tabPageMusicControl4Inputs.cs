@@ -191,7 +191,7 @@ namespace LansaVex.Tabpages.MusicControl4
                             // spacing is s, the link INPUT00 + 2s gives input 2. This only works
                             // while the four name links are evenly spaced.
                             int input = message.Link - (int)Links.LINK_MUSICCONTROL4CFG_INPUT00_NAME___00;
-                            input /= (int)(Links.LINK_MUSICCONTROL4CFG_INPUT01_NAME___00 - Links.LINK_MUSICCONTROL4CFG_INPUT00_NAME___00);
+                            input /= Links.LINK_MUSICCONTROL4CFG_INPUT01_NAME___00 - Links.LINK_MUSICCONTROL4CFG_INPUT00_NAME___00;
                             if (input < 4)
                             {
                                 this.inputNames0[input] = "";
@@ -218,7 +218,7 @@ namespace LansaVex.Tabpages.MusicControl4
                             // Same offset arithmetic as the first name half, based on the ___01
                             // links.
                             int input = message.Link - (int)Links.LINK_MUSICCONTROL4CFG_INPUT00_NAME___01;
-                            input /= (int)(Links.LINK_MUSICCONTROL4CFG_INPUT01_NAME___01 - Links.LINK_MUSICCONTROL4CFG_INPUT00_NAME___01);
+                            input /= Links.LINK_MUSICCONTROL4CFG_INPUT01_NAME___01 - Links.LINK_MUSICCONTROL4CFG_INPUT00_NAME___01;
                             if (input < 4)
                             {
                                 this.inputNames1[input] = "";
@@ -243,7 +243,7 @@ namespace LansaVex.Tabpages.MusicControl4
                         // message.
                         if (message.Data[0] < this.cmbMelodyIndex.Items.Count)
                         {
-                            cmbMelodyIndex.SetComboIndex((int)message.Data[0]);
+                            cmbMelodyIndex.SetComboIndex(message.Data[0]);
                         }                        
                         cmbMelodyIndex.SetColor(ControlFunctions.CONTROL_COLOR_OK);                        
                         return true;
