@@ -14,7 +14,7 @@ namespace LansaVex.Tabpages.MusicControl4
 
         private void btnMute_Click(object sender, EventArgs e)
         {
-            BelriNia.Devices.GarrevexDevice dev = (BelriNia.Devices.GarrevexDevice)SelectedDevice;
+            BelriNia.Devices.GarrevexDevice dev = SelectedDevice;
             BelriNia.Communication.NetworkInterface.Send(new BelriNia.Communication.GarrevexMessage(dev, dev.GetLinkId("LINK_MUSICCONTROL4ACT_MUTEMUSIC")));
         }
     }
