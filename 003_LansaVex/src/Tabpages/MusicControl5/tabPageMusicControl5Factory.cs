@@ -14,13 +14,13 @@ namespace LansaVex.Tabpages.MusicControl5
 
         private void btnReset_Click(object sender, EventArgs e)
         {
-            BelriNia.Devices.GarrevexDevice dev = (BelriNia.Devices.GarrevexDevice)SelectedDevice;
+            BelriNia.Devices.GarrevexDevice dev = SelectedDevice;
             dev.ResetToFactory(BelriNia.Devices.GarrevexDevice.enmFactoryResetType.Direct);
         }
 
         private void btnResetPrint_Click(object sender, EventArgs e)
         {
-            BelriNia.Devices.GarrevexDevice dev = (BelriNia.Devices.GarrevexDevice)SelectedDevice;
+            BelriNia.Devices.GarrevexDevice dev = SelectedDevice;
             BelriNia.Communication.NetworkInterface.Send(new BelriNia.Communication.GarrevexMessage(dev, dev.GetLinkId("LINK_MUSICCONTROL5ACT_REBOOT")));
         }
     }
