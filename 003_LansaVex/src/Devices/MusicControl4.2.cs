@@ -22,62 +22,62 @@ namespace LansaVex.Devices
         {
             switch (linkNr)
             {
-                case 4198:
-                case 4199:
-                case 4214:
-                case 4215:
-                case 4230:
-                case 4231:
-                case 4246:
-                case 4247:
-                case 4401:
-                case 4402:
-                case 4465:
-                case 4466:
-                case 4529:
-                case 4530:
-                case 4593:
-                case 4594:
-                case 4657:
-                case 4658:
-                case 4721:
-                case 4722:
-                case 4785:
-                case 4786:
-                case 4849:
-                case 4850:
-                case 4913:
-                case 4914:
-                case 4977:
-                case 4978:
-                case 5041:
-                case 5042:
-                case 5105:
-                case 5106:
-                case 5169:
-                case 5170:
-                case 5233:
-                case 5234:
-                case 5297:
-                case 5298:
-                case 5361:
-                case 5362:
-                case 5425:
-                case 5426:
-                case 5489:
-                case 5490:
-                case 5553:
-                case 5554:
-                case 5617:
-                case 5618:
-                case 5681:
-                case 5682:
-                case 5745:
-                case 5746:
-                case 5809:
-                case 5810:
-                case 5873:
-                case 5874:
+                case (int)Links.LINK_MUSICCONTROL4CFG_INPUT00_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4CFG_INPUT00_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4CFG_INPUT01_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4CFG_INPUT01_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4CFG_INPUT02_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4CFG_INPUT02_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4CFG_INPUT03_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4CFG_INPUT03_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM01_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM01_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM02_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM02_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM03_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM03_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM04_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM04_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM05_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM05_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM06_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM06_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM07_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM07_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM08_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM08_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM09_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM09_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM10_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM10_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM11_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM11_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM12_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM12_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM13_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM13_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM14_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM14_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM15_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM15_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM16_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM16_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM17_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM17_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM18_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM18_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM19_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM19_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM20_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM20_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM21_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM21_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM22_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM22_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM23_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM23_RELAYLINK01:
+                case (int)Links.LINK_MUSICCONTROL4ALARM24_RELAYLINK00:
+                case (int)Links.LINK_MUSICCONTROL4ALARM24_RELAYLINK01:
                     {
                         {
                             var withBlock = base.GetDataSetting(linkNr);
@@ -93,10 +93,10 @@ namespace LansaVex.Devices
 
                 // These four link numbers get the same 3-or-4 limit as the group above and are
                 // handled separately only by grouping.
-                case 4193:
-                case 4209:
-                case 4225:
-                case 4241:
+                case (int)Links.LINK_MUSICCONTROL4CFG_INPUT00_FUNCTION:
+                case (int)Links.LINK_MUSICCONTROL4CFG_INPUT01_FUNCTION:
+                case (int)Links.LINK_MUSICCONTROL4CFG_INPUT02_FUNCTION:
+                case (int)Links.LINK_MUSICCONTROL4CFG_INPUT03_FUNCTION:
                     {
                         {
                             var withBlock1 = base.GetDataSetting(linkNr);
