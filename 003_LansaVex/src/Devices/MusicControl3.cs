@@ -142,7 +142,7 @@ namespace LansaVex.Devices
             // Only the first message decides the branch; the whole list is then passed on.
             GarrevexMessage message = messages[0];
             switch (message.Link) {
-                case 19496: // read current time of the day.
+                case (int)Links.LINK_MUSICCONTROL3ACT_GETRTCTIME: // read current time of the day.
                     // Six bytes are needed for hour, minute, second, day, month and year; shorter
                     // or null data falls through to break and the method returns null.
                     if (message.Data != null && message.Data.Length >= 6) {
@@ -173,36 +173,36 @@ namespace LansaVex.Devices
 
                 // These links belong to the timer alarms; each alarm is offered the messages until
                 // one claims them, and later alarms are then skipped.
-                case 17429:
-                case 17461:
-                case 17493:
-                case 17525:
-                case 17557:
-                case 17589:
-                case 17685:
-                case 17717:
-                case 17749:
-                case 17781:
-                case 17813:
-                case 17845:
-                case 17941:
-                case 17973:
-                case 18005:
-                case 18037:
-                case 18069:
-                case 18101:
-                case 18197:
-                case 18229:
-                case 18261:
-                case 18293:
-                case 18325:
-                case 18357:
-                case 19552:
-                case 19553:
-                case 19554:
-                case 19568:
-                case 19569:
-                case 19570:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM01STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM02STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM03STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM04STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM05STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM06STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM07STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM08STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM09STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM10STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM11STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM12STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM13STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM14STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM15STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM16STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM17STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM18STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM19STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM20STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM21STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM22STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM23STATUS:
+                case (int)Links.LINK_MUSICCONTROL3CLOCK_ALARM24STATUS:
+                case (int)Links.LINK_MUSICCONTROL3ACT_READALARMNAME___00:
+                case (int)Links.LINK_MUSICCONTROL3ACT_READALARMNAME___01:
+                case (int)Links.LINK_MUSICCONTROL3ACT_READALARMNAME___02:
+                case (int)Links.LINK_MUSICCONTROL3ACT_WRITEALARMNAME___00:
+                case (int)Links.LINK_MUSICCONTROL3ACT_WRITEALARMNAME___01:
+                case (int)Links.LINK_MUSICCONTROL3ACT_WRITEALARMNAME___02:
                     // Any exception from an alarm's message handling is swallowed here, so one bad
                     // message cannot stop processing, and the method still returns null.
                     try {
@@ -217,12 +217,12 @@ namespace LansaVex.Devices
 
                 // Alarm-input links: every message in the batch is handled separately, and each
                 // goes to the first input that accepts it.
-                case 19520:
-                case 19521:
-                case 19522:
-                case 19536:
-                case 19537:
-                case 19538:
+                case (int)Links.LINK_MUSICCONTROL3ACT_READINPUTNAME___00:
+                case (int)Links.LINK_MUSICCONTROL3ACT_READINPUTNAME___01:
+                case (int)Links.LINK_MUSICCONTROL3ACT_READINPUTNAME___02:
+                case (int)Links.LINK_MUSICCONTROL3ACT_WRITEINPUTNAME___00:
+                case (int)Links.LINK_MUSICCONTROL3ACT_WRITEINPUTNAME___01:
+                case (int)Links.LINK_MUSICCONTROL3ACT_WRITEINPUTNAME___02:
                     foreach (GarrevexMessage msg in messages) {
                         foreach (AlarmInput alarmInput in this.alarmInputs) {
                             if (alarmInput.ProcessMessage(msg)) {
@@ -232,7 +232,7 @@ namespace LansaVex.Devices
                     }
                     break;
 
-                case 16644:
+                case (int)Links.LINK_MUSICCONTROL3CFG_NAME___00:
                     return base.ProcessMessages(messages, unit);
 
                 default:
