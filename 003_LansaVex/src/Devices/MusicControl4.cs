@@ -136,7 +136,7 @@ namespace LansaVex.Devices
 
         public override void ResetToFactory(enmFactoryResetType resetType)
         {
-            NetworkInterface.Send(new GarrevexMessage(this, 7169));
+            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL4ACT_CONFIGFACTORY));
             // The stopwatch is reset before starting so the 5000 ms window always counts from this
             // request.
             this.swResetFactory.Reset();
@@ -304,31 +304,31 @@ namespace LansaVex.Devices
                     // After an acknowledgement, the message still goes through the base handling
                     // below.
                     break;
-                case 7440:
+                case (int)Links.LINK_MUSICCONTROL4INFO_IPADDRESS:
                     // IPAddress needs a 4- or 16-byte array. Any other length, or null, throws
                     // here before the base handling runs.
                     this.IPAddress = new IPAddress(message.Data);
                     return base.ProcessMessages(recMessages, unit);
-                case 7441:
+                case (int)Links.LINK_MUSICCONTROL4INFO_SUBNET:
                     this.Subnet = new IPAddress(message.Data);
                     return base.ProcessMessages(recMessages, unit);
-                case 7442:
+                case (int)Links.LINK_MUSICCONTROL4INFO_GATEWAY:
                     this.Gateway = new IPAddress(message.Data);
                     return base.ProcessMessages(recMessages, unit);
-                case 7443:
+                case (int)Links.LINK_MUSICCONTROL4INFO_DNSSERVER:
                     this.DnsServer = new IPAddress(message.Data);
                     return base.ProcessMessages(recMessages, unit);
-                case 7445:
+                case (int)Links.LINK_MUSICCONTROL4INFO_NTPSERVER:
                     this.NtpServer = new IPAddress(message.Data);
                     return base.ProcessMessages(recMessages, unit);
 
 
-                case 8250:
+                case (int)Links.LINK_JGA1081_NTPSERVER:
                     return base.ProcessMessages(recMessages, unit);
 
                 #region RTC
 
-                case 7425:
+                case (int)Links.LINK_MUSICCONTROL4INFO_TIME:
                     ControlData dataRtcDateTime = new ControlData(message.Data);
                     try
                     {
@@ -349,7 +349,7 @@ namespace LansaVex.Devices
                     }
                     return dataRtcDateTime;
                 #endregion
-                case 7169:
+                case (int)Links.LINK_MUSICCONTROL4ACT_CONFIGFACTORY:
                     // A 7169 that arrives with no reset pending is passed to the base handling
                     // without raising the done event.
                     if (this.swResetFactory.IsRunning)
@@ -369,18 +369,18 @@ namespace LansaVex.Devices
                 #region Get Link
                 // These links are never written back during a restore. They include the configured
                 // IP, subnet, gateway, MAC, DNS and NTP links declared above.
-                case 4098:
-                case 8192:
-                case 8194:
-                case 8200:
-                case 8208:
-                case 8209:
-                case 8216:
-                case 8220:
-                case 8224:
-                case 8240:
-                case 8246:
-                case 8250:
+                case (ushort)Links.LINK_MUSICCONTROL4CFG_DEVICENR:
+                case (ushort)Links.LINK_JGA1081_PRINTID:
+                case (ushort)Links.LINK_JGA1081_HARDWAREVERSION:
+                case (ushort)Links.LINK_JGA1081_SERIALNR:
+                case (ushort)Links.LINK_JGA1081_RTCADJUST:
+                case (ushort)Links.LINK_JGA1081_LASTADJUST:
+                case (ushort)Links.LINK_JGA1081_IPADDRESS:
+                case (ushort)Links.LINK_JGA1081_SUBNET:
+                case (ushort)Links.LINK_JGA1081_GATEWAY:
+                case (ushort)Links.LINK_JGA1081_MACADDRESS:
+                case (ushort)Links.LINK_JGA1081_DNSSERVER:
+                case (ushort)Links.LINK_JGA1081_NTPSERVER:
                     return false;
                 #endregion
 
