@@ -115,7 +115,7 @@ namespace LansaVex.Devices
         /// number.
         /// </summary>
         [XmlIgnore]
-        public override UInt16 LinkMAC { get { return (4144); } }
+        public override UInt16 LinkMAC { get { return ((UInt16)Links.LINK_JGA2039_MACADDRESS); } }
 
         #endregion
         #endregion
@@ -538,15 +538,15 @@ namespace LansaVex.Devices
                 //setting
                 case 12290:
                 //NTP
-                case 12828:
+                case (UInt16)Links.LINK_MUSICCONTROL5COMMCFG_NTP_SERVER:
                 //IP
-                case 12832:
+                case (UInt16)Links.LINK_MUSICCONTROL5COMMCFG_IP_ADDRESS:
                 //Subnet
-                case 12836:
+                case (UInt16)Links.LINK_MUSICCONTROL5COMMCFG_SUBNET:
                 //Gateway
-                case 12840:
+                case (UInt16)Links.LINK_MUSICCONTROL5COMMCFG_GATEWAY:
                 //DNS
-                case 12844:
+                case (UInt16)Links.LINK_MUSICCONTROL5COMMCFG_DNS_SERVER:
                     return false;
                 default:
                     return base.RestoreAllowed(link);
