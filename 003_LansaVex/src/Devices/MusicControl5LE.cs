@@ -351,16 +351,16 @@ namespace LansaVex.Devices
 
                 switch (recMessage.Link)
                 {
-                    case 16898:
-                    case 17026:
-                    case 17154:
-                    case 17282:
-                    case 17410:
-                    case 17538:
-                    case 17666:
-                    case 17794:
-                    case 17922:
-                    case 18050:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG00_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG01_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG02_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG03_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG04_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG05_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG06_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG07_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG08_NAME___00:
+                    case (int)Links.LINK_MUSICCONTROL5IRCFG09_NAME___00:
                         {
                             if (recMessages != null)
                             {
