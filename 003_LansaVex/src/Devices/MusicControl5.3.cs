@@ -87,7 +87,7 @@ namespace LansaVex.Devices
         {
             // The same message id, 15392, both starts and stops the melody; a stop is sent as an
             // all-zero payload.
-            GarrevexMessage msg = new GarrevexMessage(this, 15392);
+            GarrevexMessage msg = new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL5ACT_TESTMELODY);
             msg.Data = new byte[6];
             msg.Data[0] = Convert.ToByte(type);
             msg.Data[1] = Convert.ToByte(index);
@@ -102,7 +102,7 @@ namespace LansaVex.Devices
         }
         public void StopTestMelody()
         {
-            GarrevexMessage msg = new GarrevexMessage(this, 15392);
+            GarrevexMessage msg = new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL5ACT_TESTMELODY);
             msg.Data = new byte[6];
             msg.Data[0] = 0;
             msg.Data[1] = 0;
