@@ -90,7 +90,7 @@ namespace LansaVex.Devices
 
     public void StartTestMelody(int type, int index, double volume, int audio_output)
     {
-      GarrevexMessage m = new GarrevexMessage(this, 15392);
+      GarrevexMessage m = new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL5ACT_TESTMELODY);
       m.Data = new byte[6];
       // Convert.ToByte throws for values outside 0..255.
       m.Data[0] = Convert.ToByte(type);
@@ -105,7 +105,7 @@ namespace LansaVex.Devices
     public void StopTestMelody()
     {
       // Stopping sends the same message id as starting, with every field zero.
-      GarrevexMessage m = new GarrevexMessage(this, 15392);
+      GarrevexMessage m = new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL5ACT_TESTMELODY);
       m.Data = new byte[6];
       m.Data[0] = 0; // Type
       m.Data[1] = 0; // Index
