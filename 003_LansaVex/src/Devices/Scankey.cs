@@ -524,12 +524,12 @@ namespace LansaVex.Devices
 						// shorter reply falls through and gives null.
 						if (m.Data.Length >= 6)
 						{
-							int hour = (int)m.Data[0];
-							int minute = (int)m.Data[1];
-							int second = (int)m.Data[2];
-							int day = (int)m.Data[3];
-							int month = (int)m.Data[4];
-							int year = (int)m.Data[5];
+							int hour = m.Data[0];
+							int minute = m.Data[1];
+							int second = m.Data[2];
+							int day = m.Data[3];
+							int month = m.Data[4];
+							int year = m.Data[5];
 							// The reader may send a two-digit year, e.g. 24 becomes 2024. Invalid
 							// field values make the DateTime constructor throw; such a reply is not
 							// decoded.
@@ -2305,7 +2305,7 @@ namespace LansaVex.Devices
 					{
 						logMessage.keyNr = -1;
 					}
-					logMessage.dateTime = new DateTime(messages[1].Data[1] + 2000, (int)messages[1].Data[2], (int)messages[1].Data[3], (int)messages[1].Data[4], (int)messages[1].Data[5], 0);
+					logMessage.dateTime = new DateTime(messages[1].Data[1] + 2000, messages[1].Data[2], messages[1].Data[3], messages[1].Data[4], messages[1].Data[5], 0);
 
 					return logMessage;
 				}
