@@ -142,7 +142,7 @@ namespace LansaVex.Devices {
 		public int Mastercode { get { return int.Parse(MasterCode); } set { MasterCode = value.ToString("D6"); } }
 
 		[XmlIgnore]
-		public override Image Image { get { return new Bitmap((Image)Resources.Multicom); } }
+		public override Image Image { get { return new Bitmap(Resources.Multicom); } }
 
 		[XmlIgnore]
 		public int CodeLength {
@@ -259,16 +259,16 @@ namespace LansaVex.Devices {
 		} }
 		protected Output[] getStdOutputs() {
 			return (new List<Output> {
-				new UnlockOutput("Lock 1", 0x380c, 2, (byte)0, 0x3190),
-				new UnlockOutput("Lock 2", 0x380c, 2, (byte)1, 0x3192),
-				new Output("Buzzer", 0x380c, 2, (byte)4),
-				new UnlockOutput("Relais 1", 0x380c, 2, (byte)2, 0x319c),
+				new UnlockOutput("Lock 1", 0x380c, 2, 0, 0x3190),
+				new UnlockOutput("Lock 2", 0x380c, 2, 1, 0x3192),
+				new Output("Buzzer", 0x380c, 2, 4),
+				new UnlockOutput("Relais 1", 0x380c, 2, 2, 0x319c),
 }).ToArray();
 		}
 
 		protected Input[] getStdInputs() {
 			return (new List<Input> {
-				new OpenInput("Open 1", 0x3c38, (byte)0),
+				new OpenInput("Open 1", 0x3c38, 0),
 				new OpenInput("Open 2", 0x3c39, 0x312c),
 
 			}).ToArray();
@@ -500,7 +500,7 @@ namespace LansaVex.Devices {
 		public override bool ResetDevice() {
 			// Sends the reset code in a 2-byte payload before the base reset runs.
 			GarrevexMessage m = new GarrevexMessage(this, (int)Links.LINK_MULTICOMCONTROLACT_REBOOT) { Data = new byte[2] };
-			m.SetDataUI(0, (uint)Messages.MSG_RESET_DEVICE_DATA_CODE);
+			m.SetDataUI(0, Messages.MSG_RESET_DEVICE_DATA_CODE);
 			Connection.SendMessage(m);
 
 			return base.ResetDevice();
