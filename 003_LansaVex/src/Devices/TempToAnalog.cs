@@ -275,8 +275,8 @@ namespace LansaVex.Devices
                 // Rounds a raw value to the nearest tenth of its size. For example, 1234 becomes
                 // (1234 + 5) / 10 = 123. A raw value above 65530 wraps around when cast back to
                 // UInt16.
-                perc = (UInt16)(perc + (UInt16)5);
-                perc = (UInt16)(perc / (UInt16)10);
+                perc = (UInt16)(perc + 5);
+                perc = (UInt16)(perc / 10);
                 return dataType.ConvertToString(perc, true);
             }
             return "-";
@@ -291,8 +291,8 @@ namespace LansaVex.Devices
                 UInt16 perc = msg.GetDataUI(1);
                 // Same rounding as the current output, using word 1 of the output message. For
                 // example, 999 becomes (999 + 5) / 10 = 100.
-                perc = (UInt16)(perc + (UInt16)5);
-                perc = (UInt16)(perc / (UInt16)10);
+                perc = (UInt16)(perc + 5);
+                perc = (UInt16)(perc / 10);
                 return dataType.ConvertToString(perc, true);
             }
             return "-";
