@@ -750,7 +750,7 @@ namespace LansaVex.Devices.ScankeyPart
                     if (message == null)
                         return null;
                 }
-                key = new Key(((int)keyMessages[0].GetDataUI(0)));
+                key = new Key(keyMessages[0].GetDataUI(0));
                 key.KeyCode[0] = keyMessages[0].Data[2];
                 key.KeyCode[1] = keyMessages[0].Data[3];
                 key.KeyCode[2] = keyMessages[0].Data[4];
@@ -768,7 +768,7 @@ namespace LansaVex.Devices.ScankeyPart
                 {
                     if (keyMessages[2].Device != null)
                         key.GroupNr = keyMessages[2].Data[2];
-                    int intValue = (int)keyMessages[2].Data[3];
+                    int intValue = keyMessages[2].Data[3];
                     // The tag type sits in the upper four bits. Example: 0x35 gives 3, which is
                     // MIFARE from 4.0g and ALPHAPRIVA before.
                     intValue = intValue >> 4;
