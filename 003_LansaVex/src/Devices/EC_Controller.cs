@@ -1389,7 +1389,7 @@ namespace LansaVex.Devices
             // Byte 0 carries the output index, because all analogue outputs share the single
             // LINK_ECCONTROLLERACT_TEST_ANOUT link. The level goes in the next two bytes.
             message.Data[0] = (byte)analogOutputIndex;
-            message.SetDataUI(1, (ushort)value);
+            message.SetDataUI(1, value);
             NetworkInterface.Send(message);
         }
 
