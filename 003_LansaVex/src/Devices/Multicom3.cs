@@ -1130,7 +1130,7 @@ namespace LansaVex.Devices
         public override bool RestoreExtraItemsStart(BackupExtraItem extraItems)
         {
             extraRestoreItems = null;
-            if ((object)extraItems is Multicom3ExtraBackupItem)
+            if (extraItems is Multicom3ExtraBackupItem)
             {
                 extraRestoreItems = (Multicom3ExtraBackupItem)extraItems;
             }
@@ -1320,7 +1320,7 @@ namespace LansaVex.Devices
                         // A new key is taken from the queue only after the previous one was
                         // confirmed, which clears currentRestoreKeyLockCode. A retry sends the
                         // same key again. An empty queue ends the restore.
-                        if (restoreKeycodes.Count > 0) { currentRestoreKeyLockCode = (KeyLockCode)restoreKeycodes.Dequeue(); }
+                        if (restoreKeycodes.Count > 0) { currentRestoreKeyLockCode = restoreKeycodes.Dequeue(); }
                         else { restoreState = enmRestoreState.DONE; }
                     }
                     if (currentRestoreKeyLockCode != null)
