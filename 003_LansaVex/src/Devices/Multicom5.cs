@@ -315,7 +315,7 @@ namespace LansaVex.Devices
 			base.TimerTick();
 			// Gives up on a pending factory reset after 5000 ms; once reset, a late 7169 reply no
 			// longer counts as completion.
-			if (this.swResetFactory.IsRunning && this.swResetFactory.ElapsedMilliseconds > (long)5000)
+			if (this.swResetFactory.IsRunning && this.swResetFactory.ElapsedMilliseconds > 5000)
 			{
 				this.swResetFactory.Reset();
 			}
