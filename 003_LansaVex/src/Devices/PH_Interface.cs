@@ -166,7 +166,7 @@ namespace LansaVex.Devices
             // NONE entry with code 0.
             foreach (int i in Enum.GetValues(typeof(DeviceErrors)))
             {
-                errorlist.Add(new Error((int)i, Enum.GetName(typeof(DeviceErrors), i), this));
+                errorlist.Add(new Error(i, Enum.GetName(typeof(DeviceErrors), i), this));
             }
 
             return errorlist;
