@@ -277,7 +277,7 @@ namespace LansaVex.Devices
                 var _input = (int)input - 5;
                 if (_input >= 0 && _input < 2)
                 {
-                    ushort dataUi = garrevexMessage.GetDataUI((int)_input + 1);
+                    ushort dataUi = garrevexMessage.GetDataUI(_input + 1);
                     return $"{dataUi:D0} x";
                 }
             }
