@@ -91,7 +91,7 @@ namespace LansaVex.Devices
         /// </summary>
         public static int DeviceID
         {
-            get { return (int)16952; }
+            get { return 16952; }
         }
 
         public static string GarrevexName
