@@ -295,12 +295,12 @@ namespace LansaVex.Tabpages.Lightswitch2
             // on one of them still falls through to the switch.
             if (message.Link == preset.linkEnable)
             {
-                setUcPresets(preset.ucEnable, (int)message.Data[0]);
+                setUcPresets(preset.ucEnable, message.Data[0]);
             }
 
             if (message.Link == preset.linkDisable)
             {
-                setUcPresets(preset.ucDisable, (int)message.Data[0]);
+                setUcPresets(preset.ucDisable, message.Data[0]);
             }
 
 
@@ -512,7 +512,7 @@ namespace LansaVex.Tabpages.Lightswitch2
                     int numReceived = checkReceivedAll();
 
                     // Progress is the number of day links answered so far, out of 7.
-                    NetworkCommControl.Value = (int)numReceived;
+                    NetworkCommControl.Value = numReceived;
                     break;
                 default:
                     return base.ProcessMessage(message);
