@@ -14,13 +14,13 @@ namespace LansaVex.Tabpages.Multicom
 
         private void btnDial_Click(object sender, EventArgs e)
         {
-            BelriNia.Devices.GarrevexDevice dev = (BelriNia.Devices.GarrevexDevice)SelectedDevice;
+            BelriNia.Devices.GarrevexDevice dev = SelectedDevice;
             dev.Request("LINK_MULTICOMCONTROLACT_MANUALCALLNUMBER");
         }
 
         private void btnHangup_Click(object sender, EventArgs e)
         {
-            BelriNia.Devices.GarrevexDevice dev = (BelriNia.Devices.GarrevexDevice)SelectedDevice;
+            BelriNia.Devices.GarrevexDevice dev = SelectedDevice;
             dev.Request("LINK_MULTICOMCONTROLACT_MANUALHANGUP");
         }
     }
