@@ -144,10 +144,10 @@ namespace LansaVex.Devices
         {
             switch (linkNr)
             {
-                case 12320:
-                case 12321:
-                case 12322:
-                case 12323:
+                case (int)Links.LINK_LIGHTCONTROLCFG_INPUT01TYPE:
+                case (int)Links.LINK_LIGHTCONTROLCFG_INPUT02TYPE:
+                case (int)Links.LINK_LIGHTCONTROLCFG_INPUT03TYPE:
+                case (int)Links.LINK_LIGHTCONTROLCFG_INPUT04TYPE:
                     {
                         DataSetting ds = base.GetDataSetting(linkNr);
                         // On software versions before 2.0h these four links accept at most 7.
@@ -157,7 +157,7 @@ namespace LansaVex.Devices
                         }
                         return ds;
                     }
-                case 12393:
+                case (int)Links.LINK_LIGHTCONTROLCFG_DAYNIGHTLINK:
                     {
                         DataSetting ds = base.GetDataSetting(linkNr);
                         // The upper limit depends on the software version: 6 from 2.0j on,
@@ -210,8 +210,8 @@ namespace LansaVex.Devices
 
                 switch (bm.Link)
                 {
-                    case 15457:
-                    case 15458:
+                    case (int)Links.LINK_LIGHTCONTROLACT_TEMPINSIDE:
+                    case (int)Links.LINK_LIGHTCONTROLACT_TEMPOUTSIDE:
                         if (bm.Data != null)
                         {
                             // The raw value is 16-bit little-endian in bytes 2..3, stored as
@@ -236,8 +236,8 @@ namespace LansaVex.Devices
                             };
                         }
                         break;
-                    case 15425:
-                    case 15426:
+                    case (int)Links.LINK_LIGHTCONTROLACT_SENSOR1DATA:
+                    case (int)Links.LINK_LIGHTCONTROLACT_SENSOR2DATA:
                         if (bm.Data != null)
                         {
                             // Byte 1 selects how the 16-bit little-endian value in bytes 2..3 is
@@ -274,9 +274,9 @@ namespace LansaVex.Devices
                             };
                         }
                         break;
-                    case 12376:
-                    case 12377:
-                    case 12378:
+                    case (int)Links.LINK_LIGHTCONTROLCFG_TEMPERATUREDAY:
+                    case (int)Links.LINK_LIGHTCONTROLCFG_TEMPERATURENIGHT:
+                    case (int)Links.LINK_LIGHTCONTROLCFG_TEMPERATURESLEEP:
                         if (bm.Data.Length >= 1)
                         {
                             // This is the inverse of ConvertStringToByteArr. Example: byte 123
@@ -297,7 +297,7 @@ namespace LansaVex.Devices
                             };
                         }
                         break;
-                    case 15505:
+                    case (int)Links.LINK_LIGHTCONTROLACT_GETSLEEPMODE:
                         if (bm.Data.Length >= 1)
                         {
                             int value = bm.Data[0];
@@ -318,7 +318,7 @@ namespace LansaVex.Devices
                             return new ControlData(bm.Data, dispVal);
                         }
                         break;
-                    case 15552:
+                    case (int)Links.LINK_LIGHTCONTROLACT_GETTIME:
                         int dow = 0;
                         DateTime dateTime = DateTime.Now;
                         var cData = new ControlData(bm.Data);
@@ -400,14 +400,14 @@ namespace LansaVex.Devices
 
                         return cData;
 
-                    case 13314:
-                    case 13320:
-                    case 13326:
-                    case 13332:
-                    case 13338:
-                    case 13344:
-                    case 13350:
-                    case 13356:
+                    case (int)Links.LINK_LIGHTCONTROLNAME_OUTPUT01NAME___00:
+                    case (int)Links.LINK_LIGHTCONTROLNAME_OUTPUT01NAME___01:
+                    case (int)Links.LINK_LIGHTCONTROLNAME_OUTPUT02NAME___00:
+                    case (int)Links.LINK_LIGHTCONTROLNAME_OUTPUT02NAME___01:
+                    case (int)Links.LINK_LIGHTCONTROLNAME_OUTPUT03NAME___00:
+                    case (int)Links.LINK_LIGHTCONTROLNAME_OUTPUT03NAME___01:
+                    case (int)Links.LINK_LIGHTCONTROLNAME_OUTPUT04NAME___00:
+                    case (int)Links.LINK_LIGHTCONTROLNAME_OUTPUT04NAME___01:
                         // Each output checks whether the messages carry its name. The loop stops
                         // at the first match, and the base class still processes the messages
                         // afterwards.
