@@ -279,7 +279,7 @@ namespace LansaVex.Devices
 			// The request goes out first and the stopwatch starts after it, so the 5000 ms window
 			// is measured from the send. The reset type is not used; every type sends the same
 			// message.
-			base.Connection.SendMessage(new GarrevexMessage(this, 7169));
+			base.Connection.SendMessage(new GarrevexMessage(this, (int)Multicom5.Links.LINK_MULTICOM5ACT_CONFIGFACTORY));
 			this.swResetFactory.Reset();
 			this.swResetFactory.Start();
 		}
@@ -332,14 +332,14 @@ namespace LansaVex.Devices
 			{
 				// Links 7184 to 7191 are the eight phone number groups, matching the eight outer
 				// indices built in the constructor.
-				case 7184: // phone numbers
-				case 7185:
-				case 7186:
-				case 7187:
-				case 7188:
-				case 7189:
-				case 7190:
-				case 7191:
+				case (int)Multicom5.Links.LINK_MULTICOM5ACT_GET_PHONE_NUMBER___00: // phone numbers
+				case (int)Multicom5.Links.LINK_MULTICOM5ACT_GET_PHONE_NUMBER___01:
+				case (int)Multicom5.Links.LINK_MULTICOM5ACT_GET_PHONE_NUMBER___02:
+				case (int)Multicom5.Links.LINK_MULTICOM5ACT_GET_PHONE_NUMBER___03:
+				case (int)Multicom5.Links.LINK_MULTICOM5ACT_SET_PHONE_NUMBER___00:
+				case (int)Multicom5.Links.LINK_MULTICOM5ACT_SET_PHONE_NUMBER___01:
+				case (int)Multicom5.Links.LINK_MULTICOM5ACT_SET_PHONE_NUMBER___02:
+				case (int)Multicom5.Links.LINK_MULTICOM5ACT_SET_PHONE_NUMBER___03:
 					{
 						// Every received message is offered to every phone number object, so each
 						// PhoneNumber must ignore links and slots that are not its own.
@@ -354,7 +354,7 @@ namespace LansaVex.Devices
 					break;
 
 				#region Network currently set
-				case 7672: // current IP
+				case (int)Multicom5.Links.LINK_MULTICOM5INFO_IPADDRESS: // current IP
 					{
 						// The current-settings links set the live address properties and then
 						// still pass the batch to the base handler.
@@ -362,26 +362,26 @@ namespace LansaVex.Devices
 						return base.ProcessMessages(recMessages, unit);
 					}
 
-				case 7673: // current subnet
+				case (int)Multicom5.Links.LINK_MULTICOM5INFO_SUBNET: // current subnet
 					{
 						base.Subnet = new System.Net.IPAddress(frstRecMsg.Data);
 						return base.ProcessMessages(recMessages, unit);
 					}
 
-				case 7674: // current gateway
+				case (int)Multicom5.Links.LINK_MULTICOM5INFO_GATEWAY: // current gateway
 					{
 						base.Gateway = new System.Net.IPAddress(frstRecMsg.Data);
 						return base.ProcessMessages(recMessages, unit);
 					}
 
-				case 7675: // current DNS
+				case (int)Multicom5.Links.LINK_MULTICOM5INFO_DNSSERVER: // current DNS
 					{
 						base.DnsServer = new System.Net.IPAddress(frstRecMsg.Data);
 						return base.ProcessMessages(recMessages, unit);
 					}
 				#endregion
 
-				case 7425: // time
+				case (int)Multicom5.Links.LINK_MULTICOM5INFO_TIME: // time
 					{
 						retData = new ControlData(frstRecMsg.Data);
 						// An out-of-range field or a payload shorter than six bytes throws here;
@@ -413,7 +413,7 @@ namespace LansaVex.Devices
 						return retData;
 					}
 
-				case 7169: // factory reset
+				case (int)Multicom5.Links.LINK_MULTICOM5ACT_CONFIGFACTORY: // factory reset
 					{
 						// Completion is reported only while the reset stopwatch is running, so a
 						// 7169 reply that arrives without a pending reset, or after the 5000 ms
