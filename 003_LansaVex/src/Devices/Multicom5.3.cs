@@ -73,7 +73,7 @@ namespace LansaVex.Devices
         /// <returns>The extension type of the device</returns>
         public enmExtensionType GetExtension()
         {
-            GarrevexMessage resp = Request(7424);
+            GarrevexMessage resp = Request(Links.LINK_MULTICOM5INFO_BASE);
             if (resp != null)
             {
                 // The first data byte is cast straight to the enum, with no range check.
@@ -233,7 +233,7 @@ namespace LansaVex.Devices
         /// <param name="input"></param>
         public string GetInputStatus(enmInput input)
         {
-            GarrevexMessage msg = Request(7426);
+            GarrevexMessage msg = Request(Links.LINK_MULTICOM5INFO_IO);
             if (msg != null)
             {
                 // The bit index within its byte is the enum value modulo 16.
@@ -273,7 +273,7 @@ namespace LansaVex.Devices
         /// <param name="output"></param>
         public string GetOutputStatus(enmOutput output)
         {
-            GarrevexMessage msg = Request(7426);
+            GarrevexMessage msg = Request(Links.LINK_MULTICOM5INFO_IO);
             if (msg != null)
             {
                 int bit = ((int)output) % 16;
@@ -309,7 +309,7 @@ namespace LansaVex.Devices
         /// </summary>
         public bool UnlockWithHash()
         {
-            GarrevexMessage msg = Request(4122);
+            GarrevexMessage msg = Request(Links.LINK_MULTICOM5CFG_UNLOCK_WITHOUT_HASH);
             if (msg != null && msg.Data[0] == 1)
             {
                 return false;
@@ -347,7 +347,7 @@ namespace LansaVex.Devices
         /// <returns></returns>
         public string GetIntercomStatus()
         {
-            GarrevexMessage resp = Request(7427);
+            GarrevexMessage resp = Request(Links.LINK_MULTICOM5INFO_PHONE);
             if (resp != null)
             {
                 // Link 7427 carries three states: byte 0 is the phone line, byte 1 the operator
@@ -388,7 +388,7 @@ namespace LansaVex.Devices
         /// <returns></returns>
         public string GetOperatorStatus()
         {
-            GarrevexMessage resp = Request(7427);
+            GarrevexMessage resp = Request(Links.LINK_MULTICOM5INFO_PHONE);
             if (resp != null)
             {
                 return ToString((enmOperatorState)resp.Data[1]);
@@ -423,7 +423,7 @@ namespace LansaVex.Devices
         /// <returns></returns>
         public string GetPhoneLineStatus()
         {
-            GarrevexMessage resp = Request(7427);
+            GarrevexMessage resp = Request(Links.LINK_MULTICOM5INFO_PHONE);
             if (resp != null)
             {
                 return ToString((enmPhoneLineStatus)resp.Data[0]);
