@@ -122,13 +122,13 @@ namespace LansaVex.Devices {
 		[XmlIgnore]
 		public enmUnlockStatus UnlockStatus { get { return unlockStatus; } set { unlockStatus = value; } }
 		[XmlIgnore]
-		public int LinkUnlockStatus { get { return 15408; } }
+		public int LinkUnlockStatus { get { return (int)Links.LINK_MULTICOMCONTROLACT_GETUNLOCKSTATUS; } }
 		[XmlIgnore]
-		public int LinkUnlockNormal { get { return 15409; } }
+		public int LinkUnlockNormal { get { return (int)Links.LINK_MULTICOMCONTROLACT_UNLOCK; } }
 		[XmlIgnore]
-		public int LinkUnlockLong { get { return 15410; } }
+		public int LinkUnlockLong { get { return (int)Links.LINK_MULTICOMCONTROLACT_UNLOCKLONGSTART; } }
 		[XmlIgnore]
-		public int LinkUnlockStop { get { return 15411; } }
+		public int LinkUnlockStop { get { return (int)Links.LINK_MULTICOMCONTROLACT_UNLOCKLONGSTOP; } }
 
 		public bool SaveMastercode { get; set; } = false;
 		/// <summary>
