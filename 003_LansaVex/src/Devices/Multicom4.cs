@@ -349,53 +349,53 @@ namespace LansaVex.Devices {
 						// handler. When Options is set, Value indexes it directly, so a first byte
 						// past the option count throws.
 						if (m.Data.Length >= 1) {
-							ControlData cdd = new ControlData(m.Data);
-							cdd.Options = GetOptions((short)Links.LINK_MULTICOMCONTROLCFG_EXTIOFUNCTION);
-							cdd.Value = m.Data[0];
-							cdd.RawValue = m.Data;
+							ControlData controlData = new ControlData(m.Data);
+							controlData.Options = GetOptions((short)Links.LINK_MULTICOMCONTROLCFG_EXTIOFUNCTION);
+							controlData.Value = m.Data[0];
+							controlData.RawValue = m.Data;
 
-							if (cdd.Options != null) {
-								cdd.StringValue = cdd.Options[cdd.Value];
+							if (controlData.Options != null) {
+								controlData.StringValue = controlData.Options[controlData.Value];
 								// A raw value of 0 is shown with the text of option 1, while Value
 								// stays 0.
-								if (cdd.Value == 0) {
-									cdd.StringValue = cdd.Options[1];
+								if (controlData.Value == 0) {
+									controlData.StringValue = controlData.Options[1];
 								}
 							}
-							return cdd;
+							return controlData;
 						}
 						break;
 
 					case (int)Links.LINK_MULTICOMCONTROLCFG_EXTIOFUNCTION:
 						if (m.Data.Length >= 1) {
-							ControlData cdd = new ControlData(m.Data);
-							cdd.Options = GetOptions(m.Link);
-							cdd.Value = m.Data[0];
-							cdd.RawValue = m.Data;
+							ControlData controlData = new ControlData(m.Data);
+							controlData.Options = GetOptions(m.Link);
+							controlData.Value = m.Data[0];
+							controlData.RawValue = m.Data;
 							byte v = m.Data[0];
 							// Maps the device byte to an option index: 0→0, 1→1, 21→2, 22→3, 50→4.
 							// Any other byte keeps its raw value as index, so e.g. 7 would look up
 							// Options[7].
 							switch (v) {
 								case 0:
-									cdd.Value = 0;
+									controlData.Value = 0;
 									break;
 								case 1:
-									cdd.Value = 1;
+									controlData.Value = 1;
 									break;
 								case 21:
-									cdd.Value = 2;
+									controlData.Value = 2;
 									break;
 								case 22:
-									cdd.Value = 3;
+									controlData.Value = 3;
 									break;
 								case 50:
-									cdd.Value = 4;
+									controlData.Value = 4;
 									break;
 							}
 
-							cdd.StringValue = cdd.Options[cdd.Value];
-							return cdd;
+							controlData.StringValue = controlData.Options[controlData.Value];
+							return controlData;
 						}
 						break;
 					case (int)Links.LINK_MULTICOMCONTROLRAM_KEYLOCKCODELENGTH:
