@@ -260,7 +260,7 @@ namespace LansaVex.Devices
         {
             switch (logMessage.Link)
             {
-                case 15427: // logGet
+                case (int)Links.LINK_MULTICOMCONTROLACT_GETLOG: // logGet
                     {
                         if (logCollectState == enmLogCollectState.READ)
                         {
@@ -335,7 +335,7 @@ namespace LansaVex.Devices
                     }
                     break;
 
-                case 15428: // logRemove
+                case (int)Links.LINK_MULTICOMCONTROLACT_DELLOG: // logRemove
                     {
                         if(logCollectState == enmLogCollectState.REMOVE)
                         {
