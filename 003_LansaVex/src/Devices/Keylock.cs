@@ -454,7 +454,7 @@ namespace LansaVex.Devices
 
                 switch (msg.Link)
                 {
-                    case 6145:
+                    case (int)Links.LINK_KEYLOCKCONTROLRAM_CODELENGTHISSIX:
                         if (msg.Data.Length >= 1)
                         {
                             if (SoftwareVersion < new SoftwareVersion(3, 1, 'd'))
@@ -483,7 +483,7 @@ namespace LansaVex.Devices
                             }
                         }
                         break;
-                    case 11438:
+                    case (int)Links.LINK_KEYLOCKCONTROLACT_MESSAGEERROR:
                         byte type = msg.Data[2];
                         break;
                     default:
