@@ -593,7 +593,7 @@ namespace LansaVex.Devices
         /// </summary>
         public override BelriNia.Data.ControlData ProcessMessages(List<GarrevexMessage> messages, bool unit)
         {
-            if (messages[0].Link == 0x3C50)
+            if (messages[0].Link == (int)Scankey3.Links.LINK_SCANKEY3ACT_GETLASTLOG___00)
             {
                 ControlData cd = base.ProcessMessages(messages, unit);
                 LogMessage lm = LogMessage.CreateLogMessage(messages);
