@@ -27,7 +27,7 @@ namespace SolroBex.HourRegistration.Forms
         private DateTime stopDate;
         private List<MaskedTextBox> alreadySelected = new List<MaskedTextBox>();
         private List<GarrevexDevice> allDevices;
-        private IContainer components = (IContainer)null;
+        private IContainer components = null;
         private GroupBox grpPeriod;
         private Button btnCancel;
         private Label txtEmployee;
@@ -118,7 +118,7 @@ namespace SolroBex.HourRegistration.Forms
 
         protected override void OnLoad(EventArgs e)
         {
-            Interpreter.TranslateSubControls((Form)this, (Control)this);
+            Interpreter.TranslateSubControls(this, this);
             base.OnLoad(e);
             // Unhooked while the DataSource is bound, so the binding's own selection change cannot
             // overwrite the chosen employee with the first list item.
@@ -128,11 +128,11 @@ namespace SolroBex.HourRegistration.Forms
             if (this.employee == null && this.employees.Count > 0)
                 this.employee = this.employees[0];
             this.employees.Sort(new Comparison<Employee>(Employee.SortByNumberAndName));
-            this.cmbEmployees.DataSource = (object)this.employees;
+            this.cmbEmployees.DataSource = this.employees;
             this.cmbEmployees.DisplayMember = "NumberName";
             if (this.employee != null)
             {
-                this.cmbEmployees.SelectedItem = (object)this.employee;
+                this.cmbEmployees.SelectedItem = this.employee;
                 if (this.employeeSet)
                     this.cmbEmployees.Enabled = false;
             }
@@ -151,9 +151,9 @@ namespace SolroBex.HourRegistration.Forms
         private string getCommentary()
         {
             string str = "";
-            if (this.start != (Entry)null)
+            if (this.start != null)
                 str += this.start.Commentary;
-            if (this.stop != (Entry)null)
+            if (this.stop != null)
             {
                 if (str != "")
                     str += Environment.NewLine;
@@ -165,12 +165,12 @@ namespace SolroBex.HourRegistration.Forms
         private void refresh()
         {
             this.txtBoxCommentary.Text = this.getCommentary();
-            if (this.start != (Entry)null)
+            if (this.start != null)
             {
                 this.mskStartTime.Text = this.start.Occurred.ToString("HH:mm");
                 this.dtStart.Value = this.start.Occurred.Date;
             }
-            else if (this.stop != (Entry)null)
+            else if (this.stop != null)
             {
                 this.dtStart.Value = this.stop.Occurred.Date;
                 this.mskStartTime.Text = "";
@@ -180,7 +180,7 @@ namespace SolroBex.HourRegistration.Forms
                 this.dtStart.Value = this.startDate.Date;
                 this.mskStartTime.Text = "";
             }
-            if (this.stop != (Entry)null)
+            if (this.stop != null)
             {
                 this.mskStopTime.Text = this.stop.Occurred.ToString("HH:mm");
                 this.dtStop.Value = this.stop.Occurred.Date;
@@ -189,7 +189,7 @@ namespace SolroBex.HourRegistration.Forms
             {
                 // With only a start, the stop picker takes the start's date, so a stop time typed
                 // alone lands on the same day.
-                if (this.start != (Entry)null)
+                if (this.start != null)
                     this.dtStop.Value = this.start.Occurred.Date;
                 else
                 {
@@ -199,8 +199,8 @@ namespace SolroBex.HourRegistration.Forms
             }
             // The duration is shown only when both ends exist. With start 08:00 and stop 16:30 on
             // the same day the span is 8h30m. Stop before start gives a negative span.
-            this.errorProvider1.SetError((Control)this.lblDuration, "");
-            if (this.start == (Entry)null || this.stop == (Entry)null)
+            this.errorProvider1.SetError(this.lblDuration, "");
+            if (this.start == null || this.stop == null)
                 return;
             TimeSpan timeSpan = this.stop.Occurred - this.start.Occurred;
             bool flag = true;
@@ -209,7 +209,7 @@ namespace SolroBex.HourRegistration.Forms
             if (!SolroBexSettings.CurrentSettings.HourRegistrationSettings.Use24HourWork && this.start.Occurred.Date != this.stop.Occurred.Date)
             {
                 flag = false;
-                this.errorProvider1.SetError((Control)this.lblDuration, Interpreter.GetTranslation("txtEntriesNotOnTheSameDate"));
+                this.errorProvider1.SetError(this.lblDuration, Interpreter.GetTranslation("txtEntriesNotOnTheSameDate"));
             }
             if (flag)
                 this.lblDuration.Text = HourRegistrationManager.ConvertTimeSpanToString(timeSpan, SolroBexSettings.CurrentSettings.HourRegistrationSettings.ShowTimesIn);
@@ -220,16 +220,16 @@ namespace SolroBex.HourRegistration.Forms
         private void setStart()
         {
             if (this.setErrors)
-                this.errorProvider1.SetError((Control)this.mskStartTime, "");
+                this.errorProvider1.SetError(this.mskStartTime, "");
             try
             {
                 // An empty 00:00 mask yields only the literal colon, so a cleared box removes the
                 // start entry.
                 if (this.mskStartTime.Text.Trim() == ":")
                 {
-                    if (this.start == (Entry)null)
+                    if (this.start == null)
                         return;
-                    this.start = (Entry)null;
+                    this.start = null;
                     this.startChanged = true;
                 }
                 else
@@ -245,14 +245,14 @@ namespace SolroBex.HourRegistration.Forms
                     // out-of-range time leaves start unchanged, and the refresh below puts the
                     // last accepted time back in the box while the error stays.
                     if (num1 > 23)
-                        this.errorProvider1.SetError((Control)this.mskStartTime, Interpreter.GetTranslation("txtNotAValidTime"));
+                        this.errorProvider1.SetError(this.mskStartTime, Interpreter.GetTranslation("txtNotAValidTime"));
                     if (num2 > 59)
-                        this.errorProvider1.SetError((Control)this.mskStartTime, Interpreter.GetTranslation("txtNotAValidTime"));
+                        this.errorProvider1.SetError(this.mskStartTime, Interpreter.GetTranslation("txtNotAValidTime"));
                     if (num1 < 24 && num2 < 60)
                     {
                         DateTime date = this.dtStart.Value.Date;
                         DateTime dateTime = date.Add(new TimeSpan(num1, num2, 0));
-                        if (this.start == (Entry)null)
+                        if (this.start == null)
                         {
                             // Key and group are copied from the employee only when the entry is
                             // created. A later change of employee updates only UserName.
@@ -278,21 +278,21 @@ namespace SolroBex.HourRegistration.Forms
             {
                 if (!this.setErrors)
                     return;
-                this.errorProvider1.SetError((Control)this.mskStartTime, Interpreter.GetTranslation("txtErrorInTime"));
+                this.errorProvider1.SetError(this.mskStartTime, Interpreter.GetTranslation("txtErrorInTime"));
             }
         }
 
         private void setStop()
         {
             if (this.setErrors)
-                this.errorProvider1.SetError((Control)this.mskStopTime, "");
+                this.errorProvider1.SetError(this.mskStopTime, "");
             try
             {
                 if (this.mskStopTime.Text.Trim() == ":")
                 {
-                    if (this.stop == (Entry)null)
+                    if (this.stop == null)
                         return;
-                    this.stop = (Entry)null;
+                    this.stop = null;
                     this.stopChanged = true;
                 }
                 else
@@ -303,14 +303,14 @@ namespace SolroBex.HourRegistration.Forms
                     int num1 = int.Parse(strArray[0]);
                     int num2 = int.Parse(strArray[1]);
                     if (num1 > 23)
-                        this.errorProvider1.SetError((Control)this.mskStopTime, Interpreter.GetTranslation("txtNotAValidTime"));
+                        this.errorProvider1.SetError(this.mskStopTime, Interpreter.GetTranslation("txtNotAValidTime"));
                     if (num2 > 59)
-                        this.errorProvider1.SetError((Control)this.mskStopTime, Interpreter.GetTranslation("txtNotAValidTime"));
+                        this.errorProvider1.SetError(this.mskStopTime, Interpreter.GetTranslation("txtNotAValidTime"));
                     if (num1 < 24 && num2 < 60)
                     {
                         DateTime date = this.dtStop.Value.Date;
                         DateTime dateTime = date.Add(new TimeSpan(num1, num2, 0));
-                        if (this.stop == (Entry)null)
+                        if (this.stop == null)
                         {
                             this.stop = new Entry();
                             this.stop.Created = DateTime.Now;
@@ -334,7 +334,7 @@ namespace SolroBex.HourRegistration.Forms
             {
                 if (!this.setErrors)
                     return;
-                this.errorProvider1.SetError((Control)this.mskStopTime, Interpreter.GetTranslation("txtErrorInTime"));
+                this.errorProvider1.SetError(this.mskStopTime, Interpreter.GetTranslation("txtErrorInTime"));
             }
         }
 
@@ -373,26 +373,26 @@ namespace SolroBex.HourRegistration.Forms
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            string error1 = this.errorProvider1.GetError((Control)this.mskStartTime);
-            string error2 = this.errorProvider1.GetError((Control)this.mskStopTime);
-            string error3 = this.errorProvider1.GetError((Control)this.lblDuration);
+            string error1 = this.errorProvider1.GetError(this.mskStartTime);
+            string error2 = this.errorProvider1.GetError(this.mskStopTime);
+            string error3 = this.errorProvider1.GetError(this.lblDuration);
             this.getCommentary();
             // The comparison is untrimmed, so a whitespace-only edit still counts as a change. The
             // text is saved trimmed to start, clearing the stop commentary, or to stop when there
             // is no start.
             if (this.txtBoxCommentary.Text != this.getCommentary())
             {
-                if (this.start != (Entry)null)
+                if (this.start != null)
                 {
                     this.start.Commentary = this.txtBoxCommentary.Text.Trim();
                     this.startChanged = true;
-                    if (this.stop != (Entry)null && !string.IsNullOrEmpty(this.stop.Commentary))
+                    if (this.stop != null && !string.IsNullOrEmpty(this.stop.Commentary))
                     {
                         this.stop.Commentary = "";
                         this.stopChanged = true;
                     }
                 }
-                else if (this.stop != (Entry)null)
+                else if (this.stop != null)
                 {
                     this.stop.Commentary = this.txtBoxCommentary.Text.Trim();
                     this.stopChanged = true;
@@ -412,11 +412,11 @@ namespace SolroBex.HourRegistration.Forms
             Entry start = this.start;
             this.start = this.stop;
             this.stop = start;
-            if (this.start != (Entry)null)
+            if (this.start != null)
             {
                 this.start.Type = Entry.enmEntryType.CHECK_IN;
             }
-            if (this.stop != (Entry)null)
+            if (this.stop != null)
             {
                 this.stop.Type = Entry.enmEntryType.CHECK_OUT;
             }
@@ -492,7 +492,7 @@ namespace SolroBex.HourRegistration.Forms
 
         private void InitializeComponent()
         {
-            this.components = (IContainer)new Container();
+            this.components = new Container();
             ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(frmPeriod));
             this.grpPeriod = new GroupBox();
             this.btnSwap = new Button();
@@ -515,19 +515,19 @@ namespace SolroBex.HourRegistration.Forms
             ((ISupportInitialize)this.errorProvider1).BeginInit();
             this.SuspendLayout();
             this.grpPeriod.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.grpPeriod.Controls.Add((Control)this.btnSwap);
-            this.grpPeriod.Controls.Add((Control)this.cmbEmployees);
-            this.grpPeriod.Controls.Add((Control)this.txtBoxCommentary);
-            this.grpPeriod.Controls.Add((Control)this.txtCommentary);
-            this.grpPeriod.Controls.Add((Control)this.lblDuration);
-            this.grpPeriod.Controls.Add((Control)this.txtDuration);
-            this.grpPeriod.Controls.Add((Control)this.mskStopTime);
-            this.grpPeriod.Controls.Add((Control)this.txtStopWork);
-            this.grpPeriod.Controls.Add((Control)this.mskStartTime);
-            this.grpPeriod.Controls.Add((Control)this.txtStartWork);
-            this.grpPeriod.Controls.Add((Control)this.dtStop);
-            this.grpPeriod.Controls.Add((Control)this.dtStart);
-            this.grpPeriod.Controls.Add((Control)this.txtEmployee);
+            this.grpPeriod.Controls.Add(this.btnSwap);
+            this.grpPeriod.Controls.Add(this.cmbEmployees);
+            this.grpPeriod.Controls.Add(this.txtBoxCommentary);
+            this.grpPeriod.Controls.Add(this.txtCommentary);
+            this.grpPeriod.Controls.Add(this.lblDuration);
+            this.grpPeriod.Controls.Add(this.txtDuration);
+            this.grpPeriod.Controls.Add(this.mskStopTime);
+            this.grpPeriod.Controls.Add(this.txtStopWork);
+            this.grpPeriod.Controls.Add(this.mskStartTime);
+            this.grpPeriod.Controls.Add(this.txtStartWork);
+            this.grpPeriod.Controls.Add(this.dtStop);
+            this.grpPeriod.Controls.Add(this.dtStart);
+            this.grpPeriod.Controls.Add(this.txtEmployee);
             this.grpPeriod.Location = new Point(12, 12);
             this.grpPeriod.Name = "grpPeriod";
             this.grpPeriod.Size = new Size(492, 269);
@@ -539,7 +539,7 @@ namespace SolroBex.HourRegistration.Forms
             this.btnSwap.Name = "btnSwap";
             this.btnSwap.Size = new Size(26, 42);
             this.btnSwap.TabIndex = 5;
-            this.btnSwap.Tag = (object)"STATIC";
+            this.btnSwap.Tag = "STATIC";
             this.btnSwap.UseVisualStyleBackColor = true;
             this.btnSwap.Click += new EventHandler(this.btnSwap_Click);
             this.cmbEmployees.FormattingEnabled = true;
@@ -565,7 +565,7 @@ namespace SolroBex.HourRegistration.Forms
             this.lblDuration.Name = "lblDuration";
             this.lblDuration.Size = new Size(10, 13);
             this.lblDuration.TabIndex = 6;
-            this.lblDuration.Tag = (object)"STATUS";
+            this.lblDuration.Tag = "STATUS";
             this.lblDuration.Text = "-";
             this.txtDuration.AutoSize = true;
             this.txtDuration.Location = new Point(20, 100);
@@ -638,13 +638,13 @@ namespace SolroBex.HourRegistration.Forms
             this.btnOK.UseVisualStyleBackColor = true;
             this.btnOK.Click += new EventHandler(this.btnOK_Click);
             this.errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink;
-            this.errorProvider1.ContainerControl = (ContainerControl)this;
+            this.errorProvider1.ContainerControl = this;
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(516, 322);
-            this.Controls.Add((Control)this.btnOK);
-            this.Controls.Add((Control)this.btnCancel);
-            this.Controls.Add((Control)this.grpPeriod);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.grpPeriod);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
