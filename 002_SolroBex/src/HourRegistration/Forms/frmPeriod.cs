@@ -250,8 +250,7 @@ namespace SolroBex.HourRegistration.Forms
                         this.errorProvider1.SetError(this.mskStartTime, Interpreter.GetTranslation("txtNotAValidTime"));
                     if (num1 < 24 && num2 < 60)
                     {
-                        DateTime date = this.dtStart.Value.Date;
-                        DateTime dateTime = date.Add(new TimeSpan(num1, num2, 0));
+                        DateTime dateTime = this.dtStart.Value.Date.Add(new TimeSpan(num1, num2, 0));
                         if (this.start == null)
                         {
                             // Key and group are copied from the employee only when the entry is
@@ -308,8 +307,7 @@ namespace SolroBex.HourRegistration.Forms
                         this.errorProvider1.SetError(this.mskStopTime, Interpreter.GetTranslation("txtNotAValidTime"));
                     if (num1 < 24 && num2 < 60)
                     {
-                        DateTime date = this.dtStop.Value.Date;
-                        DateTime dateTime = date.Add(new TimeSpan(num1, num2, 0));
+                        DateTime dateTime = this.dtStop.Value.Date.Add(new TimeSpan(num1, num2, 0));
                         if (this.stop == null)
                         {
                             this.stop = new Entry();
