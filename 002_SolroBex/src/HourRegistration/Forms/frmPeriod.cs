@@ -203,15 +203,15 @@ namespace SolroBex.HourRegistration.Forms
             if (this.start == null || this.stop == null)
                 return;
             TimeSpan timeSpan = this.stop.Occurred - this.start.Occurred;
-            bool flag = true;
+            bool durationValid = true;
             // Unless 24-hour work is on, entries on different dates set an error on the duration
             // label, and that error blocks OK.
             if (!SolroBexSettings.CurrentSettings.HourRegistrationSettings.Use24HourWork && this.start.Occurred.Date != this.stop.Occurred.Date)
             {
-                flag = false;
+                durationValid = false;
                 this.errorProvider1.SetError(this.lblDuration, Interpreter.GetTranslation("txtEntriesNotOnTheSameDate"));
             }
-            if (flag)
+            if (durationValid)
                 this.lblDuration.Text = HourRegistrationManager.ConvertTimeSpanToString(timeSpan, SolroBexSettings.CurrentSettings.HourRegistrationSettings.ShowTimesIn);
             else
                 this.lblDuration.Text = "-";
@@ -234,23 +234,23 @@ namespace SolroBex.HourRegistration.Forms
                 }
                 else
                 {
-                    string[] strArray = this.mskStartTime.Text.Split(':');
-                    if (strArray.Length != 2)
+                    string[] timeParts = this.mskStartTime.Text.Split(':');
+                    if (timeParts.Length != 2)
                         return;
                     // A partly typed time such as "1 :" leaves an empty or blank part. int.Parse
                     // then throws, and the catch shows txtErrorInTime.
-                    int num1 = int.Parse(strArray[0]);
-                    int num2 = int.Parse(strArray[1]);
+                    int hours = int.Parse(timeParts[0]);
+                    int minutes = int.Parse(timeParts[1]);
                     // The mask allows 00 to 99 in both parts, so the range is checked here. An
                     // out-of-range time leaves start unchanged, and the refresh below puts the
                     // last accepted time back in the box while the error stays.
-                    if (num1 > 23)
+                    if (hours > 23)
                         this.errorProvider1.SetError(this.mskStartTime, Interpreter.GetTranslation("txtNotAValidTime"));
-                    if (num2 > 59)
+                    if (minutes > 59)
                         this.errorProvider1.SetError(this.mskStartTime, Interpreter.GetTranslation("txtNotAValidTime"));
-                    if (num1 < 24 && num2 < 60)
+                    if (hours < 24 && minutes < 60)
                     {
-                        DateTime dateTime = this.dtStart.Value.Date.Add(new TimeSpan(num1, num2, 0));
+                        DateTime dateTime = this.dtStart.Value.Date.Add(new TimeSpan(hours, minutes, 0));
                         if (this.start == null)
                         {
                             // Key and group are copied from the employee only when the entry is
@@ -296,18 +296,18 @@ namespace SolroBex.HourRegistration.Forms
                 }
                 else
                 {
-                    string[] strArray = this.mskStopTime.Text.Split(':');
-                    if (strArray.Length != 2)
+                    string[] timeParts = this.mskStopTime.Text.Split(':');
+                    if (timeParts.Length != 2)
                         return;
-                    int num1 = int.Parse(strArray[0]);
-                    int num2 = int.Parse(strArray[1]);
-                    if (num1 > 23)
+                    int hours = int.Parse(timeParts[0]);
+                    int minutes = int.Parse(timeParts[1]);
+                    if (hours > 23)
                         this.errorProvider1.SetError(this.mskStopTime, Interpreter.GetTranslation("txtNotAValidTime"));
-                    if (num2 > 59)
+                    if (minutes > 59)
                         this.errorProvider1.SetError(this.mskStopTime, Interpreter.GetTranslation("txtNotAValidTime"));
-                    if (num1 < 24 && num2 < 60)
+                    if (hours < 24 && minutes < 60)
                     {
-                        DateTime dateTime = this.dtStop.Value.Date.Add(new TimeSpan(num1, num2, 0));
+                        DateTime dateTime = this.dtStop.Value.Date.Add(new TimeSpan(hours, minutes, 0));
                         if (this.stop == null)
                         {
                             this.stop = new Entry();
