@@ -1207,8 +1207,8 @@ namespace BelriNia.Forms {
                 var row = dgvDevices.SelectedRows[0];
                 var device = row.Tag as GarrevexDevice;
                 // Duplicates for the new number are judged against the devices found on the bus.
-                frmChangeDeviceNr ddd = new frmChangeDeviceNr() { SelectedDevice = device, Icon = this.Icon, StartPosition = FormStartPosition.CenterParent, ExistingDevices = foundDevices };
-                if (ddd.ShowDialog() == DialogResult.OK) {
+                frmChangeDeviceNr changeDeviceNrForm = new frmChangeDeviceNr() { SelectedDevice = device, Icon = this.Icon, StartPosition = FormStartPosition.CenterParent, ExistingDevices = foundDevices };
+                if (changeDeviceNrForm.ShowDialog() == DialogResult.OK) {
                     // Six values are passed, so the Exists column keeps its text.
                     ControlFunctions.ChangeRow(row, new object[] { device.Image, device.DisplayName, device.Name, device.SerialNr, device.DeviceNr, device.SoftwareVersion.ToString() });
                     checkRows();
