@@ -78,7 +78,7 @@ namespace SolroBex
                                 // skipped rather than filled.
                                 if (destination.GetType() == typeof(SolroBexSettings))
                                 {
-                                    SolroBexSettings lSBTS3 = (SolroBexSettings)destination;
+                                    SolroBexSettings settings = (SolroBexSettings)destination;
 
                                     // The whole element, tag included, is handed to XmlSerializer,
                                     // so the element name must match the root name the serializer
@@ -93,7 +93,7 @@ namespace SolroBex
                                             {
 
                                                 Lightswitch2Settings r = robj as Lightswitch2Settings;
-                                                lSBTS3.LightSwitchSettings = r;
+                                                settings.LightSwitchSettings = r;
                                             }
                                         }
                                     }
@@ -106,7 +106,7 @@ namespace SolroBex
                             {
                                 if (destination.GetType() == typeof(SolroBexSettings))
                                 {
-                                    SolroBexSettings lSBTS3 = (SolroBexSettings)destination;
+                                    SolroBexSettings settings = (SolroBexSettings)destination;
 
                                     using (StringReader reader = new StringReader(iNode.OuterXml))
                                     {
@@ -118,7 +118,7 @@ namespace SolroBex
                                             {
 
                                                 Scankey2Settings r = robj as Scankey2Settings;
-                                                lSBTS3.ScankeySettings= r;
+                                                settings.ScankeySettings= r;
                                             }
                                         }
                                     }
@@ -129,12 +129,12 @@ namespace SolroBex
                             {
                                 if (destination.GetType() == typeof(SolroBexSettings))
                                 {
-                                    SolroBexSettings lSBTS3 = (SolroBexSettings)destination;
+                                    SolroBexSettings settings = (SolroBexSettings)destination;
                                     // Recurses with the existing HourRegistrationSettings object
                                     // as the target, so its child elements go through the
                                     // reflection branch below; if that property is null, GetType
                                     // in the nested call throws.
-                                    importNode(iNode, lSBTS3.HourRegistrationSettings);
+                                    importNode(iNode, settings.HourRegistrationSettings);
 
 
                                 }
@@ -144,8 +144,8 @@ namespace SolroBex
                             {
                                 if (destination.GetType() == typeof(SolroBexSettings))
                                 {
-                                    SolroBexSettings lSBTS3 = (SolroBexSettings)destination;
-                                    lSBTS3.DatabaseSettings.Server = iNode.InnerText;
+                                    SolroBexSettings settings = (SolroBexSettings)destination;
+                                    settings.DatabaseSettings.Server = iNode.InnerText;
                                 }
                             }
                             break;
@@ -153,8 +153,8 @@ namespace SolroBex
                             {
                                 if (destination.GetType() == typeof(SolroBexSettings))
                                 {
-                                    SolroBexSettings lSBTS3 = (SolroBexSettings)destination;
-                                    lSBTS3.DatabaseSettings.DatabaseServerInstance = iNode.InnerText;
+                                    SolroBexSettings settings = (SolroBexSettings)destination;
+                                    settings.DatabaseSettings.DatabaseServerInstance = iNode.InnerText;
                                 }
                             }
                             break;
@@ -163,8 +163,8 @@ namespace SolroBex
                             {
                                 if (destination.GetType() == typeof(SolroBexSettings))
                                 {
-                                    SolroBexSettings lSBTS3 = (SolroBexSettings)destination;
-                                    lSBTS3.DatabaseSettings.Username = iNode.InnerText;
+                                    SolroBexSettings settings = (SolroBexSettings)destination;
+                                    settings.DatabaseSettings.Username = iNode.InnerText;
                                 }
                             }
                             break;
@@ -172,8 +172,8 @@ namespace SolroBex
                             {
                                 if (destination.GetType() == typeof(SolroBexSettings))
                                 {
-                                    SolroBexSettings lSBTS3 = (SolroBexSettings)destination;
-                                    lSBTS3.DatabaseSettings.Password = iNode.InnerText;
+                                    SolroBexSettings settings = (SolroBexSettings)destination;
+                                    settings.DatabaseSettings.Password = iNode.InnerText;
                                 }
                             }
                             break;
@@ -181,8 +181,8 @@ namespace SolroBex
                             {
                                 if (destination.GetType() == typeof(SolroBexSettings))
                                 {
-                                    SolroBexSettings lSBTS3 = (SolroBexSettings)destination;
-                                    lSBTS3.DatabaseSettings.DatabaseName = iNode.InnerText;
+                                    SolroBexSettings settings = (SolroBexSettings)destination;
+                                    settings.DatabaseSettings.DatabaseName = iNode.InnerText;
                                 }
                             }
                             break;
@@ -191,11 +191,11 @@ namespace SolroBex
                             {
                                 if (destination.GetType() == typeof(SolroBexSettings))
                                 {
-                                    SolroBexSettings lSBTS3 = (SolroBexSettings)destination;
+                                    SolroBexSettings settings = (SolroBexSettings)destination;
                                     // bool.Parse accepts only "True" or "False" (any case,
                                     // surrounding whitespace allowed); a value such as "1" throws,
                                     // and nothing in this method catches it.
-                                    lSBTS3.DatabaseSettings.UserAuthentication = bool.Parse(iNode.InnerText);
+                                    settings.DatabaseSettings.UserAuthentication = bool.Parse(iNode.InnerText);
                                 }
                             }
                             break;
@@ -203,8 +203,8 @@ namespace SolroBex
                             {
                                 if (destination.GetType() == typeof(SolroBexSettings))
                                 {
-                                    SolroBexSettings lSBTS3 = (SolroBexSettings)destination;
-                                    lSBTS3.DatabaseSettings.DefaultServer = bool.Parse(iNode.InnerText);
+                                    SolroBexSettings settings = (SolroBexSettings)destination;
+                                    settings.DatabaseSettings.DefaultServer = bool.Parse(iNode.InnerText);
                                 }
                             }
                             break;
@@ -221,11 +221,11 @@ namespace SolroBex
                                 }
                                 if (destination.GetType() == typeof(SolroBexSettings))
                                 {
-                                    SolroBexSettings lSBTS3 = (SolroBexSettings)destination;
+                                    SolroBexSettings settings = (SolroBexSettings)destination;
 
-                                    string[] recent = new string[lSBTS3.RecentProjects.Length];
+                                    string[] recent = new string[settings.RecentProjects.Length];
                                     projects.CopyTo(0, recent, 0, Math.Min(projects.Count, recent.Length));
-                                    lSBTS3.RecentProjects = recent;
+                                    settings.RecentProjects = recent;
                                 }
                             }
                             break;
