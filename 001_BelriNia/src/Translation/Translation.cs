@@ -188,21 +188,21 @@ namespace BelriNia.Translation
             // "Foo.Bar.Properties.Resources". Assemblies whose resources sit under another root
             // namespace fail the probe and are left out.
             resourceManagers = new List<ResourceManager>();
-            foreach(var assembl in AppDomain.CurrentDomain.GetAssemblies())
+            foreach(var assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
                 try
                 {
-                    var names = assembl.GetManifestResourceNames();
+                    var names = assembly.GetManifestResourceNames();
                     foreach (string name in names)
                     {
                         if (name.ToLower().Contains("properties.resources"))
                         {
-                            string an = assembl.FullName;
+                            string an = assembly.FullName;
                             an = an.Substring(0, an.IndexOf(','));
                             an += ".Properties.Resources";
                             try
                             {
-                                ResourceManager mngr = new ResourceManager(an, assembl);
+                                ResourceManager mngr = new ResourceManager(an, assembly);
                                 mngr.IgnoreCase = true;
                                 // Probe read: ResourceManager throws
                                 // MissingManifestResourceException when the base name does not
