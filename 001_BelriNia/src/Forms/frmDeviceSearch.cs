@@ -716,16 +716,16 @@ namespace BelriNia.Forms {
                                                             // give 0x003039 = 12345. Replies shorter than 5
                                                             // bytes are skipped without notice.
                                                             int serialNr = 0;
-                                                            serialNr += (int)(m.Data[0]);
-                                                            serialNr += (int)(m.Data[1] << 8);
-                                                            serialNr += (int)(m.Data[2] << 16);
+                                                            serialNr += m.Data[0];
+                                                            serialNr += m.Data[1] << 8;
+                                                            serialNr += m.Data[2] << 16;
                                                             // Data[3..4] hold the device type id as a 16-bit
                                                             // little-endian value, e.g. 0x05, 0x01 give 0x0105 =
                                                             // 261. CreateDevice turns it into a device object,
                                                             // and a null result drops the reply.
                                                             int id = 0;
-                                                            id += (int)(m.Data[3]);
-                                                            id += (int)(m.Data[4] << 8);
+                                                            id += m.Data[3];
+                                                            id += m.Data[4] << 8;
                                                             // The device number comes from the sender of the
                                                             // reply, not from its payload.
                                                             int deviceNr = m.SourceNr;
