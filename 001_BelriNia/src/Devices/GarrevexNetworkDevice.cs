@@ -118,7 +118,7 @@ namespace BelriNia.Devices
         private string read(ushort link)
         {
             if (link == 0) return null;
-            GarrevexMessage m = Request((int)link);
+            GarrevexMessage m = Request(link);
             return m == null ? null : ip(m.Data)?.ToString();
         }
 
