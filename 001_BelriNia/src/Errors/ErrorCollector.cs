@@ -376,7 +376,7 @@ namespace BelriNia.Errors
         {
             if (obj != null)
             {
-                IGarrevexErrorProvider obj2 = (IGarrevexErrorProvider)obj;
+                IGarrevexErrorProvider obj2 = obj;
                 // A provider that is already in the list is ignored, so its handler is not
                 // subscribed twice.
                 if (!this.checkList.Contains(obj2))
