@@ -555,7 +555,7 @@ namespace BelriNia.Forms.DeviceOverview
                 case 152:
                     if (m.Data != null)
                     {
-                        uint value = (uint)0;
+                        uint value = 0;
                         #region Serial
                         // Data must hold at least five bytes. Bytes 0 to 2 form the serial number,
                         // low byte first. For example, {0x01, 0x02, 0x03} gives 0x030201 = 197121.
