@@ -49,7 +49,7 @@ namespace BelriNia.Tabpages.General
 
         private void btnReset_Click(object sender, EventArgs e)
         {
-            BelriNia.Devices.GarrevexDevice dev = (BelriNia.Devices.GarrevexDevice)SelectedDevice;
+            BelriNia.Devices.GarrevexDevice dev = SelectedDevice;
             dev.ResetErrors();
         }
 
