@@ -48,7 +48,7 @@ namespace BelriNia.Tabpages.General
                 GarrevexNetworkDevice nd = dev as GarrevexNetworkDevice;
                 if (nd != null && nd.LinkNTP != 0)
                 {
-                    GarrevexMessage m = nd.Request((int)nd.LinkNTP);
+                    GarrevexMessage m = nd.Request(nd.LinkNTP);
                     string ntp = m != null && m.Data != null && m.Data.Length >= 4 ? new System.Net.IPAddress(new byte[] { m.Data[0], m.Data[1], m.Data[2], m.Data[3] }).ToString() : "";
                     ControlFunctions.SetChecked(radioAutoNTP, ntp == "0.0.0.0");
                     ControlFunctions.SetChecked(radioManualNTP, ntp != "0.0.0.0");
