@@ -24,7 +24,7 @@ namespace BelriNia.Tools.Converters {
           if ( i % 2 == 0 )
             array[ i / 2 ] |= (byte)(b << 4);
           else
-            array[ i / 2 ] |= (byte)b;
+            array[ i / 2 ] |= b;
         }
 
         return array;
