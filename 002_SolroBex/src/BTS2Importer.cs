@@ -255,7 +255,7 @@ namespace SolroBex
                                             // Convert.ChangeType uses the current culture, so
                                             // decimal and date text is read with the current
                                             // culture's separators.
-                                            p.SetValue(destination,Convert.ChangeType((object)iNode.InnerText, p.PropertyType));
+                                            p.SetValue(destination,Convert.ChangeType(iNode.InnerText, p.PropertyType));
                                         }
                                        
                                     }
