@@ -153,7 +153,7 @@ namespace Tests
                 Find<TextBox>(uc, "tbGateway").Text = "10.0.0.1";
                 Find<TextBox>(uc, "tbDnsServer").Text = "10.0.0.2";
                 uc.Write();
-                Func<ushort, string> cfg = l => { dev.Remove(l); var m = dev.Request((int)l); return m?.Data == null ? null : string.Join(".", m.Data.Take(4)); };
+                Func<ushort, string> cfg = l => { dev.Remove(l); var m = dev.Request(l); return m?.Data == null ? null : string.Join(".", m.Data.Take(4)); };
                 Assert.True(Wait(() => cfg(dev.LinkDNS) == "10.0.0.2", 15000), "not written");
                 Assert.Equal(new[] { "10.0.0.20", "255.0.0.0", "10.0.0.1" }, new[] { dev.LinkConfigIP, dev.LinkSubnet, dev.LinkGateway }.Select(cfg));
                 uc.Close();
