@@ -15,7 +15,7 @@ using static Tests.Bus;
 
 namespace Tests
 {
-    /// <summary>Data types with and without choices (issue 26), a page whose device keeps some values itself, and labels set from the connection thread.</summary>
+    /// <summary>Data types with and without choices, a page whose device keeps some values itself, and labels set from the connection thread.</summary>
     [Collection("Devices")]
     public class DataTypeTests
     {

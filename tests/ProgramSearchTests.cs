@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Issue 5: GarrevexProgram.Search finds a ProgramReporter on loopback and reads its name.</summary>
+    /// <summary>GarrevexProgram.Search finds a ProgramReporter on loopback and reads its name.</summary>
     public class ProgramSearchTests
     {
         [Fact]
