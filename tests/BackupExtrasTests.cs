@@ -31,7 +31,7 @@ namespace Tests
             var bm = new BackupManager { Device = dev, MaxResponseTime = 1000 };
             NetworkInterface.EventMessageDelegate feed = m => bm.ProcessMessage(m);
             NetworkInterface.EventMessageReceived += feed;
-            string file = Path.Combine(Path.GetTempPath(), "t4_extras_" + dev.DeviceId + ".xml");
+            string file = Path.Combine(Path.GetTempPath(), "backup_extras_" + dev.DeviceId + ".xml");
             try
             {
                 bm.StartBackup(file);

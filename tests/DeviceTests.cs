@@ -195,7 +195,7 @@ namespace Tests
                 var bm = new BackupManager { Device = dev, MaxResponseTime = 1000 };
                 NetworkInterface.EventMessageDelegate feed = m => bm.ProcessMessage(m);
                 NetworkInterface.EventMessageReceived += feed;
-                string file = Path.Combine(Path.GetTempPath(), "htest_backup_" + s.Port + ".xml");
+                string file = Path.Combine(Path.GetTempPath(), "backup_device_" + s.Port + ".xml");
                 try
                 {
                     bm.StartBackup(file);
@@ -232,7 +232,7 @@ namespace Tests
                 NetworkInterface.EventMessageDelegate feed = m => bm.ProcessMessage(
                     bm.BackupState == BackupManager.enmBackupState.GET_COLLECT_ITEMS ? new GarrevexMessage(m.Device, m.Link) : m);
                 NetworkInterface.EventMessageReceived += feed;
-                string file = Path.Combine(Path.GetTempPath(), "htest_backup_" + s.Port + ".xml");
+                string file = Path.Combine(Path.GetTempPath(), "backup_device_" + s.Port + ".xml");
                 try
                 {
                     bm.StartBackup(file);

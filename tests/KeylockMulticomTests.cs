@@ -199,7 +199,7 @@ namespace Tests
                 var bm = new BackupManager { Device = dev, MaxResponseTime = 1000 };
                 NetworkInterface.EventMessageDelegate feedBm = m => bm.ProcessMessage(m);
                 NetworkInterface.EventMessageReceived += feedBm;
-                string file = Path.Combine(Path.GetTempPath(), "rB_keylock_" + s.Port + ".xml");
+                string file = Path.Combine(Path.GetTempPath(), "backup_keylock_" + s.Port + ".xml");
                 try
                 {
                     bm.StartBackup(file);

@@ -160,7 +160,7 @@ namespace Tests
                 var bm = new BackupManager { Device = mc5, MaxResponseTime = 1000 };
                 NetworkInterface.EventMessageDelegate feed = m => bm.ProcessMessage(m);
                 NetworkInterface.EventMessageReceived += feed;
-                string file = Path.Combine(Path.GetTempPath(), "rC_mc5_" + s.Port + ".xml");
+                string file = Path.Combine(Path.GetTempPath(), "backup_mc5_" + s.Port + ".xml");
                 try
                 {
                     bm.StartBackup(file);

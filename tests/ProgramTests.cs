@@ -36,7 +36,7 @@ namespace Tests
 
         static string Temp(string text = null)
         {
-            string file = Path.Combine(Path.GetTempPath(), "rM_" + Guid.NewGuid().ToString("N") + ".sbp");
+            string file = Path.Combine(Path.GetTempPath(), "project_" + Guid.NewGuid().ToString("N") + ".sbp");
             if (text != null) File.WriteAllText(file, text);
             return file;
         }
@@ -112,7 +112,7 @@ namespace Tests
         [Fact]
         public void ImportedSettingsSurviveAnOpenAndARestart()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "rM_" + Guid.NewGuid().ToString("N")), file = Temp(), project = Temp();
+            string dir = Path.Combine(Path.GetTempPath(), "old_settings_" + Guid.NewGuid().ToString("N")), file = Temp(), project = Temp();
             Directory.CreateDirectory(dir);
             File.WriteAllText(Path.Combine(dir, "Settings.xml"), "<?xml version=\"1.0\"?><Settings><IntervalIpCheck>45</IntervalIpCheck>" +
                 "<RecentProjects><string>a.sbp</string><string>b.sbp</string></RecentProjects></Settings>");

@@ -64,7 +64,7 @@ namespace Tests
                 Func<byte[], byte[]> write = data => dev.Request(new GarrevexMessage(dev, link, data) { Write = true })?.Data;
                 Assert.Equal(new byte[] { 0x34, 0x12 }, write(new byte[] { 0x34, 0x12 }));
                 GarrevexUserControl uc = Open(typeof(tabPageBackup), dev, form);
-                string file = Path.Combine(Path.GetTempPath(), "t2_backup_" + s.Port + ".xml");
+                string file = Path.Combine(Path.GetTempPath(), "backup_pages_" + s.Port + ".xml");
                 var log = Find<DataGridView>(uc, "dgvBackupLog");
                 Func<string, int> logged = t => log.Rows.Cast<DataGridViewRow>().Count(r => (r.Cells[1].Value ?? "").ToString().Contains(": " + t));
                 try
