@@ -71,27 +71,27 @@ namespace LansaVex.Devices
 
 
         [XmlIgnore]
-        public override ushort LinkConfigIP => 8216;
+        public override ushort LinkConfigIP => (ushort)Links.LINK_JGA1081_IPADDRESS;
         [XmlIgnore]
-        public override ushort LinkSubnet => 8220;
+        public override ushort LinkSubnet => (ushort)Links.LINK_JGA1081_SUBNET;
         [XmlIgnore]
-        public override ushort LinkGateway => 8224;
+        public override ushort LinkGateway => (ushort)Links.LINK_JGA1081_GATEWAY;
         [XmlIgnore]
-        public override ushort LinkDNS => 8246;
+        public override ushort LinkDNS => (ushort)Links.LINK_JGA1081_DNSSERVER;
         /// <summary>
         /// The NTP configuration link exists only from software v5.0k onward. Older versions report
         /// 0.
         /// </summary>
         [XmlIgnore]
-        public override ushort LinkNTP => (SoftwareVersion >= new SoftwareVersion("v5.0k") ? (ushort)8250 : (ushort)0);
+        public override ushort LinkNTP => (SoftwareVersion >= new SoftwareVersion("v5.0k") ? (ushort)Links.LINK_JGA1081_NTPSERVER : (ushort)0);
         [XmlIgnore]
-        public override ushort LinkCurrentIP => 7440;
+        public override ushort LinkCurrentIP => (ushort)Links.LINK_MUSICCONTROL4INFO_IPADDRESS;
         [XmlIgnore]
-        public override ushort LinkCurrentSubnet => 7441;
+        public override ushort LinkCurrentSubnet => (ushort)Links.LINK_MUSICCONTROL4INFO_SUBNET;
         [XmlIgnore]
-        public override ushort LinkCurrentGateway => 7442;
+        public override ushort LinkCurrentGateway => (ushort)Links.LINK_MUSICCONTROL4INFO_GATEWAY;
         [XmlIgnore]
-        public override ushort LinkCurrentDNS => 7443;
+        public override ushort LinkCurrentDNS => (ushort)Links.LINK_MUSICCONTROL4INFO_DNSSERVER;
         /// <summary>
         /// The same version rule applies to the current NTP address link.
         /// </summary>
