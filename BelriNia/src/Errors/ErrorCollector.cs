@@ -376,16 +376,15 @@ namespace BelriNia.Errors
         {
             if (obj != null)
             {
-                IGarrevexErrorProvider obj2 = obj;
                 // A provider that is already in the list is ignored, so its handler is not
                 // subscribed twice.
-                if (!this.checkList.Contains(obj2))
+                if (!this.checkList.Contains(obj))
                 {
-                    checkList.Add(obj2);
+                    checkList.Add(obj);
                     // A provider without an ErrorHandler is still counted and polled, but raises
                     // no ErrorChanged calls.
-                    if(obj2.ErrorHandler != null)
-                        obj2.ErrorHandler.ErrorChangedEvent += new ErrorHandler.ErrorChangedDelegate(ErrorChanged);
+                    if(obj.ErrorHandler != null)
+                        obj.ErrorHandler.ErrorChangedEvent += new ErrorHandler.ErrorChangedDelegate(ErrorChanged);
                 }
                 
             }
