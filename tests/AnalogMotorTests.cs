@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
-using BelriNia.Backup;
 using BelriNia.Communication;
 using BelriNia.Devices;
 using BelriNia.Tabpages;
@@ -250,27 +248,9 @@ namespace Tests
                 int link = (int)EC_Controller.Links.LINK_ECCONTROLLERCOMMCFG_SENDDEVICEINFOINTERVAL;
                 Func<byte[], byte[]> write = d => dev.Request(new GarrevexMessage(dev, link, d) { Write = true })?.Data;
                 Assert.Equal(new byte[] { 0x34, 0x12 }, write(new byte[] { 0x34, 0x12 }));
-                var bm = new BackupManager { Device = dev, MaxResponseTime = 1000 };
-                NetworkInterface.EventMessageDelegate feed = m => bm.ProcessMessage(m);
-                NetworkInterface.EventMessageReceived += feed;
-                string file = Path.Combine(Path.GetTempPath(), "ec_backup_" + s.Port + ".xml");
-                try
-                {
-                    bm.StartBackup(file);
-                    Assert.True(Wait(() => !bm.BackupBusy, 60000));
-                    Assert.Equal(BackupManager.enmBackupState.DONE, bm.BackupState);
-                    Assert.Equal(new byte[] { 0, 0 }, write(new byte[] { 0, 0 }));
-                    bm.StartRestore(file);
-                    Assert.True(Wait(() => !bm.RestoreBusy, 60000));
-                    Assert.Equal(BackupManager.enmRestoreState.DONE, bm.RestoreState);
-                    dev.Remove((ushort)link);
-                    Assert.Equal(new byte[] { 0x34, 0x12 }, dev.Request(link)?.Data);
-                }
-                finally
-                {
-                    NetworkInterface.EventMessageReceived -= feed;
-                    File.Delete(file);
-                }
+                BackupExtrasTests.BackupChangeRestore(dev, () => Assert.Equal(new byte[] { 0, 0 }, write(new byte[] { 0, 0 })), 60000);
+                dev.Remove((ushort)link);
+                Assert.Equal(new byte[] { 0x34, 0x12 }, dev.Request(link)?.Data);
             }
         }
     }

@@ -26,7 +26,7 @@ namespace Tests
         }
 
         /// <summary>Backs the device up to a file, runs change (the device changed after the backup), restores the file.</summary>
-        static string BackupChangeRestore(GarrevexDevice dev, Action change)
+        internal static string BackupChangeRestore(GarrevexDevice dev, Action change, int ms = 90000)
         {
             var bm = new BackupManager { Device = dev, MaxResponseTime = 1000 };
             NetworkInterface.EventMessageDelegate feed = m => bm.ProcessMessage(m);
@@ -35,12 +35,12 @@ namespace Tests
             try
             {
                 bm.StartBackup(file);
-                Assert.True(Wait(() => !bm.BackupBusy, 90000));
+                Assert.True(Wait(() => !bm.BackupBusy, ms));
                 Assert.True(bm.BackupState == BackupManager.enmBackupState.DONE, bm.BackupError.ToString());
                 string xml = File.ReadAllText(file);
                 change();
                 bm.StartRestore(file);
-                Assert.True(Wait(() => !bm.RestoreBusy, 90000), "restore: " + bm.RestoreState);
+                Assert.True(Wait(() => !bm.RestoreBusy, ms), "restore: " + bm.RestoreState);
                 Assert.True(bm.RestoreState == BackupManager.enmRestoreState.DONE, bm.RestoreError.ToString());
                 return xml;
             }

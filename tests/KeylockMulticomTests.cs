@@ -269,6 +269,24 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Restores the extra items with every dialog the restore opens answered by closing it, until done;
+        /// returns the notifications' texts.
+        /// </summary>
+        static List<string> RestoreNotes(GarrevexDevice dev, BackupExtraItem item, Func<bool> done)
+        {
+            using (var t = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                t.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
+                t.Start();
+                Assert.True(dev.RestoreExtraItemsStart(item));
+                Assert.True(Wait(done, 15000));
+                var notes = new List<string>();
+                for (BackupNotification n; (n = dev.RestoreExtraNotification()) != null; ) notes.Add(n.Text);
+                return notes;
+            }
+        }
+
         /// <summary>Multicom3 phone number: with the fourth chunk not acknowledged, the number is not reported written.</summary>
         [Fact]
         public void PhoneNumberIsWrittenOnlyWhenAllChunksAreAcknowledged()
@@ -289,24 +307,18 @@ namespace Tests
         {
             // the check (6656) answers LOGENABLED's byte, 0: the device's refusal
             using (var s = new StandIn(null, false, KL + "\" -j \"4,6656," + (int)Keylock.Links.LINK_KEYLOCKCONTROLCFG_LOGENABLED))
-            using (var t = new System.Windows.Forms.Timer { Interval = 200 })
             {
                 var dev = Device<Keylock>(s, KEYLOCK, 4);
                 Assert.NotNull(Write(dev, (int)Keylock.Links.LINK_KEYCODECFG_MASTERCODE, new byte[] { 1, 3, 5, 7, 9, 0 }));
                 var item = new Keylock.KeylockExtraBackupItem { Mastercode = 0, InputNames = new string[0], OutputNames = new string[0] };
                 item.Codes[1].KeycodeBytes = new byte[] { 2, 4, 6, 8, 0, 2 };
-                t.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
-                t.Start();
                 object gate = new object();
                 NetworkInterface.EventMessageDelegate feed = m => { if (m.Device == dev) lock (gate) dev.ProcessRestoreMessage(m); };
                 NetworkInterface.EventMessageReceived += feed;
                 try
                 {
-                    Assert.True(dev.RestoreExtraItemsStart(item));
-                    Assert.True(Wait(() => { lock (gate) return dev.RestoreExtraItemsDone(); }, 15000));
-                    var notes = new List<string>();
-                    for (BackupNotification n; (n = dev.RestoreExtraNotification()) != null; ) notes.Add(n.Text);
-                    Assert.Contains(BelriNia.Translation.Interpreter.GetTranslation("txtRestoreMastercodeDifferentToDevice"), notes);
+                    Assert.Contains(BelriNia.Translation.Interpreter.GetTranslation("txtRestoreMastercodeDifferentToDevice"),
+                        RestoreNotes(dev, item, () => { lock (gate) return dev.RestoreExtraItemsDone(); }));
                 }
                 finally { NetworkInterface.EventMessageReceived -= feed; }
             }
@@ -318,18 +330,12 @@ namespace Tests
         {
             // the check (15488) answers RINGCOUNT's byte, 0: the device's refusal
             using (var s = new StandIn(null, false, MC3 + ",3,4711,Hall,v4.2f\" -j \"3,15488," + (int)Multicom3.Links.LINK_MULTICOMCONTROLCFG_RINGCOUNT))
-            using (var t = new System.Windows.Forms.Timer { Interval = 200 })
             {
                 var dev = Device<Multicom3>(s, MC3, 3);
                 var item = new Multicom3.Multicom3ExtraBackupItem { MasterCode = new Multicom3.KeyLockCode("135790"), InputNames = new string[0], OutputNames = new string[0] };
                 item.KeyLockCodes.Add(new Multicom3.KeyLockCode("246802") { Outputs = 1 });
-                t.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
-                t.Start();
-                Assert.True(dev.RestoreExtraItemsStart(item));
-                Assert.True(Wait(() => dev.RestoreExtraItemsDone(), 15000));
-                var notes = new List<string>();
-                for (BackupNotification n; (n = dev.RestoreExtraNotification()) != null; ) notes.Add(n.Text);
-                Assert.Contains(BelriNia.Translation.Interpreter.GetTranslation("txtRestoreMastercodeDifferentToDevice"), notes);
+                Assert.Contains(BelriNia.Translation.Interpreter.GetTranslation("txtRestoreMastercodeDifferentToDevice"),
+                    RestoreNotes(dev, item, () => dev.RestoreExtraItemsDone()));
             }
         }
     }
