@@ -131,6 +131,18 @@ namespace Tests
             Assert.Equal(new[] { "No function", "PC", "Tunnel slave", "Tunnel master" }, sni.GetOptions(sni.GetLinkId("LINK_SNICOMMCFG_TCP_FUNCTION_00")));
         }
 
+        /// <summary>A page's bit test on a 32-bit value sees bit 31 like any other bit.</summary>
+        [Fact]
+        public void BitTestOfAUintSeesBit31()
+        {
+            using (var uc = new GarrevexUserControl())
+            {
+                MethodInfo isBitSet = typeof(GarrevexUserControl).GetMethod("isBitSet", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(uint), typeof(int) }, null);
+                Assert.True((bool)isBitSet.Invoke(uc, new object[] { 0x80000000u, 31 }));
+                Assert.False((bool)isBitSet.Invoke(uc, new object[] { 0x7FFFFFFFu, 31 }));
+            }
+        }
+
         /// <summary>ErrorCollector: the device list given again (as frmMain does after the device list closes) reports an error change once.</summary>
         [Fact]
         public void ErrorChangeIsReportedOnceAfterTheDeviceListIsGivenAgain()

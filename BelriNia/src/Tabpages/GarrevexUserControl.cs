@@ -1058,7 +1058,7 @@ namespace BelriNia.Tabpages
         {
             if (bitNr >= 0 && bitNr <= 31)
             {
-                int bit = 1 << bitNr;
+                uint bit = 1u << bitNr;
 
                 return ((data & bit) == bit);
             }
