@@ -889,6 +889,15 @@ namespace BelriNia.Tabpages
 
         public virtual void TimerTick()
         {
+            // On a non-UI thread the call is passed to the UI thread and this pass returns, so the
+            // open steps and the per-tick work below always run on the UI thread.
+            if (InvokeRequired)
+            {
+                voidDelegate v = TimerTick;
+                Invoke(v);
+                return;
+            }
+
             // Each tick advances opening by one step, spreading the work of opening a tab over
             // several ticks. CLOSED and OPENED do nothing here; the shared per-tick work below
             // still runs in every state.
@@ -982,15 +991,6 @@ namespace BelriNia.Tabpages
                     break;
             }
 
-            // On a non-UI thread the call is passed to the UI thread and this pass returns, so the
-            // per-tick work below always runs on the UI thread.
-            if (InvokeRequired)
-            {
-                voidDelegate v = TimerTick;
-                Invoke(v);
-                return;
-            }
- 
             if (NetworkCommControl != null)
             {
                 // The write button follows the current user's rights on every tick, so logging in
