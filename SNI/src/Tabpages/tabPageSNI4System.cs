@@ -139,11 +139,11 @@ namespace SNI.TabPages
                 // Subscribed before the request so a completion raised during ResetToFactory is
                 // still handled.
                 SelectedDevice.EventFactoryResetDone += selectedDevice_EventFactoryResetDone;
-                SelectedDevice.ResetToFactory(default(GarrevexDevice.enmFactoryResetType));
                 swFactoryReset.Start();
                 resetBusy = true;
                 ControlFunctions.SetText(lblFactorySettingsStatus, Interpreter.GetTranslation("txtBusy"));
                 ControlFunctions.SetEnabled(btnRestoreFactory, false);
+                SelectedDevice.ResetToFactory(default(GarrevexDevice.enmFactoryResetType));
             }
         }
 
