@@ -269,6 +269,17 @@ namespace Tests
             }
         }
 
+        /// <summary>Multicom5 unlock: the device's answer 1 is shown as success, a missing answer as failure.</summary>
+        [Fact]
+        public void Multicom5UnlockShowsTheDevicesAnswer()
+        {
+            using (var s = new StandIn(null, false, MC5 + ",3,4711,Hall,v5.0a\" -v \"3," + (int)Multicom5.Links.LINK_MULTICOM5CFG_UNLOCK_WITHOUT_HASH + ",01"))
+            {
+                Assert.True(Device<Multicom5>(s, MC5, 3).UnlockWithHash());
+                Assert.False(((Multicom5)Device(s, MC5, 4)).UnlockWithHash()); // no device 4: no answer
+            }
+        }
+
         /// <summary>
         /// Restores the extra items with every dialog the restore opens answered by closing it, until done;
         /// returns the notifications' texts.

@@ -312,9 +312,9 @@ namespace LansaVex.Devices
             GarrevexMessage msg = Request(Links.LINK_MULTICOM5CFG_UNLOCK_WITHOUT_HASH);
             if (msg != null && msg.Data[0] == 1)
             {
-                return false;
+                return true;
             }
-            return true;
+            return false;
         }
 
         #region intercomState
