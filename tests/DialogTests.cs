@@ -259,22 +259,25 @@ namespace Tests
             {
                 Connection con = TCPConnection.GetConnection(s.Address);
                 GarrevexDevice d = Device(5, 4711, con);
-                using (frmDeviceOverview2 f = Overview(d))
+                frmDeviceOverview2 f = null;
+                int prompts = 0;
+                // The prompt can already come while the overview opens, so the dialogs are answered from before it.
+                Drive(null, o =>
                 {
-                    int prompts = 0;
-                    Drive(f, o =>
+                    if (o is frmConnectionPasswordRequest p && p.Visible && Get<TextBox>(p, "tbPassword").Text == "")
                     {
-                        if (o is frmConnectionPasswordRequest p && p.Visible && Get<TextBox>(p, "tbPassword").Text == "")
-                        {
-                            prompts++;
-                            Get<TextBox>(p, "tbPassword").Text = "geheim";
-                            Get<Button>(p, "btnOK").PerformClick();
-                        }
-                    }, () =>
-                    {
-                        con.Connect();
-                        Assert.True(Bus.Wait(() => { Application.DoEvents(); return con.PasswordAccepted; }, 20000), "password not accepted");
-                    });
+                        prompts++;
+                        Get<TextBox>(p, "tbPassword").Text = "geheim";
+                        Get<Button>(p, "btnOK").PerformClick();
+                    }
+                }, () =>
+                {
+                    f = Overview(d);
+                    con.Connect();
+                    Assert.True(Bus.Wait(() => { Application.DoEvents(); return con.PasswordAccepted; }, 20000), "password not accepted");
+                });
+                using (f)
+                {
                     Assert.Equal(1, prompts);
                     Assert.Equal("geheim", con.Password);
                     Assert.NotNull(d.Request(GarrevexDevice.LINK_VERSION));
@@ -314,24 +317,25 @@ namespace Tests
                 GarrevexDevice d = Device(5, 4711, con);
                 GarrevexDevice loose = GarrevexDevice.CreateDevice(MC3);
                 loose.DeviceNr = 4;
-                using (frmDeviceOverview2 f = Overview(d, loose))
+                frmDeviceOverview2 f = null;
+                int prompts = 0;
+                // The prompt can already come while the overview opens, so the dialogs are answered from before it.
+                Drive(null, o =>
                 {
-                    int prompts = 0;
-                    Drive(f, o =>
+                    if (o is frmConnectionPasswordRequest p && p.Visible && Get<TextBox>(p, "tbPassword").Text == "")
                     {
-                        if (o is frmConnectionPasswordRequest p && p.Visible && Get<TextBox>(p, "tbPassword").Text == "")
-                        {
-                            prompts++;
-                            Get<TextBox>(p, "tbPassword").Text = "geheim";
-                            Get<Button>(p, "btnOK").PerformClick();
-                        }
-                    }, () =>
-                    {
-                        con.Connect();
-                        Assert.True(Bus.Wait(() => con.PasswordAccepted, 20000), "password not accepted");
-                    });
+                        prompts++;
+                        Get<TextBox>(p, "tbPassword").Text = "geheim";
+                        Get<Button>(p, "btnOK").PerformClick();
+                    }
+                }, () =>
+                {
+                    f = Overview(d, loose);
+                    con.Connect();
+                    Assert.True(Bus.Wait(() => con.PasswordAccepted, 20000), "password not accepted");
+                });
+                using (f)
                     Assert.Equal(1, prompts);
-                }
             }
         }
     }
