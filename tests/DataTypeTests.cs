@@ -139,6 +139,8 @@ namespace Tests
                     Assert.Equal(ComboBoxStyle.DropDown, cmb.DropDownStyle);
                     cmb.Text = p.Item3;
                     uc.Write();
+                    // Closing the page drops its messages still queued, so the writes are let through first.
+                    Assert.True(Tick(uc, () => Links(uc, uc).Single(l => l.Control == cmb).State == ControlLink.enmControlState.AVAILABLE), uc.Name + " not written");
                     uc = Reopen(uc, dev, form);
                     Assert.Equal(p.Item3, Find<ComboBox>(uc, p.Item2).Text);
                     uc.Close();
