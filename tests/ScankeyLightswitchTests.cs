@@ -230,6 +230,7 @@ namespace Tests
                 GarrevexUserControl uc = Bus.Open(page, dev, form);
                 var bar = WithBar(uc, form);
                 Assert.True(Bus.Tick(uc, () => dev.GetGroupByNr(1).State == Group.groupState.READ, 15000));
+                Bus.Tick(uc, () => false, 2000); // replies to the read's resends still arrive, and each sets the outputs again
                 Bus.Find<CheckBox>(uc, "txtLock2").Checked = true;
                 Bus.Find<WeekPlanningControl.WeekPlanningControl>(uc, "weekPlanningControlGroup").WeekPlan.DayPlans[3].HalfHours[20] = -1;
                 Bus.Find<Button>(bar, "btnWrite").PerformClick();
