@@ -70,7 +70,7 @@ namespace Tests
                 decimal v = nud.Value == nud.Maximum ? nud.Minimum : Math.Min(nud.Maximum, nud.Value + 1);
                 nud.Value = v;
                 uc.Write();
-                Thread.Sleep(500);
+                Assert.True(Wait(() => { uc.TimerTick(); return l.State == ControlLink.enmControlState.AVAILABLE; }), l.Control.Name + " not written");
                 nud.Value = v == nud.Minimum ? nud.Maximum : nud.Minimum;
                 uc.Read();
                 Assert.True(Wait(() => { uc.TimerTick(); return Read(uc) && nud.Value == v; }), l.Control.Name + " not read back");
