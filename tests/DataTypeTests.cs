@@ -136,11 +136,13 @@ namespace Tests
                 {
                     var uc = Open(p.Item1, dev, form);
                     var cmb = Find<ComboBox>(uc, p.Item2);
+                    ControlLink link = Links(uc, uc).Single(l => l.Control == cmb);
                     Assert.Equal(ComboBoxStyle.DropDown, cmb.DropDownStyle);
+                    Assert.True(Tick(uc, () => link.State == ControlLink.enmControlState.AVAILABLE), uc.Name + " not read");
                     cmb.Text = p.Item3;
                     uc.Write();
-                    // Closing the page drops its messages still queued, so the writes are let through first.
-                    Assert.True(Tick(uc, () => Links(uc, uc).Single(l => l.Control == cmb).State == ControlLink.enmControlState.AVAILABLE), uc.Name + " not written");
+                    // Closing the page drops its messages still queued, so the write is let through first.
+                    Assert.True(Tick(uc, () => link.State == ControlLink.enmControlState.AVAILABLE), uc.Name + " not written");
                     uc = Reopen(uc, dev, form);
                     Assert.Equal(p.Item3, Find<ComboBox>(uc, p.Item2).Text);
                     uc.Close();
